@@ -234,8 +234,13 @@ namespace System.Data.OleDb
 
         public new OleDbConnection Connection { get { return m_connection; } set { m_connection = value; } }
         protected override DbConnection DbConnection { get { return m_connection; } set { m_connection = (OleDbConnection)value; } }
-        public new OleDbTransaction Transaction { get { return m_transaction; } set { m_transaction = value; } }
-        protected override DbTransaction DbTransaction { get { return m_transaction; } set { m_transaction = (OleDbTransaction)value; } }
+        // A committed or rolled-back transaction no longer counts, as with the real provider.
+        public new OleDbTransaction Transaction
+        {
+            get { return m_transaction != null && m_transaction.Inner.Connection == null ? null : m_transaction; }
+            set { m_transaction = value; }
+        }
+        protected override DbTransaction DbTransaction { get { return Transaction; } set { m_transaction = (OleDbTransaction)value; } }
         public new OleDbParameterCollection Parameters { get { return m_parameters; } }
         protected override DbParameterCollection DbParameterCollection { get { return m_parameters; } }
         protected override DbParameter CreateDbParameter() { return new OleDbParameter(); }
@@ -267,7 +272,7 @@ namespace System.Data.OleDb
             SqliteCommand cmd = m_connection.Inner.CreateCommand();
             cmd.CommandText = TranslateJetSql(CommandText);
             cmd.CommandTimeout = CommandTimeout;
-            if (m_transaction != null)
+            if (Transaction != null)
                 cmd.Transaction = m_transaction.Inner;
             foreach (OleDbParameter p in m_parameters)
             {
