@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using Datalight.Windows.Forms;
 using DevExpress.XtraPrinting;
 using System.Collections.Generic;
 

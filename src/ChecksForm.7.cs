@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using Eyefinder;
 using PmHelper;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using AMS.TextBox.ThousandsAndDecimals;
 
 
 using ICSharpCode.SharpZipLib.Zip;

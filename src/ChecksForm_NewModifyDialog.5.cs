@@ -16,35 +16,6 @@ using System.Security;
 #region Class ChecksForm_NewModifyDialog
 namespace PayrollMate {
 	public partial class ChecksForm_NewModifyDialog : System.Windows.Forms.Form {
-		#region Constant Definitions
-
-		private const string strMyDefaultExceptionMessage = "Internal Error";
-		// Income
-		private const string strIncomeHoursWorkedName = "numbericText_IncomeHoursWorked_Value";
-		private const string strIncomeAmountName = "label_IncomeAmount_Value";
-
-		#endregion
-
-		#region Private Members
-		private DataSet1 m_dsCompany;
-		private DataSet2 m_dsEmployees;
-		internal string m_strCurrentCheckId;
-		private System.Windows.Forms.Panel panel_Incomes;
-		private FlatComboBox flatComboBox_Employees;
-		private System.Windows.Forms.Label label_CheckSummaryTotalIncomesThisCheck;
-        private NumericTextBox numericTextBox_Leave_SickHrsUsedOnCheck;
-        private NumericTextBox numericTextBox_Leave_SickHrsErndOnCheck;
-        private NumericTextBox numericTextBox_Leave_VacHrsUsedOnCheck;
-        private NumericTextBox numericTextBox_Leave_VacHrsErndOnCheck;
-		private string		m_strCurrentEmployeeId;
-		private bool		m_bIsAutomaticallyCalcualted;
-
-		// These members are used for the "Multiple Checks" mode.
-		public bool m_bIsMultipleChecksMode;
-		public int	m_nMultipleChecksModeEmployeeIndex;
-		public bool m_bMultipleChecksModeContinue;
-		public bool m_nMultipleChecksMode_bIsCheckCreated;
-		#endregion
 
 		#region General Private Methods
 

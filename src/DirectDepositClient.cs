@@ -1,9 +1,7 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Windows.Forms;
 
-using PmHelper;
 
 namespace PayrollMate
 {

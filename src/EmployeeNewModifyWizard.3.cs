@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using ICSharpCode.SharpZipLib.Zip;
 using AMS.TextBox;
 
 
@@ -269,7 +268,7 @@ namespace PayrollMate
 			else
 				button_Finish.Enabled = false;
 
-			if(m_CurrentWizardPage == WizardPage.WizardPage_First)
+			if(m_CurrentWizardPage == WizardPage.WizardPage_Welcome)
 				button_Back.Enabled = false;
 			if(m_CurrentWizardPage == WizardPage.WizardPage_Finish)
 			{

@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
-using System.Windows.Forms;
-using System.Data.SqlTypes;
-using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Zip;
+//X
 
 namespace PayrollMate
 {

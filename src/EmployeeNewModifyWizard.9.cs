@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using FenraLix;
 using AMS.TextBox;
-using DevExpress.XtraReports.UI;
-using System.Data.SqlClient;
 
 namespace PayrollMate
 {

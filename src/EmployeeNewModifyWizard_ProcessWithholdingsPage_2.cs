@@ -2,9 +2,7 @@
 
 using System;
 using System.Data;
-using System.Timers;
 using System.Windows.Forms;
-using Microsoft.Win32;
 
 #endregion
 

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Resources;
 using System.Windows.Forms;
-using System.Security.Cryptography;
 
 #endregion
 

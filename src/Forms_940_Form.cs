@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
-using PmHelper;
 using System.Windows.Forms;
 
 namespace PayrollMate

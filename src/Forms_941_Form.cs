@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Reflection;
 using System.IO;
-using FormsForm;
 
 
 namespace PayrollMate
@@ -707,7 +706,7 @@ namespace PayrollMate
       if ( null != fw )
       {
         FormsForm.Form941AdjustmentsSwitchViewEventArgs evt2Main;
-        evt2Main = new Form941AdjustmentsSwitchViewEventArgs(
+        evt2Main = new FormsForm.Form941AdjustmentsSwitchViewEventArgs(
           FormsForm.Form941AdjustmentsSwitchViewEventArgs.SwitchTo.AdjustmentsView);
         evt2Main.m_nCurrentYear = m_nCurrentYear;
         evt2Main.m_nCurrentQuarter = m_nCurrentQuarter;

@@ -6,6 +6,7 @@ using PayrollMate;
 using Microsoft.Win32;
 using ICSharpCode.SharpZipLib.Zip; 
 using System.Data.OleDb;
+using OSDSoft.OfflineSoftwareUpdater.Client;
 
 namespace PayrollMate
 {
@@ -481,25 +482,25 @@ namespace PayrollMate
                 RegistryKey reg = Registry.CurrentUser; 
                 // The key is opened writable, and created only when it does not exist yet. Both
                 // path values are overwritten on every start.
-                RegistryKey subregkey = reg.OpenSubKey(this.strApplicationInfoRegistryKey, true);
+                RegistryKey subregkey = reg.OpenSubKey(strApplicationInfoRegistryKey, true);
 
                 if (subregkey == null)
-                    subregkey = reg.CreateSubKey(this.strApplicationInfoRegistryKey);
+                    subregkey = reg.CreateSubKey(strApplicationInfoRegistryKey);
 
                 if (null != subregkey)
                 {
                     string strAuxText;
                     
                     strAuxText = GetApplicationExeFolder();
-                    subregkey.SetValue( this.strApplicationPathRegistryValue, strAuxText );
+                    subregkey.SetValue( strApplicationPathRegistryValue, strAuxText );
                     
                     strAuxText = GetCurrentCompanyFolder();
-                    subregkey.SetValue( this.strCompaniesPathRegistryValue, strAuxText );
+                    subregkey.SetValue( strCompaniesPathRegistryValue, strAuxText );
                 }
             }
             catch (System.Exception e)
             {
-                MessageBox.Show( e.Message, this.strDefaultMessageBoxCaption );
+                MessageBox.Show( e.Message, strDefaultMessageBoxCaption );
             }  
         }
 
@@ -559,12 +560,12 @@ namespace PayrollMate
                 if (ApplicationLicense.IsDemoVersion())//for showing message --- non-registered
                 {
                     MessageBox.Show("Payroll Mate has been deactivated",
-                        this.strDefaultMessageBoxCaption);
+                        strDefaultMessageBoxCaption);
                 }
                 else
                 {
                     MessageBox.Show("Payroll Mate has been deactivated",
-                        this.strDefaultMessageBoxCaption);
+                        strDefaultMessageBoxCaption);
                 }
                 CloseThisApplication();
                 return;
@@ -715,7 +716,7 @@ namespace PayrollMate
             if (!bPrompt)
                 return;
 
-            if (DialogResult.Yes == MessageBox.Show(this.strAutomaticPromptForBackupMessage, this.strDefaultMessageBoxCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
+            if (DialogResult.Yes == MessageBox.Show(strAutomaticPromptForBackupMessage, strDefaultMessageBoxCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
             {
                 if (BackupCompany())
                 {
@@ -749,7 +750,7 @@ namespace PayrollMate
             if (!bCheck)
                 return;
 
-            if (DialogResult.Yes == MessageBox.Show(this.strAutomaticCheckForUpdateMessage, this.strDefaultMessageBoxCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+            if (DialogResult.Yes == MessageBox.Show(strAutomaticCheckForUpdateMessage, strDefaultMessageBoxCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
 
                 m_applicationUpdaterClient = new ApplicationUpdaterClient(this);
@@ -900,8 +901,8 @@ namespace PayrollMate
                 MessageBoxButtons thisButton = MessageBoxButtons.OK;
                 
                 MessageBox.Show(
-                        this.strNoChecksForThisEmployeeWarningMessage,
-                        this.strNoChecksForThisEmployeeWarningCpation,
+                        strNoChecksForThisEmployeeWarningMessage,
+                        strNoChecksForThisEmployeeWarningCpation,
                         thisButton, 
                         MessageBoxIcon.Warning);
 

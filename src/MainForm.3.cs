@@ -4,13 +4,11 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using SandBar;
 using System.Xml.Schema;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using System.IO;
-using TaxCalculator;
 
 namespace PayrollMate
 {
@@ -1061,8 +1059,7 @@ namespace PayrollMate
             // The buffer holds 500 characters, which is room for the folder path returned by
             // SHGetSpecialFolderPath.
             System.Text.StringBuilder strBuilder = new System.Text.StringBuilder(500);
-            SHGetSpecialFolderPath(IntPtr.Zero, strBuilder
-                , 46 /*CSIDL_COMMON_DOCUMENTS*/, false);
+            strBuilder.Append(GetCommonDocumentsFolder());
             string strCommonDocumentsPath = strBuilder.ToString();
             // The result ends with a backslash, so callers append a file name directly.
             strCommonDocumentsPath += "\\Payroll Mate 2012\\";
@@ -1072,8 +1069,7 @@ namespace PayrollMate
         private string GetDefaultMasterDataBasePath_FromCommonDocumentsFolder()
         {
             System.Text.StringBuilder strBuilder = new System.Text.StringBuilder(500);
-            SHGetSpecialFolderPath(IntPtr.Zero, strBuilder
-                , 46 /*CSIDL_COMMON_DOCUMENTS*/, false);
+            strBuilder.Append(GetCommonDocumentsFolder());
             string strCommonDocumentsPath = strBuilder.ToString();
             strCommonDocumentsPath += "\\Payroll Mate 2012\\";
             strCommonDocumentsPath += strMasterDataBaseFileName;
@@ -1083,8 +1079,7 @@ namespace PayrollMate
         private string GetDefaultCompaniesPath_FromCommonDocumentsFolder()
         {
             System.Text.StringBuilder strBuilder = new System.Text.StringBuilder(500);
-            SHGetSpecialFolderPath(IntPtr.Zero, strBuilder
-                , 46 /*CSIDL_COMMON_DOCUMENTS*/, false);
+            strBuilder.Append(GetCommonDocumentsFolder());
             string strCommonDocumentsPath = strBuilder.ToString();
             strCommonDocumentsPath += "\\Payroll Mate 2012\\";
             strCommonDocumentsPath += strDefaultCompaniesFolderName;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
-using GlblDefs;
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;

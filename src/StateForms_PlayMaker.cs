@@ -738,7 +738,7 @@ new StateInsructionsInfo("TX", StateForms_Wizard.ReportedTaxType.UnemploymentIns
                 }
             }
         }
-        private static void PrepareTexasCountiesArray(ref ArrayList arrTexasCounties)
+        internal static void PrepareTexasCountiesArray(ref ArrayList arrTexasCounties)
         {
             AddThisCounty(ref arrTexasCounties, "Anderson", "001");
             AddThisCounty(ref arrTexasCounties, "Andrews", "003");

@@ -702,6 +702,28 @@ namespace PayrollMate
 			return false;
 		}
 
+		private bool ShowCalifornia_DE6_OptionsDialog()
+		{
+			StateForms_Wizard_California_DE6 frm = new StateForms_Wizard_California_DE6(
+				m_california_DE6_Options.m_bExempt_Religious,
+				m_california_DE6_Options.m_bExempt_SoleStockholder,
+				m_california_DE6_Options.m_bExempt_ThirdPartySickPay,
+				m_california_DE6_Options.m_bVoluntaryPlanDI,
+				m_california_DE6_Options.m_bNoPayroll,
+				m_california_DE6_Options.m_bFinalReport);
+			if(DialogResult.OK == frm.ShowDialog())
+			{
+				m_california_DE6_Options.m_bExempt_Religious = frm.m_bExempt_Religious;
+				m_california_DE6_Options.m_bExempt_SoleStockholder = frm.m_bExempt_SoleStockholder;
+				m_california_DE6_Options.m_bExempt_ThirdPartySickPay = frm.m_bExempt_ThirdPartySickPay;
+				m_california_DE6_Options.m_bVoluntaryPlanDI = frm.m_bVoluntaryPlanDI;
+				m_california_DE6_Options.m_bNoPayroll = frm.m_bNoPayroll;
+				m_california_DE6_Options.m_bFinalReport = frm.m_bFinalReport;
+				return true;
+			}
+			return false;
+		}
+
 	    private void Build_Fill_CA_DE7_Table_AndSetDataBinding(int nQuarter, XtraReport_StateReport_California_DE7 rprtDE7)
 		{
 			string strYearEnded = "";

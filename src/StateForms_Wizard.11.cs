@@ -53,6 +53,9 @@ namespace PayrollMate
 			Demo,
 			Disabled,
 			Enabled,
+			Debug = Demo,
+			Eval = Demo,
+			EvaluationPeriod = Demo,
 		}
 
 		/// <summary>
@@ -64,6 +67,9 @@ namespace PayrollMate
 			WithholdingIncomeTax,
 			UnemploymentInsurance,
 			DisabilityInsurance,
+			WithholdingTax = WithholdingIncomeTax,
+			StateIncomeTaxWithholding = WithholdingIncomeTax,
+			Withholding = WithholdingIncomeTax,
 		}
 
 		/// <summary>

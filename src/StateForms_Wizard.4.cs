@@ -8,7 +8,6 @@ namespace PayrollMate
 	using DevExpress.XtraPrinting;
 	using DevExpress.XtraReports.UI;
 	using ICSharpCode.SharpZipLib;
-	using ICSharpCode.SharpZipLib.Checksums;
 	using ICSharpCode.SharpZipLib.Zip;
 	using PmHelper;
 	using TD.SandBar;

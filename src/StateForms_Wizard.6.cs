@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using System.Diagnostics;
-using MyUtilities;
 using System.Security.Cryptography;
 using CustomDataTypes;
 
@@ -844,6 +843,66 @@ namespace PayrollMate
             {
                 MessageBox.Show(ex.Message);
             }
+        }
+
+        private FillGenericReportEventHandler EmployeesListWasReady
+        {
+            get { return hn; }
+        }
+
+        private void PrepareTexasCountiesArray(ref ArrayList arrTexasCounties)
+        {
+            StateForms_PlayMaker.PrepareTexasCountiesArray(ref arrTexasCounties);
+        }
+
+        private void button_UserInputs_1_Click(object sender, System.EventArgs e)
+        {
+            Form frmCounties = new Form();
+            ListBox listBox_Counties = new ListBox();
+            Button button_Ok = new Button();
+            Button button_Cancel = new Button();
+
+            listBox_Counties.SetBounds(8, 8, 240, 300);
+            foreach (CountyItemInfo county in m_arrTexasCounties)
+            {
+                listBox_Counties.Items.Add(county);
+                if (county.m_strCountyCode == textBox_UserInputs_2.Text)
+                    listBox_Counties.SelectedItem = county;
+            }
+            button_Ok.SetBounds(8, 316, 96, 23);
+            button_Ok.Text = "OK";
+            button_Ok.DialogResult = DialogResult.OK;
+            button_Cancel.SetBounds(152, 316, 96, 23);
+            button_Cancel.Text = "Cancel";
+            button_Cancel.DialogResult = DialogResult.Cancel;
+
+            frmCounties.Text = "County List";
+            frmCounties.ClientSize = new System.Drawing.Size(256, 348);
+            frmCounties.FormBorderStyle = FormBorderStyle.FixedDialog;
+            frmCounties.MaximizeBox = frmCounties.MinimizeBox = frmCounties.ShowInTaskbar = false;
+            frmCounties.StartPosition = FormStartPosition.CenterParent;
+            frmCounties.AcceptButton = button_Ok;
+            frmCounties.CancelButton = button_Cancel;
+            frmCounties.Controls.AddRange(new Control[] { listBox_Counties, button_Ok, button_Cancel });
+
+            if (DialogResult.OK == frmCounties.ShowDialog(this) && null != listBox_Counties.SelectedItem)
+            {
+                textBox_UserInputs_2.Text = ((CountyItemInfo)listBox_Counties.SelectedItem).m_strCountyCode;
+            }
+            frmCounties.Dispose();
+        }
+
+        private void numericTextBox_UserInputs_1_Leave(object sender, System.EventArgs e)
+        {
+            Control control = (Control)sender;
+            if (control.Tag is bool && (bool)control.Tag)
+            {
+                numericText_Leave(sender, e);
+                return;
+            }
+            if ("" == control.Text)
+                return;
+            control.Text = Math.Round(MyUtilities.MyConvertStringToDouble(control.Text)).ToString("0");
         }
     }
 }

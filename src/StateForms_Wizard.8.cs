@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using PayrollMate_Wizard;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using PayrollMate.PmHelper;
 
 namespace PayrollMate
 {
@@ -122,6 +120,34 @@ namespace PayrollMate
 				strFraction = "00";
 			}
 
+		}
+
+		private void PrepareForPrinting_NY_Money(string strMoney, out string strWhole, out string strFraction)
+		{
+			strWhole = "";
+			strFraction = "";
+			double dMoney = MyUtilities.MyConvertStringToDouble(strMoney);
+			if (0.0 == Math.Round(dMoney, 2))
+			{
+				return;
+			}
+			GetWholeFraction_UnlimitedDecimalPlaces(string.Format("{0:0.00}", dMoney), out strWhole, out strFraction);
+		}
+		private string PrepareForPrinting_NY_UI_ActNum(string strActNum)
+		{
+			string strOutput = "";
+			foreach (char c in strActNum)
+			{
+				if (Char.IsLetterOrDigit(c))
+				{
+					strOutput += c;
+				}
+			}
+			return strOutput;
+		}
+		private string PrepareForPrinting_NY_WH_ActNum(string strActNum)
+		{
+			return PrepareForPrinting_NY_UI_ActNum(strActNum);
 		}
 
 		/////////////////////////////////////////////////////////////////////////////

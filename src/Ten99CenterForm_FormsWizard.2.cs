@@ -8,7 +8,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 using AMS.TextBox;
-using AMS.Controls;
 
 namespace PayrollMate
 {

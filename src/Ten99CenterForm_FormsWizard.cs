@@ -168,14 +168,6 @@ namespace PayrollMate
         private string strCloseWarningCaption = MainForm.strDefaultMessageBoxCaption;
 
         #region private enum WizardPage
-        private enum WizardPage
-        {
-            WizardPage_Start,
-            WizardPage_1099,
-            WizardPage_1096,
-            WizardPage_Settings,
-            WizardPage_End
-        }
 
         /// <summary>
         /// Wizard order shown to the user: Start, Settings, 1099, 1096. This differs from the

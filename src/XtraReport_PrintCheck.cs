@@ -4,7 +4,6 @@ using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using ICSharpCode.SharpZipLib.Zip;
 
-using Eyefinder;
 using AMS.TextBox;
 using PmHelper;
 
@@ -12,6 +11,31 @@ namespace PayrollMate
 {
     public partial class XtraReport_PrintCheck : DevExpress.XtraReports.UI.XtraReport
     {
+        public XtraReport_PrintCheck()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Name prefixes of the stub grid cells; the 1-based row number completes the name.
+        /// </summary>
+        public readonly string strIncomeTitleStub1ControlName = "xrLabel_Stub1_IncomeEarnings";
+        public readonly string strIncomeHoursStub1ControlName = "xrLabel_Stub1_IncomeHours";
+        public readonly string strIncomeAmountStub1ControlName = "xrLabel_Stub1_IncomeAmount";
+        public readonly string strIncomeYTDAmountStub1ControlName = "xrLabel_Stub1_IncomeYTD";
+        public readonly string strTaxDedTitleStub1ControlName = "xrLabel_Stub1_TaxDedName";
+        public readonly string strTaxDedTaxableStub1ControlName = "xrLabel_Stub1_Taxable";
+        public readonly string strTaxDedAmountStub1ControlName = "xrLabel_Stub1_TaxDedAmount";
+        public readonly string strTaxDedYTDAmountStub1ControlName = "xrLabel_Stub1_TaxDedYTD";
+        public readonly string strIncomeTitleStub2ControlName = "xrLabel_Stub2_IncomeEarnings";
+        public readonly string strIncomeHoursStub2ControlName = "xrLabel_Stub2_IncomeHours";
+        public readonly string strIncomeAmountStub2ControlName = "xrLabel_Stub2_IncomeAmount";
+        public readonly string strIncomeYTDAmountStub2ControlName = "xrLabel_Stub2_IncomeYTD";
+        public readonly string strTaxDedTitleStub2ControlName = "xrLabel_Stub2_TaxDedName";
+        public readonly string strTaxDedTaxableStub2ControlName = "xrLabel_Stub2_Taxable";
+        public readonly string strTaxDedAmountStub2ControlName = "xrLabel_Stub2_TaxDedAmount";
+        public readonly string strTaxDedYTDAmountStub2ControlName = "xrLabel_Stub2_TaxDedYTD";
+
         /// <summary>
         /// The single detail band. The check and both stubs live in it, so one report instance
         /// prints one check with its two stubs.

@@ -1,0 +1,17 @@
+using System;
+
+namespace FenraLix.Tax_Calculator
+{
+	/// <summary>
+	/// Rhode Island state income tax withholding for one pay period.
+	/// </summary>
+	public class RhodeIslandTaxCalculator
+	{
+		public enum FilingStatus { Single, Married, HeadOfHousehold }
+
+		public double Calculate(FilingStatus filingStatus, int nExemptions, PayFrequency payFrequency, double dIncome, bool bRound)
+		{
+			throw new NotImplementedException();
+		}
+	}
+}

@@ -1,0 +1,366 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace PayrollMate
+{
+    public partial class MainForm : System.Windows.Forms.Form
+    {
+        #region Fields of the start-up, the company files and the master file
+        private static Mutex mutex;
+        private bool init_once = true;
+
+        internal const string strDefaultMessageBoxCaption = strApplicationTitle;
+
+        private const string strMasterDataBaseFileName = "Master.PMF";
+        private const string strDefaultCompaniesFolderName = "Companies";
+        private const string strDefaultNewCompanyName = "My Company";
+        internal static string strPdfForm_944 = "f944.pdf";
+
+        /// <summary>
+        /// A connection string is the start, the full path of the file and the end.
+        /// </summary>
+        internal const string strCnnStringStart = @"Provider=""Microsoft.Jet.OLEDB.4.0"";Data Source=""";
+        internal const string strCnnStringEnd = @""";Jet OLEDB:Engine Type=5;Mode=Share Deny None;User ID=Admin;";
+        private const string strMasterConnectionStart = strCnnStringStart;
+        private const string strMasterConnectionEnd = strCnnStringEnd;
+        internal static string strCnnStringFull = "";
+
+        private string strCurrentDataBasePath = "";
+        /// <summary>
+        /// The company file that the open and new company dialogs chose.
+        /// </summary>
+        internal static string strNewDataBasePath = "";
+        private string strCompaniesPath = "";
+
+        /// <summary>
+        /// General.ExtraText2 holds this mark once the first start of a registered copy is over.
+        /// General.ExtraText3 holds the password, "" for none.
+        /// </summary>
+        private const string strFirstRunDoneMark = "1";
+
+        internal AnnouncementCenter MyAnnouncementCenter = new AnnouncementCenter();
+        #endregion
+
+        internal DataSet_Master MasterDataset
+        {
+            get { return this.dataSet_Master1; }
+        }
+
+        internal string CurrentDataBasePath
+        {
+            get { return this.strCurrentDataBasePath; }
+        }
+
+        internal static MainForm GetMainFormInstance()
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form is MainForm)
+                    return (MainForm)form;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The company and master files are SQLite files, which carry no password. What is left of this
+        /// step is to make sure the master file exists: it is made from Master.sql at the first start.
+        /// </summary>
+        private void SetDataBaseFilesPassword()
+        {
+            string strMasterPath = GetDefaultMasterDataBasePath_FromCommonDocumentsFolder();
+            if (!File.Exists(strMasterPath))
+                CompanyNewModifyWizard.CreateDataBaseFile(strMasterPath, "Master.sql");
+        }
+
+        /// <summary>
+        /// Common Documents, or the Documents folder of the user's home where the system has none.
+        /// </summary>
+        private static string GetCommonDocumentsFolder()
+        {
+            string strFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments);
+            if (strFolder == "")
+                strFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Documents");
+            return strFolder;
+        }
+
+        internal static string GetPreviousYearCompaniesFolder()
+        {
+            return Path.Combine(Path.Combine(GetCommonDocumentsFolder(), "Payroll Mate 2011"), strDefaultCompaniesFolderName);
+        }
+
+        private void CloseThisApplication()
+        {
+            this.m_bIsNormalClosing = false;
+            this.Close();
+        }
+
+        private bool AreAllPdfFilesAvailable()
+        {
+            string strPdfFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strPdfForm_944);
+            if (File.Exists(strPdfFilePath))
+                return true;
+
+            MessageBox.Show(strMasterDataBaseFileNotFoundMessage + "\n\n" + strPdfFilePath,
+                strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
+        }
+
+        private bool IsConnectionStringValid_Pro(string strDataBasePath, out string strErrorMessage)
+        {
+            strErrorMessage = "";
+            try
+            {
+                this.oleDbConnection_Master.Open();
+                return true;
+            }
+            catch (Exception excpt)
+            {
+                strErrorMessage = excpt.Message;
+                return false;
+            }
+            finally
+            {
+                this.oleDbConnection_Master.Close();
+            }
+        }
+
+        #region Company files
+        /// <summary>
+        /// Opens the company the master file names; when that file is gone, the first company of the
+        /// companies folder; when the folder has none, a new empty company.
+        /// </summary>
+        private void OpenLastActiveCompany()
+        {
+            try
+            {
+                this.strCompaniesPath = this.GetCompaniesPath();
+                string strPath = this.dataSet_Master1.General.Rows[0][this.dataSet_Master1.General.LastActiveCompanyColumn].ToString();
+                if (!File.Exists(strPath))
+                {
+                    string[] arrCompanies = Directory.GetFiles(this.strCompaniesPath, "*.PMD");
+                    if (arrCompanies.Length > 0)
+                        strPath = arrCompanies[0];
+                    else
+                    {
+                        strPath = Path.Combine(this.strCompaniesPath, strDefaultNewCompanyName + ".PMD");
+                        CompanyNewModifyWizard.CreateCompanyFile(strPath, strDefaultNewCompanyName);
+                    }
+                }
+                OpenThisCompany(strPath);
+            }
+            catch (Exception excpt)
+            {
+                MessageBox.Show(strFailedToOpenCompanyMessage + "\n\n" + excpt.Message,
+                    "Open Company", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        private void OpenThisCompany(string strPath)
+        {
+            strNewDataBasePath = strPath;
+            strCnnStringFull = strCnnStringStart + strPath + strCnnStringEnd;
+            this.frmCompanySetup.DataBaseInitialization();
+            this.frmEmployees.DataBaseInitialization();
+            this.frmChecks.DataBaseInitialization();
+            this.frmForms.DataBaseInitialization();
+            this.frm1099Center.DataBaseInitialization();
+            UpdateLastActiveCompany();
+            OpenFakeConnection();
+        }
+
+        /// <summary>
+        /// Makes the company just opened or created the current one and records it in the master file.
+        /// </summary>
+        private void UpdateLastActiveCompany()
+        {
+            this.strCurrentDataBasePath = strNewDataBasePath;
+            DataSet_Master.GeneralDataTable generalDataTable = this.dataSet_Master1.General;
+            generalDataTable.Rows[0][generalDataTable.LastActiveCompanyColumn] = this.strCurrentDataBasePath;
+            UpdateMasterDataBase();
+            this.Text = Path.GetFileNameWithoutExtension(this.strCurrentDataBasePath) + " - " + strApplicationTitle;
+        }
+
+        private void TryToOpenLastModifiedCompanyInPreviousYearImported(string strDataBasePath)
+        {
+            if (strDataBasePath == "" || !File.Exists(strDataBasePath))
+                return;
+            try
+            {
+                OpenThisCompany(strDataBasePath);
+                this.ShowCompanySetupForm();
+            }
+            catch
+            {
+                MessageBox.Show(strFailedToOpenCompanyMessage, "Open Company", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                OpenLastActiveCompany();
+            }
+        }
+
+        private bool DoesPreviousYearInstallationExist()
+        {
+            return Directory.Exists(GetPreviousYearCompaniesFolder());
+        }
+
+        /// <summary>
+        /// True when every company of the previous year is in this year's companies folder.
+        /// </summary>
+        private bool DidUserImportPreviousYear()
+        {
+            try
+            {
+                string strCompaniesFolder = this.GetCompaniesPath_dumb();
+                foreach (string strFile in Directory.GetFiles(GetPreviousYearCompaniesFolder(), "*.PMD"))
+                {
+                    if (!File.Exists(Path.Combine(strCompaniesFolder, Path.GetFileName(strFile))))
+                        return false;
+                }
+            }
+            catch
+            {
+            }
+            return true;
+        }
+
+        private int GetAllCompaniesFilesNumber()
+        {
+            try
+            {
+                return Directory.GetFiles(this.GetCompaniesPath_dumb(), "*.PMD").Length;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The number of companies other than the current one; throws when the folder can't be read.
+        /// </summary>
+        private int GetCompaniesFilesNumber()
+        {
+            int nNumber = 0;
+            foreach (string strFile in Directory.GetFiles(this.strCompaniesPath, "*.PMD"))
+            {
+                if (Path.GetFullPath(strFile) != Path.GetFullPath(this.strCurrentDataBasePath == "" ? strFile + "?" : this.strCurrentDataBasePath))
+                    nNumber++;
+            }
+            return nNumber;
+        }
+
+        private bool WeCanWriteOnThisPath(string strPath)
+        {
+            try
+            {
+                string strTestFile = Path.Combine(strPath, Guid.NewGuid().ToString("N") + ".tmp");
+                File.WriteAllText(strTestFile, "");
+                File.Delete(strTestFile);
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Holds a connection to the open company while the program runs; it is let go around backup
+        /// and restore, which read or replace the file.
+        /// </summary>
+        private void OpenFakeConnection()
+        {
+            CloseFakeConnection();
+            try
+            {
+                this.cnnFake = new OleDbConnection(strCnnStringFull);
+                this.cnnFake.Open();
+            }
+            catch
+            {
+                this.cnnFake = null;
+            }
+        }
+
+        private void CloseFakeConnection()
+        {
+            if (this.cnnFake != null)
+            {
+                this.cnnFake.Close();
+                this.cnnFake = null;
+            }
+        }
+        #endregion
+
+        #region First run
+        private bool IsFirstRun()
+        {
+            DataSet_Master.GeneralDataTable generalDataTable = this.dataSet_Master1.General;
+            return generalDataTable.Rows[0][generalDataTable.ExtraText2Column].ToString() != strFirstRunDoneMark;
+        }
+
+        private void SetFirstRun(bool bIsFirstRun)
+        {
+            DataSet_Master.GeneralDataTable generalDataTable = this.dataSet_Master1.General;
+            generalDataTable.Rows[0][generalDataTable.ExtraText2Column] = bIsFirstRun ? "" : strFirstRunDoneMark;
+        }
+        #endregion
+
+        #region Views
+        private void radioNavigationPaneForms_FederalYearly_CheckedChanged(object sender, EventArgs e)
+        {
+            if (null == this.frmForms)
+                return;
+
+            FormsForm.FormCategory formCategory = FormsForm.FormCategory.FederalYearly;
+            if (this.radioNavigationPaneForms_FederalQuarterly.Checked)
+                formCategory = FormsForm.FormCategory.FederalQuarterly;
+            else if (this.radioNavigationPaneForms_StateYearly.Checked)
+                formCategory = FormsForm.FormCategory.StateYearly;
+            else if (this.radioNavigationPaneForms_StateQuarterly.Checked)
+                formCategory = FormsForm.FormCategory.StateQuarterly;
+
+            this.frmForms.OnFormsViewRadioButtonsChanged(formCategory);
+        }
+
+        internal void SwitchViewToMultipleCheckPrintingReport()
+        {
+            this.navigationBar1.SelectedPane = this.navigationPaneReports;
+            this.navigationBar1_SelectedPaneChanged(null, null);
+            this.frmReports.m_frmGeneralReports.NavigateToReport(ReportsForm.GeneralReportType.Report_CheckPrinting);
+        }
+        #endregion
+
+        /// <summary>
+        /// One-time notices, kept in the Announcements table of the master file by notice id: a notice
+        /// is shown until its row says Show = false.
+        /// </summary>
+        internal class AnnouncementCenter
+        {
+            internal bool IsMessageVisible(int nMessageId, MainForm frmMain)
+            {
+                DataRow[] arrRows = frmMain.MasterDataset.Announcements.Select("ID = " + nMessageId);
+                return arrRows.Length == 0 || arrRows[0]["Show"] == DBNull.Value || (bool)arrRows[0]["Show"];
+            }
+
+            internal void SaveMessageStatus(int nMessageId, bool bShow, MainForm frmMain)
+            {
+                DataTable announcementsTable = frmMain.MasterDataset.Announcements;
+                DataRow[] arrRows = announcementsTable.Select("ID = " + nMessageId);
+                DataRow row;
+                if (arrRows.Length > 0)
+                    row = arrRows[0];
+                else
+                {
+                    row = announcementsTable.NewRow();
+                    row["ID"] = nMessageId;
+                    announcementsTable.Rows.Add(row);
+                }
+                row["Show"] = bShow;
+                frmMain.MyAnnouncementCenterNeedsToUpdateMasterDataBase();
+            }
+        }
+    }
+}
