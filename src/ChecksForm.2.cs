@@ -2,14 +2,9 @@ namespace PayrollMate
 {
 	using System;
 	using System.Data;
-	using System.Drawing;
 	using System.Collections;
 	using System.Windows.Forms;
 	using System.Data.OleDb;
-	using DevExpress.XtraReports.UI;
-	using DevExpress.XtraReports.Parameters;
-	using DevExpress.XtraPrinting.Preview;
-	using DevExpress.XtraReports.UserDesigner ;
 
 	public partial class ChecksForm : System.Windows.Forms.Form
 	{

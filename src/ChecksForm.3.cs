@@ -3,14 +3,7 @@ using System.Collections;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using TD.SandBar;
-using TD.Eyefinder;
-using System.Resources;
 
-using DevExpress.XtraReports;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting;
-using DevExpress.Utils;
 
 namespace PayrollMate
 {

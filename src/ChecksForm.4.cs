@@ -1,10 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Drawing.Printing;
-using System.Windows.Forms;
-using DevExpress.XtraReports.UI;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace PayrollMate
 {

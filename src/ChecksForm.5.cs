@@ -1,10 +1,6 @@
-using System;
 using System.Globalization;
 using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
-using DevExpress.XtraPrinting;
-using System.Collections.Generic;
 
 
 

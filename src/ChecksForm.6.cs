@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
-using System.Windows.Forms;
-using System.Drawing.Drawing2D;
 using System.Data;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
 namespace PayrollMate {

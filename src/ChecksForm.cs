@@ -1,11 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Data;
-using System.Windows.Forms;
-using DevExpress.XtraReports.UI;
 
 
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace PayrollMate
 {

@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 
-using TD.SandBar;
 using AMS.TextBox;
 
-using PmHelper_Locale;
 
 namespace PayrollMate
 {

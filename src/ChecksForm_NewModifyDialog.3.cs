@@ -1,9 +1,6 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
-using System.Data.SqlTypes;
 
 namespace PayrollMate
 {

@@ -1,15 +1,6 @@
 using System;
 using System.Collections;
-using System.Windows.Forms;
 using System.Data;
-using FenraLix;
-using Microsoft.Win32;
-using DevExpress.XtraReports;
-using DevExpress.XtraReports.UI;
-using ICSharpCode.SharpZipLib.Checksums;
-using ICSharpCode.SharpZipLib.Zip;
-using System.Data.OleDb;
-using PMTimeSheetInterface;
 
 namespace PayrollMate
 {

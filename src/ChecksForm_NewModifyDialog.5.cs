@@ -1,15 +1,7 @@
 using System.Data;
-using DevExpress.XtraReports.UI;
 using System;
 using System.Windows.Forms;
 using AMS.TextBox;
-using System.Security.Cryptography;
-using TD.SandBar;
-using Microsoft.Win32;
-using PmHelper;
-using System.Drawing.Text;
-using ICSharpCode.SharpZipLib.Zip;
-using System.Security;
 
 
 

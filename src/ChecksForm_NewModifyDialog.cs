@@ -1,10 +1,5 @@
 using System;
 using System.Collections;
-using System.ComponentModel;
-using System.Windows.Forms;
-using TD.SandBar;
-using AMS.TextBox;
-using PmHelper;
 
 namespace PayrollMate
 {

@@ -23,7 +23,7 @@ namespace PayrollMate
 			this.SuspendLayout();
 			this.label_Message.Location = new Point(12, 12);
 			this.label_Message.Size = new Size(416, 110);
-			this.label_Message.Text = "This is the trial edition.\n\nYou can create one company. Checks, forms and reports printed by the trial edition are marked DEMO, and the optional features are not included.";
+			this.label_Message.Text = "This is the trial edition.\n\nYou can create one company. Checks and forms printed by the trial edition are marked DEMO, and the optional features are not included.";
 			this.button_OK.DialogResult = DialogResult.OK;
 			this.button_OK.Location = new Point(353, 134);
 			this.button_OK.Size = new Size(75, 23);

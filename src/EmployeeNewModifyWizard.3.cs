@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Drawing;
-using System.Windows.Forms;
+//X
 
 
 using AMS.TextBox;

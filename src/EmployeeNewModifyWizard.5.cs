@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
-//X
+using System.Windows.Forms;
 
 namespace PayrollMate
 {

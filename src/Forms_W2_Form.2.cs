@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using PayrollMate.DailySecurityKeyGeneration;
-using PmHelper;
 
 
 namespace PayrollMate

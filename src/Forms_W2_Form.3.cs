@@ -2,8 +2,6 @@ using System.Collections.Specialized; // For Library function FillComplexCombo.
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using CPayrollDB;
-using PMHelper;
 
 
 namespace PayrollMate

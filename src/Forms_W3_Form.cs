@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using DevExpress.XtraReports.UI;
 using AMS.TextBox;
-using DevExpress.Utils;
 
 namespace PayrollMate {
 /// <summary>

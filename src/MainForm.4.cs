@@ -72,8 +72,43 @@ namespace PayrollMate
         private void SetDataBaseFilesPassword()
         {
             string strMasterPath = GetDefaultMasterDataBasePath_FromCommonDocumentsFolder();
-            if (!File.Exists(strMasterPath))
-                CompanyNewModifyWizard.CreateDataBaseFile(strMasterPath, "Master.sql");
+            if (!File.Exists(ToOleDbPath(strMasterPath)))
+                CreateDataBaseFile(strMasterPath, "Master.sql");
+        }
+
+        /// <summary>
+        /// The file that the OleDb stand-in opens for this path: it reads a backslash as a separator.
+        /// </summary>
+        internal static string ToOleDbPath(string strPath)
+        {
+            return Path.DirectorySeparatorChar == '/' ? strPath.Replace('\\', '/') : strPath;
+        }
+
+        /// <summary>
+        /// Makes a new SQLite file from a schema file that ships next to the program (Company.sql,
+        /// Master.sql). An existing file is never replaced.
+        /// </summary>
+        internal static void CreateDataBaseFile(string strPath, string strSchemaFileName)
+        {
+            string strFilePath = ToOleDbPath(strPath);
+            if (File.Exists(strFilePath))
+                throw new IOException("The file already exists: " + strFilePath);
+            string strSql = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strSchemaFileName));
+            Directory.CreateDirectory(Path.GetDirectoryName(strFilePath));
+            Mono.Data.Sqlite.SqliteConnection.CreateFile(strFilePath);
+            OleDbConnection cnn = new OleDbConnection(strCnnStringStart + strFilePath + strCnnStringEnd);
+            try
+            {
+                cnn.Open();
+                new OleDbCommand(strSql, cnn).ExecuteNonQuery();
+                cnn.Close();
+            }
+            catch
+            {
+                cnn.Close();
+                File.Delete(strFilePath);
+                throw;
+            }
         }
 
         /// <summary>
@@ -245,7 +280,7 @@ namespace PayrollMate
             int nNumber = 0;
             foreach (string strFile in Directory.GetFiles(this.strCompaniesPath, "*.PMD"))
             {
-                if (Path.GetFullPath(strFile) != Path.GetFullPath(this.strCurrentDataBasePath == "" ? strFile + "?" : this.strCurrentDataBasePath))
+                if (Path.GetFileName(strFile) != Path.GetFileName(this.strCurrentDataBasePath))
                     nNumber++;
             }
             return nNumber;
@@ -327,9 +362,92 @@ namespace PayrollMate
 
         internal void SwitchViewToMultipleCheckPrintingReport()
         {
+            SwitchViewToReport(ReportsForm.GeneralReportType.Report_CheckPrinting);
+        }
+        #endregion
+
+        #region Menu items whose jobs live in other screens
+        private void menuItem_MainFormTools_ImportPreviousYear_Activate(object sender, EventArgs e)
+        {
+            if (ApplicationLicense.IsDemoVersion())
+            {
+                EvaluationBehaviorDialog evaluationBehaviorDialog = new EvaluationBehaviorDialog();
+                evaluationBehaviorDialog.label_Message.Text = "This is a trial edition of Payroll Mate. Importing the 2011 companies is not available.";
+                evaluationBehaviorDialog.button_Cancel.Text = "OK";
+                evaluationBehaviorDialog.ShowDialog();
+                return;
+            }
+            if (!DoesPreviousYearInstallationExist())
+            {
+                MessageBox.Show("No 2011 companies were found.", strImportWarningCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (DialogResult.Yes != MessageBox.Show(strImportWarningMessage1 + DateTime.Now.ToString("MM/dd/yyyy") + strImportWarningMessage2,
+                strImportWarningCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
+                return;
+
+            Cursor oldCursor = this.Cursor;
+            this.Cursor = Cursors.WaitCursor;
+            string strLastEditedDB;
+            new MyUtilities.ImportPreviousYearCompanies_Quick().Run(out strLastEditedDB);
+            TryToOpenLastModifiedCompanyInPreviousYearImported(strLastEditedDB);
+            this.Cursor = oldCursor;
+        }
+
+        private void menuButtonItem_DirectDeposit_Activate(object sender, EventArgs e)
+        {
+            new DirectDepositClient(this, this.frmCompanySetup.CompanyDataset, this.frmEmployees.EmployeesDataset, this.frmChecks.ChecksDataSet).Run();
+        }
+
+        private void menuItem_MainFormTools_DeleteMultipleChecks_Activate(object sender, EventArgs e)
+        {
+            this.navigationBar1.SelectedPane = this.navigationPaneChecks;
+            this.navigationBar1_SelectedPaneChanged(null, null);
+            this.frmChecks.OnDeleteMultipleChecks();
+        }
+
+        private void SwitchViewToReport(ReportsForm.GeneralReportType generalReportType)
+        {
             this.navigationBar1.SelectedPane = this.navigationPaneReports;
             this.navigationBar1_SelectedPaneChanged(null, null);
-            this.frmReports.m_frmGeneralReports.NavigateToReport(ReportsForm.GeneralReportType.Report_CheckPrinting);
+            this.frmReports.m_frmGeneralReports.NavigateToReport(generalReportType);
+        }
+
+        private void menuButtonItem_PrintBlankChecks_Activate(object sender, EventArgs e)
+        {
+            SwitchViewToReport(ReportsForm.GeneralReportType.Report_CheckPrinting_Blank);
+        }
+
+        private void menuItem_MainFormTools_ExportPayrollDatato_GeneralLedger_Activate(object sender, EventArgs e)
+        {
+            SwitchViewToReport(ReportsForm.GeneralReportType.Report_ExportPayrollToGeneralLedger);
+        }
+
+        private void menuItem_MainFormTools_ExportPayrollDatato_QIF_Activate(object sender, EventArgs e)
+        {
+            SwitchViewToReport(ReportsForm.GeneralReportType.Report_ExportPayrollToQIF);
+        }
+
+        private void menuItem_MainFormTools_ExportPayrollDatato_IIF_Activate(object sender, EventArgs e)
+        {
+            SwitchViewToReport(ReportsForm.GeneralReportType.Report_ExportPayrollToIIF);
+        }
+
+        private void menuItem_MainFormTools_ExportW2InfoToW2Mate_Activate(object sender, EventArgs e)
+        {
+            SwitchViewToReport(ReportsForm.GeneralReportType.Report_ExportPayrollToW2Mate);
+        }
+
+        private void menuItem_MainFormHelp_HelpfulResources_QuickStartGuide_Activate(object sender, EventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(ApplicationLicense.IsDemoVersion() ? strQuickStartGuideLink_Demo : strQuickStartGuideLink_Release);
+            }
+            catch (Exception excpt)
+            {
+                MessageBox.Show(excpt.Message, strDefaultMessageBoxCaption);
+            }
         }
         #endregion
 

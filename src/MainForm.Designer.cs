@@ -299,19 +299,23 @@ namespace PayrollMate
 			// 
 			this.menuItem_MainFormTools_ImportPreviousYear.BeginGroup = true;
 			this.menuItem_MainFormTools_ImportPreviousYear.Text = "&Import 2011 Companies...";
+			this.menuItem_MainFormTools_ImportPreviousYear.Activate += new System.EventHandler(this.menuItem_MainFormTools_ImportPreviousYear_Activate);
 			// 
 			// menuButtonItem_DirectDeposit
 			// 
 			this.menuButtonItem_DirectDeposit.BeginGroup = true;
 			this.menuButtonItem_DirectDeposit.Text = "&Direct Deposit...";
+			this.menuButtonItem_DirectDeposit.Activate += new System.EventHandler(this.menuButtonItem_DirectDeposit_Activate);
 			// 
 			// menuButtonItem_PrintBlankChecks
 			// 
 			this.menuButtonItem_PrintBlankChecks.Text = "Print B&lank Checks...";
+			this.menuButtonItem_PrintBlankChecks.Activate += new System.EventHandler(this.menuButtonItem_PrintBlankChecks_Activate);
 			// 
 			// menuItem_MainFormTools_DeleteMultipleChecks
 			// 
 			this.menuItem_MainFormTools_DeleteMultipleChecks.Text = "Delete &Multiple Checks...";
+			this.menuItem_MainFormTools_DeleteMultipleChecks.Activate += new System.EventHandler(this.menuItem_MainFormTools_DeleteMultipleChecks_Activate);
 			// 
 			// menuItem_MainFormTools_ExportPayrollDatato
 			// 
@@ -325,18 +329,22 @@ namespace PayrollMate
 			// menuItem_MainFormTools_ExportPayrollDatato_GeneralLedger
 			// 
 			this.menuItem_MainFormTools_ExportPayrollDatato_GeneralLedger.Text = "&General Ledger...";
+			this.menuItem_MainFormTools_ExportPayrollDatato_GeneralLedger.Activate += new System.EventHandler(this.menuItem_MainFormTools_ExportPayrollDatato_GeneralLedger_Activate);
 			// 
 			// menuItem_MainFormTools_ExportPayrollDatato_QIF
 			// 
 			this.menuItem_MainFormTools_ExportPayrollDatato_QIF.Text = "&QIF File...";
+			this.menuItem_MainFormTools_ExportPayrollDatato_QIF.Activate += new System.EventHandler(this.menuItem_MainFormTools_ExportPayrollDatato_QIF_Activate);
 			// 
 			// menuItem_MainFormTools_ExportPayrollDatato_IIF
 			// 
 			this.menuItem_MainFormTools_ExportPayrollDatato_IIF.Text = "&IIF File...";
+			this.menuItem_MainFormTools_ExportPayrollDatato_IIF.Activate += new System.EventHandler(this.menuItem_MainFormTools_ExportPayrollDatato_IIF_Activate);
 			// 
 			// menuItem_MainFormTools_ExportW2InfoToW2Mate
 			// 
 			this.menuItem_MainFormTools_ExportW2InfoToW2Mate.Text = "Export &W-2 Information...";
+			this.menuItem_MainFormTools_ExportW2InfoToW2Mate.Activate += new System.EventHandler(this.menuItem_MainFormTools_ExportW2InfoToW2Mate_Activate);
 			// 
 			// menuItem_MainFormTools_CheckForNewUpdates
 			// 
@@ -416,6 +424,7 @@ namespace PayrollMate
 			// 
 			this.menuItem_MainFormHelp_HelpfulResources_QuickStartGuide.BeginGroup = true;
 			this.menuItem_MainFormHelp_HelpfulResources_QuickStartGuide.Text = "Quick Start Guide";
+			this.menuItem_MainFormHelp_HelpfulResources_QuickStartGuide.Activate += new System.EventHandler(this.menuItem_MainFormHelp_HelpfulResources_QuickStartGuide_Activate);
 			// 
 			// menuItem_MainFormHelp_CheckForUpdate
 			// 
@@ -498,6 +507,7 @@ namespace PayrollMate
 			// 
 			this.btnToolBarChecksDirectDeposit.BeginGroup = true;
 			this.btnToolBarChecksDirectDeposit.Text = "Direct Deposit";
+			this.btnToolBarChecksDirectDeposit.Activate += new System.EventHandler(this.menuButtonItem_DirectDeposit_Activate);
 			// 
 			// toolBarEmployees
 			// 
@@ -653,7 +663,8 @@ namespace PayrollMate
 				this.radioNavigationPaneChecksLastYear,
 				this.radioNavigationPaneChecksTwoYearsAgo,
 				this.radioNavigationPaneChecksThreeYearsAgo});
-			this.panel_ChecksViewRadioButtons.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.panel_ChecksViewRadioButtons.Location = new System.Drawing.Point(0, 0);
+			this.panel_ChecksViewRadioButtons.Size = new System.Drawing.Size(200, 200);
 			this.panel_ChecksViewRadioButtons.Name = "panel_ChecksViewRadioButtons";
 			// 
 			// radioNavigationPaneChecksAll

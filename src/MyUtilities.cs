@@ -141,7 +141,7 @@ namespace PayrollMate
 
 			public string MyConvertCurrencyToEnglish(string strAmount)
 			{
-				decimal dAmount = Math.Round(Math.Abs(Convert.ToDecimal(MyConvertStringToDouble(strAmount))), 2);
+				decimal dAmount = Math.Round(Math.Abs(Convert.ToDecimal(MyConvertStringToDouble(strAmount))), 2, MidpointRounding.AwayFromZero);
 				long lWhole = (long)Math.Floor(dAmount);
 				int nCents = (int)((dAmount - lWhole) * 100);
 

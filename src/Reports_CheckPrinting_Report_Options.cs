@@ -1,8 +1,6 @@
 #region Using directives
 using System;
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using AMS.TextBox;
 #endregion

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
-using PayrollMate.Forms_Reports.Lookup_User_Controls;
 
 namespace PayrollMate
 {

@@ -1,11 +1,4 @@
-using System.Windows.Forms;
-using DevExpress.Utils;
-using DevExpress.XtraReports.UI;
-using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Zip;
 
-using AMS.TextBox;
-using PmHelper;
 
 namespace PayrollMate
 {
