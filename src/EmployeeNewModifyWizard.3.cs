@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Drawing;
-//X
+using System.Windows.Forms;
 
 
 using AMS.TextBox;
