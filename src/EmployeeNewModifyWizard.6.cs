@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-//X
+using System.Data;
 
 namespace PayrollMate
 {
