@@ -101,6 +101,9 @@ namespace PayrollMate
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			// The labels' pictures (indexes 0 to 12) are missing from the resources: blank placeholders.
+			while (imageList3.Images.Count <= 12)
+				imageList3.Images.Add(new Bitmap(imageList3.ImageSize.Width, imageList3.ImageSize.Height));
 		}
 
 		/// <summary>
