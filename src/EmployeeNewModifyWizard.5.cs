@@ -348,7 +348,8 @@ namespace PayrollMate
 				containerControlToScan = (System.Windows.Forms.Control)scanControlsArray[k];
 				bool bFormatInvalid;
 				Type controlType;
-				foreach(System.Windows.Forms.Control ctl in containerControlToScan.Controls)
+				// A copy: on Mono, SetError adds its icon control to the same collection.
+				foreach(System.Windows.Forms.Control ctl in new System.Collections.ArrayList(containerControlToScan.Controls))
 				{
 					bFormatInvalid = false;	// assume control is valid at first
 

@@ -253,7 +253,8 @@ namespace PayrollMate
             {
                 Control ctrlPage = (Control)arrCollection[nTabPagesIndex];
 
-                foreach (Control ctrl in ctrlPage.Controls)
+                // A copy: on Mono, SetError adds its icon control to the same collection.
+                foreach (Control ctrl in new System.Collections.ArrayList(ctrlPage.Controls))
                 {
                     bCtrlValidation = false;
                     // The old error is cleared first, so a control that has since been filled
