@@ -4,4 +4,6 @@ set -eu
 cd "$(dirname "$0")"
 dotnet build tests/PayrollMate.Tests/PayrollMate.Tests.csproj -c Release -o out/tests
 export MONO_IOMAP=all
-xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe out/tests/PayrollMate.Tests.dll -parallel none
+runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+# A home of their own: the program writes its master file and Mono's registry under HOME.
+HOME=$(mktemp -d) xvfb-run -a mono "$runner" out/tests/PayrollMate.Tests.dll -parallel none

@@ -3,6 +3,7 @@ namespace PayrollMate
 	using System;
 	using System.Data;
 	using System.Collections;
+	using System.Linq;
 	using System.Windows.Forms;
 	using System.Data.OleDb;
 
@@ -1042,6 +1043,15 @@ namespace PayrollMate
 		}
 		private void RearragneDataSetRowsToSortThemByPayDate()
 		{
+			// The rows are put back in pay-date order with their row states, so that checks with
+			// the same sort key keep that order in the view.
+			DataSet3.ChecksDataTable chTbl = this.dataSet31.Checks;
+			DataTable tmpTbl = chTbl.Copy();
+			chTbl.Clear();
+			foreach(DataRow row in tmpTbl.Rows.Cast<DataRow>().OrderBy(r => DataRowState.Deleted == r.RowState ? DateTime.MinValue : MyUtilities.MyConvertToDateTime(r["PayDate"].ToString())))
+			{
+				chTbl.ImportRow(row);
+			}
 		}
 
 		private void ChecksForm_Resize(object sender, System.EventArgs e)

@@ -508,6 +508,7 @@ namespace PayrollMate
 					{
 						bFound = true;
 						chRow.Delete();
+						DeleteCheckDetailRows(strCurrentCheckId);
 						break;
 					}
 				}
@@ -516,6 +517,21 @@ namespace PayrollMate
 			// skipped.
 			if (false == bFound)
 				throw new System.Exception(strMyDefaultExceptionMessage);
+		}
+
+		/// <summary>
+		/// Marks the check's income, tax and deduction rows deleted, so the save removes them with
+		/// the check.
+		/// </summary>
+		private void DeleteCheckDetailRows(string strCheckId)
+		{
+			foreach (DataTable tbl in new DataTable[] { dataSet31.CheckIncomeDetails, dataSet31.CheckTaxDetails, dataSet31.CheckDeductionDetails })
+			{
+				foreach (DataRow row in tbl.Select("CheckId = " + strCheckId))
+				{
+					row.Delete();
+				}
+			}
 		}
 
 		internal Boolean IsThisEmployeeInvolvedInPayrollData(string strEmployeeId)
@@ -666,11 +682,9 @@ namespace PayrollMate
 
 
 		/// <summary>
-		/// Rows are picked by m_strCurrentCheckId, not by any parameter, so the current check must
-		/// be the one being deleted. A row marked both subject to social security and a reported
-		/// tip adds to both totals.
+		/// A row marked both subject to social security and a reported tip adds to both totals.
 		/// </summary>
-		private void GetCheckSocialSecurityIncomesAndTipsTotals(out double dSSIncomesTotal, out double dSSTipsTotal)
+		private void GetCheckSocialSecurityIncomesAndTipsTotals(string strCheckId, out double dSSIncomesTotal, out double dSSTipsTotal)
 		{			
 			DataSet3.CheckIncomeDetailsDataTable chInTbl = dataSet31.CheckIncomeDetails;
 			DataColumn CheckIdColumn = chInTbl.CheckIdColumn;
@@ -684,7 +698,7 @@ namespace PayrollMate
 			{
 				if (chInRow.RowState != DataRowState.Deleted)
 				{
-					if (chInRow[CheckIdColumn].ToString() != m_strCurrentCheckId)
+					if (chInRow[CheckIdColumn].ToString() != strCheckId)
 						continue;
 					
 					if (Convert.ToBoolean(chInRow[IsSubjectToSocialSecurityTaxColumn].ToString()) == true)					
@@ -699,7 +713,7 @@ namespace PayrollMate
 		{
 			double dSSIncomesTotal = 0d;
 			double dSSTipsTotal = 0d;
-			GetCheckSocialSecurityIncomesAndTipsTotals(out dSSIncomesTotal, out dSSTipsTotal);
+			GetCheckSocialSecurityIncomesAndTipsTotals(strCheckId, out dSSIncomesTotal, out dSSTipsTotal);
 
 			string strPayYear = GetCheckPayYear(strCheckId);
 			string strEmployeeId = GetEmployeeId(strCheckId);
@@ -854,6 +868,41 @@ namespace PayrollMate
 
 		public void PrintMultipleChecks(Boolean bExecutePart2, Reports_CheckPrinting_Report_Options dlgOptionsInstance)
 		{
+			string strTmp = m_strCurrentCheckId;
+			bool bAreThereAnyChecksToPrint = true;
+			bool bDidWeExceedMaximumAllowableNumberOfChecks = false;
+			XtraReport_PrintCheck_2 rprtPrintChecks = null;
+
+			Cursor curTmp = this.Cursor;
+			this.Cursor = Cursors.WaitCursor;
+			Reports_CheckPrinting_Report.BuildReport(this, this.dataSet31, ref rprtPrintChecks, dlgOptionsInstance.reportOptions, ref bAreThereAnyChecksToPrint, ref bDidWeExceedMaximumAllowableNumberOfChecks, m_frmMain.frmEmployees.EmployeesDataset);
+			this.Cursor = curTmp;
+			SelectThisCheckInChecksTreeView(strTmp);
+
+			if (false == bAreThereAnyChecksToPrint)
+			{
+				Reports_CheckPrinting_Report.NoChecksForSelectedEmployeesInSpecifiedPeriodHandler();
+				return;
+			}
+			else if (bDidWeExceedMaximumAllowableNumberOfChecks)
+			{
+				Reports_CheckPrinting_Report.ChecksExceedMaxHandler();
+				return;
+			}
+			if (bExecutePart2)
+			{
+				rprtPrintChecks.PrintingSystem.ShowMarginsWarning = false;
+				rprtPrintChecks.PrintDialog();
+			}
+		}
+
+		/// <summary>
+		/// Shows the check in the right pane, whose rows the printed stubs read, also when the
+		/// list's filter hides it.
+		/// </summary>
+		internal void ShowCheckInDetailsPane(string strCheckId)
+		{
+			paneRight.Subject_IssueDataChanged(this, new CurrentCheckChangedEventArgs(strCheckId, false));
 		}
 
 		private void PrintThisCheck(string strCheckId)

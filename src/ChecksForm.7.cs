@@ -723,6 +723,7 @@ namespace PayrollMate
                 if (row[colCheckId].ToString() == strCheckId)
                 {
                     row.Delete();
+                    DeleteCheckDetailRows(strCheckId);
                     break;
                 }
             }

@@ -23,6 +23,7 @@ namespace PayrollMate
 			this.treeView1 = new System.Windows.Forms.TreeView();
 			this.flatComboBox_Employees = new TD.SandBar.FlatComboBox();
 			this.sandBarManager1 = new TD.SandBar.SandBarManager();
+			this.menuBar1 = new TD.SandBar.MenuBar();
 			this.contextMenu_SortOrder = new TD.SandBar.ContextMenuBarItem();
 			this.menuItem_SortByDate = new TD.SandBar.MenuButtonItem();
 			this.menuItem_SortByEmployee = new TD.SandBar.MenuButtonItem();
@@ -98,6 +99,13 @@ namespace PayrollMate
 			this.flatComboBox_Employees.Size = new System.Drawing.Size(121, 21);
 			this.flatComboBox_Employees.TabIndex = 3;
 			this.flatComboBox_Employees.Visible = false;
+			// 
+			// menuBar1
+			// 
+			this.menuBar1.Buttons.AddRange(new TD.SandBar.ToolbarItemBase[] {
+				this.contextMenu_SortOrder});
+			this.menuBar1.Name = "menuBar1";
+			this.menuBar1.Visible = false;
 			// 
 			// contextMenu_SortOrder
 			// 
@@ -405,6 +413,7 @@ namespace PayrollMate
 			this.Controls.Add(this.treeView1);
 			this.Controls.Add(this.headerControl1);
 			this.Controls.Add(this.flatComboBox_Employees);
+			this.Controls.Add(this.menuBar1);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 			this.Name = "ChecksForm";
 			this.Text = "ChecksForm";

@@ -44,6 +44,11 @@ namespace PayrollMate
 		}
 
 		/// <summary>
+		/// The pay year of the edited check as it was loaded, for its Social Security totals.
+		/// </summary>
+		private string m_strOldCheckPayYear = "";
+
+		/// <summary>
 		/// Opens the new check on this employee.
 		/// </summary>
 		internal string NewCheckEmployeesComboSelectedEmployeeId
@@ -58,26 +63,28 @@ namespace PayrollMate
 			ChecksForm.MyCheckGeneralInfoStructure checkInfo = new ChecksForm.MyCheckGeneralInfoStructure();
 			if (m_bIsNewCheck)
 			{
-				// The pay date is limited to the tax year, and in the demo edition to its first
-				// quarter.
+				// Pay dates lie in the tax year, January to December (the pay date message).
 				DateTime dtMin = MyUtilities.MyConvertToDateTime(ChecksForm.strDefaultReportBeginDate);
-				DateTime dtMax = ApplicationLicense.IsDemoVersion() ? dtMin.AddMonths(3).AddDays(-1) : MyUtilities.MyConvertToDateTime(ChecksForm.strDefaultReportEndDate);
+				DateTime dtMax = MyUtilities.MyConvertToDateTime(ChecksForm.strDefaultReportEndDate);
 				dateTimePicker_PayDate.MinDate = dtMin;
 				dateTimePicker_PayDate.MaxDate = dtMax;
 				dtPreviousPayDateValue = ClampDate(dtPreviousPayDateValue, dtMin, dtMax);
-				dtPreviousBeginDateValue = ClampDate(dtPreviousBeginDateValue, dateTimePicker_BeginDate.MinDate, dateTimePicker_BeginDate.MaxDate);
-				dtPreviousEndDateValue = ClampDate(dtPreviousEndDateValue, dateTimePicker_EndDate.MinDate, dateTimePicker_EndDate.MaxDate);
+				dtPreviousBeginDateValue = ClampDate(dtPreviousBeginDateValue, dtMin, dtMax);
+				dtPreviousEndDateValue = ClampDate(dtPreviousEndDateValue, dtMin, dtMax);
 			}
 			else
 			{
 				GetChecksTableDetails(m_strCurrentCheckId, ref checkInfo);
 				m_strCurrentEmployeeId = checkInfo.strEmployeeId;
+				m_strOldCheckPayYear = MyUtilities.MyConvertToDateTime(checkInfo.strPayDate).Year.ToString();
+				GetCheckSocialSecurityIncomesAndTips(out m_dOldCheckSocialSecurityIncomesTotal, out m_dOldCheckSocialSecurityTipsTotal);
 				dateTimePicker_PayDate.Value = MyUtilities.MyConvertToDateTime(checkInfo.strPayDate);
 				dateTimePicker_BeginDate.Value = MyUtilities.MyConvertToDateTime(checkInfo.strBeginDate);
 				dateTimePicker_EndDate.Value = MyUtilities.MyConvertToDateTime(checkInfo.strEndDate);
 				textBox_Memo.Text = checkInfo.strMemo;
 				flatComboBox_Employees.Enabled = false;
 			}
+			button_Recalculate.Enabled = m_bIsAutomaticallyCalcualted;
 
 			bool bAbort;
 			ClearAllFields(out bAbort);
@@ -189,18 +196,21 @@ namespace PayrollMate
 				}
 			}
 
+			AlignColumns(panel_Taxes, new string[] { strTaxTitleName, strTaxAmountName, strTaxYearToDateName },
+				new Label[] { label_TaxTitle_ColumnHeader, label_TaxAmount_ColumnHeader, label_TaxYearToDate_ColumnHeader });
+			AlignColumns(panel_Deductions, new string[] { strDeductionTitleName, strDeductionAmountName, strDeductionYearToDateName },
+				new Label[] { label_DeductionTitle_ColumnHeader, label_DeductionAmount_ColumnHeader, label_DeductionYearToDate_ColumnHeader });
+
 			if (m_bIsNewCheck)
 			{
+				RecalculateDeductions(false);
 				RecalculateAllLeaveHoursControls();
+				if (m_bIsAutomaticallyCalcualted)
+					RecalculateTaxes();
 			}
 			else
 			{
 				FillLeaveHoursControlsFromDatabase();
-			}
-
-			if (m_bIsNewCheck && m_bIsAutomaticallyCalcualted)
-			{
-				RecalculateTaxes();
 			}
 			UpdateCheckSummary();
 		}
@@ -294,6 +304,63 @@ namespace PayrollMate
 				row[table.IsReportedTipColumn] = IsReportedTip(value1.strIncomeId);
 				AddIfNew(table, row);
 			}
+			UpdateEmployeeTotals();
+		}
+
+		/// <summary>
+		/// Moves the check's Social Security incomes and tips into the employee's totals of its pay
+		/// year (EmployeeTotals), taking out what the edited check held before.
+		/// </summary>
+		private void UpdateEmployeeTotals()
+		{
+			if (!m_bIsNewCheck)
+			{
+				AddToEmployeeTotals(m_strOldCheckPayYear, -m_dOldCheckSocialSecurityIncomesTotal, -m_dOldCheckSocialSecurityTipsTotal);
+			}
+			double dIncomes, dTips;
+			GetCheckSocialSecurityIncomesAndTips(out dIncomes, out dTips);
+			AddToEmployeeTotals(GetCurrentCheckPayDate().Year.ToString(), dIncomes, dTips);
+		}
+
+		private void GetCheckSocialSecurityIncomesAndTips(out double dIncomes, out double dTips)
+		{
+			dIncomes = dTips = 0;
+			DataSet3.CheckIncomeDetailsDataTable table = m_dsChecks.CheckIncomeDetails;
+			foreach (DataRow row in table.Rows)
+			{
+				if (DataRowState.Deleted == row.RowState || row[table.CheckIdColumn].ToString() != m_strCurrentCheckId)
+					continue;
+				double dValue = MyConvertToDouble(row[table.IncomeValueColumn].ToString());
+				if (Convert.ToBoolean(row[table.IsSubjectToSocialSecurityTaxColumn].ToString()))
+					dIncomes += dValue;
+				if (Convert.ToBoolean(row[table.IsReportedTipColumn].ToString()))
+					dTips += dValue;
+			}
+		}
+
+		private void AddToEmployeeTotals(string strPayYear, double dIncomes, double dTips)
+		{
+			DataSet2.EmployeeTotalsDataTable table = m_dsEmployees.EmployeeTotals;
+			DataRow totalsRow = null;
+			foreach (DataRow row in table.Rows)
+			{
+				if (DataRowState.Deleted != row.RowState && row[table.EmployeeIdColumn].ToString() == m_strCurrentEmployeeId && row[table.PayYearColumn].ToString() == strPayYear)
+				{
+					totalsRow = row;
+					break;
+				}
+			}
+			if (null == totalsRow)
+			{
+				totalsRow = table.NewRow();
+				totalsRow[table.EmployeeIdColumn] = m_strCurrentEmployeeId;
+				totalsRow[table.PayYearColumn] = strPayYear;
+				totalsRow[table.SocialSecurityIncomesTotalColumn] = "0";
+				totalsRow[table.SocialSecurityTipsTotalColumn] = "0";
+				table.Rows.Add(totalsRow);
+			}
+			totalsRow[table.SocialSecurityIncomesTotalColumn] = (MyConvertToDouble(totalsRow[table.SocialSecurityIncomesTotalColumn].ToString()) + dIncomes).ToString();
+			totalsRow[table.SocialSecurityTipsTotalColumn] = (MyConvertToDouble(totalsRow[table.SocialSecurityTipsTotalColumn].ToString()) + dTips).ToString();
 		}
 
 		private void FillCheckTaxDetailsTableInformation()
@@ -361,17 +428,20 @@ namespace PayrollMate
 
 		/// <summary>
 		/// The taxable incomes of the check's federal, Social Security, Medicare, state and local
-		/// taxes, as the tax calculation left them on the tax rows.
+		/// taxes (those reported in W-2 box 19), as the tax calculation left them on the tax rows.
 		/// </summary>
 		private void ProcessTaxableIncomesVariables()
 		{
 			m_dFederalIncomeTaxTaxableIncomes = m_dSocialSecurityTaxTaxableIncomes = m_dMedicareTaxTaxableIncomes = 0;
 			m_dStateIncomeTaxTaxableIncomes = m_dLocalIncomeTaxTaxableIncomes = 0;
+			m_arrLocalIncomeTaxesIds.Clear();
 			foreach (Control control in panel_Taxes.Controls)
 			{
 				if (-1 == control.Name.IndexOf(strTaxTitleName) || !(control.Tag is MyTaxCheckBoxValue))
 					continue;
 				MyTaxCheckBoxValue value1 = (MyTaxCheckBoxValue)control.Tag;
+				if ("True" == GetTaxCategoryText(value1.strTaxId, "IsUsedOnW2Box19"))
+					m_arrLocalIncomeTaxesIds.Add(value1.strTaxId);
 				if (strFederalIncomeTaxID == value1.strTaxId)
 					m_dFederalIncomeTaxTaxableIncomes = value1.dTaxableIncomes;
 				else if (strSocialSecurityEmployeeID == value1.strTaxId)
@@ -396,7 +466,7 @@ namespace PayrollMate
 				if (-1 == control.Name.IndexOf(strIncomeAmountName) || !(control.Tag is MyIncomeCheckBoxValue))
 					continue;
 				MyIncomeCheckBoxValue value1 = (MyIncomeCheckBoxValue)control.Tag;
-				if (strEICFixedId != value1.strIncomeId && IsReportedTip(value1.strIncomeId))
+				if (strEICFixedId != value1.strIncomeId && IsReportedTip(value1.strIncomeId) && DoesThisTaxApplyToThisIncome(m_dsCompany, strSocialSecurityEmployeeID, value1.strIncomeId))
 					m_dSocialSecurityTipsIncomes += MyConvertToDouble(control.Text);
 			}
 			m_dSocialSecurityTipsIncomes = Math.Min(m_dSocialSecurityTipsIncomes, m_dSocialSecurityTaxTaxableIncomes);
@@ -489,11 +559,11 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// True for incomes paid as quantity times rate.
+		/// True for incomes paid as quantity times rate (the "Hours/Qty." column).
 		/// </summary>
 		internal static bool IsQuantityRate(string strIncomeType)
 		{
-			return "Per Hour" == strIncomeType;
+			return "Per Hour" == strIncomeType || "Per Piece" == strIncomeType || "Per Mile" == strIncomeType;
 		}
 
 		private string CalculateIncomeAmount(string strIncomeId, string strIncomeRate, string strHoursWorked)
@@ -527,7 +597,15 @@ namespace PayrollMate
 		/// </summary>
 		internal static bool IsThisDeductionExemptFromThisTax(DataSet1 dsCompany, string strDeductionId, string strTaxId)
 		{
-			throw new NotImplementedException();
+			DataSet1.CompanyDeduction_TaxExemptionsDataTable table = dsCompany.CompanyDeduction_TaxExemptions;
+			foreach (DataRow row in table.Rows)
+			{
+				if (DataRowState.Deleted != row.RowState && row[table.DeductionIdColumn].ToString() == strDeductionId && row[table.TaxIdColumn].ToString() == strTaxId)
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 
 		internal static string GetStateNameFromStateAbbreviation(DataSetMainForm1 dsCommon, string strStateAbbreviation)
@@ -586,19 +664,28 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// Lines up each income column after the widest cell of the column before it.
+		/// Lines up each income column under its header, or after the widest cell of the column
+		/// before it.
 		/// </summary>
 		private void UnifyIncomeControlsXPositions()
 		{
-			int nLeft = nIncomeControlHorizontalOffset;
-			foreach (string strName in new string[] { strIncomeTitleName, strIncomeRateName, strIncomeTypeName, strIncomeHoursWorkedName, strIncomeAmountName, strIncomeYearToDateName })
+			AlignColumns(panel_Incomes, new string[] { strIncomeTitleName, strIncomeRateName, strIncomeTypeName, strIncomeHoursWorkedName, strIncomeAmountName, strIncomeYearToDateName },
+				new Label[] { label_IncomeTitle_ColumnHeader, label_IncomeRate_ColumnHeader, label_IncomeType_ColumnHeader, label_IncomeHoursWorked_ColumnHeader, label_IncomeAmount_ColumnHeader, label_IncomeYearToDate_ColumnHeader });
+		}
+
+		private static void AlignColumns(Panel panel, string[] arrNames, Label[] arrHeaders)
+		{
+			int nLeft = 0;
+			for (int i = 0; i < arrNames.Length; i++)
 			{
-				int nRight = nLeft;
-				foreach (Control control in panel_Incomes.Controls)
+				int nColumnLeft = Math.Max(nLeft, arrHeaders[i].Left - panel.Left);
+				int nRight = nColumnLeft;
+				arrHeaders[i].Left = panel.Left + nColumnLeft;
+				foreach (Control control in panel.Controls)
 				{
-					if (-1 != control.Name.IndexOf(strName))
+					if (-1 != control.Name.IndexOf(arrNames[i]))
 					{
-						control.Left = nLeft;
+						control.Left = nColumnLeft;
 						nRight = Math.Max(nRight, control.Right);
 					}
 				}
@@ -630,13 +717,339 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// The tax engine: recalculates every tax row of the check (federal income tax, Social
-		/// Security, Medicare, the state's Get*TaxValue calculator, SDI, local taxes) from the
-		/// incomes and deductions, with each row's taxable incomes.
+		/// The tax engine: recalculates every tax row of the check from its incomes and deductions,
+		/// with each row's taxable incomes: federal income tax first (some state calculators read
+		/// it), the "Percentage of Tax" taxes last.
 		/// </summary>
 		private void RecalculateTaxes()
 		{
-			throw new NotImplementedException();
+			ArrayList arrTaxes = new ArrayList();
+			foreach (Control control in panel_Taxes.Controls)
+			{
+				if (-1 != control.Name.IndexOf(strTaxAmountName) && control.Tag is MyTaxCheckBoxValue)
+					arrTaxes.Add(control.Tag);
+			}
+			for (int nPass = 0; nPass < 3; nPass++)
+			{
+				foreach (MyTaxCheckBoxValue value1 in arrTaxes)
+				{
+					int nTaxPass = (strFederalIncomeTaxID == value1.strTaxId) ? 0 : ((strTaxTypePercentageOfTax == GetTaxCategoryText(value1.strTaxId, "IsPercentageOrFixed")) ? 2 : 1);
+					if (nTaxPass == nPass)
+						RecalculateThisTax(value1);
+				}
+			}
+		}
+
+		private const string strTaxTypePercentageOfTax = "Percentage of Tax";
+
+		/// <summary>
+		/// The 2012 percentage method (Pub. 15): the annual brackets of the single and married
+		/// tables, the withholding allowance, and the pay periods a year of PayFrequency.
+		/// </summary>
+		private static readonly double[] arrFederalSingleBrackets = { 2150, 10850, 37500, 87800, 180800, 390500 };
+		private static readonly double[] arrFederalMarriedBrackets = { 8100, 25500, 78800, 150800, 225550, 396450 };
+		private static readonly double[] arrFederalRates = { 0.10, 0.15, 0.25, 0.28, 0.33, 0.35 };
+		private const double dFederalAllowance = 3800;
+		private static readonly int[] arrPayPeriods = { 260, 52, 26, 24, 12, 4, 2, 1 };
+
+		private void RecalculateThisTax(MyTaxCheckBoxValue value1)
+		{
+			string strTaxId = value1.strTaxId;
+			DateTime dtPayDate = GetCurrentCheckPayDate();
+			double dIncomes = GetTaxTaxableIncomes(strTaxId);
+			double dWageBase = MyConvertToDouble(value1.strTaxWageBase);
+			if ("10" == strTaxId)
+				dWageBase = GetSDI_Employee_WageBase();
+			else if ("11" == strTaxId)
+				dWageBase = GetSDI_Company_WageBase();
+			double dEarningsToDate = GetThisTaxTaxableIncomesYTD(strTaxId, m_strCurrentEmployeeId, dtPayDate);
+			double dTaxable = (dWageBase > 0) ? Math.Max(0, Math.Min(dIncomes, dWageBase - dEarningsToDate)) : dIncomes;
+			string strType = GetTaxCategoryText(strTaxId, "IsPercentageOrFixed");
+			double dRate = MyConvertToDouble(GetTaxCategoryText(strTaxId, "ValueQuat" + MyUtilities.GetThisMonthQuarter(dtPayDate.Month))) / 100;
+			double dValue1 = MyConvertToDouble(GetTaxCategoryText(strTaxId, "ValueQuat1"));
+			RealBusiness.Tax_Calculator.StateTaxCalculator calculator = new RealBusiness.Tax_Calculator.StateTaxCalculator();
+			double dAmount = MyConvertToDouble(GetTaxControlText(strTaxAmountName, value1));
+
+			if ((strSocialSecurityEmployeeID == strTaxId || strSocialSecurityEmployerID == strTaxId || strMedicareEmployeeID == strTaxId || strMedicareEmployerID == strTaxId)
+				&& EmployeesForm.IsEmployeeApproved4029(m_dsEmployees, m_strCurrentEmployeeId))
+			{
+				dIncomes = dTaxable = dAmount = 0;
+			}
+			else if (strFederalIncomeTaxID == strTaxId)
+				dAmount = CalculateFederalIncomeTax(dIncomes);
+			else if (strStateIncomeTaxID == strTaxId)
+				CalculateStateIncomeTax(dIncomes, ref dAmount);
+			else if ("8" == strTaxId)
+			{
+				double dUIRate;
+				StateForms_PlayMaker.GetUITaxRateThisQuarter(MyUtilities.GetThisMonthQuarter(dtPayDate.Month), m_dsCompany, out dUIRate);
+				dAmount = calculator.CalculateStateUnemploymentTax(dIncomes, dEarningsToDate, dUIRate, dWageBase);
+			}
+			else if ("10" == strTaxId)
+				dAmount = SDIEmployeeTaxHandler(strTaxId, dIncomes, value1.nRowIndex);
+			else if ("11" == strTaxId)
+				dAmount = SDICompanyTaxHandler(strTaxId, dIncomes, value1.nRowIndex);
+			else if (((int)AvailableTaxes.AuxWithholdingTax1).ToString() == strTaxId)
+				dAmount = NewYorkCityTaxHandler(strTaxId, dIncomes);
+			else if ("Percentage" == strType)
+				dAmount = calculator.CalculateStateUnemploymentTax(dIncomes, dEarningsToDate, dRate, dWageBase);
+			else if ("Fixed" == strType)
+				dAmount = dValue1;
+			else if (IsQuantityRate(strType))
+				dAmount = dValue1 * GetTaxTaxableQuantity(strTaxId);
+			else if (strTaxTypePercentageOfTax == strType)
+				dAmount = dValue1 / 100 * GetThisTaxValueInCurrentCheck(GetTaxCategoryText(strTaxId, "ExtraText1"));
+
+			value1.dTaxableIncomes = dTaxable;
+			value1.dNoWageBaseTaxableIncomes = dIncomes;
+			foreach (Control control in panel_Taxes.Controls)
+			{
+				if (control.Tag is MyTaxCheckBoxValue && ((MyTaxCheckBoxValue)control.Tag).nRowIndex == value1.nRowIndex)
+					control.Tag = value1;
+			}
+			SetTaxControlText(strTaxAmountName, value1.nRowIndex, Math.Round(dAmount, 2, MidpointRounding.AwayFromZero).ToString());
+			RecalculateTaxYearToDate(value1);
+		}
+
+		/// <summary>
+		/// The check's incomes that the tax applies to, less the deductions taken before it.
+		/// </summary>
+		private double GetTaxTaxableIncomes(string strTaxId)
+		{
+			double dResult = 0;
+			foreach (Control control in panel_Incomes.Controls)
+			{
+				if (-1 == control.Name.IndexOf(strIncomeAmountName) || !(control.Tag is MyIncomeCheckBoxValue))
+					continue;
+				string strIncomeId = ((MyIncomeCheckBoxValue)control.Tag).strIncomeId;
+				if (strEICFixedId != strIncomeId && DoesThisTaxApplyToThisIncome(m_dsCompany, strTaxId, strIncomeId))
+					dResult += MyConvertToDouble(control.Text);
+			}
+			foreach (Control control in panel_Deductions.Controls)
+			{
+				if (-1 != control.Name.IndexOf(strDeductionAmountName) && control.Tag is MyDeductionCheckBoxValue
+					&& IsThisDeductionExemptFromThisTax(m_dsCompany, ((MyDeductionCheckBoxValue)control.Tag).strDeductionId, strTaxId))
+					dResult -= MyConvertToDouble(control.Text);
+			}
+			return Math.Max(0, dResult);
+		}
+
+		/// <summary>
+		/// The hours or quantities of the check's quantity-rate incomes that the tax applies to.
+		/// </summary>
+		private double GetTaxTaxableQuantity(string strTaxId)
+		{
+			double dResult = 0;
+			foreach (Control control in panel_Incomes.Controls)
+			{
+				if (-1 == control.Name.IndexOf(strIncomeHoursWorkedName) || !(control.Tag is MyIncomeCheckBoxValue))
+					continue;
+				string strIncomeId = ((MyIncomeCheckBoxValue)control.Tag).strIncomeId;
+				if (strEICFixedId != strIncomeId && DoesThisTaxApplyToThisIncome(m_dsCompany, strTaxId, strIncomeId))
+					dResult += MyConvertToDouble(control.Text);
+			}
+			return dResult;
+		}
+
+		/// <summary>
+		/// A column of the company's tax category, or "" when the category is gone.
+		/// </summary>
+		private string GetTaxCategoryText(string strTaxId, string strColumnName)
+		{
+			DataSet1.CompanyTaxCategoriesDataTable table = m_dsCompany.CompanyTaxCategories;
+			foreach (DataRow row in table.Rows)
+			{
+				if (DataRowState.Deleted != row.RowState && row[table.IDColumn].ToString() == strTaxId)
+					return row[strColumnName].ToString();
+			}
+			return "";
+		}
+
+		/// <summary>
+		/// Federal income tax withholding of one pay period by the 2012 percentage method, from
+		/// the employee's filing status, allowances, pay frequency and additional withholding.
+		/// Per-period brackets are the annual ones divided by the pay periods and rounded to whole
+		/// dollars (to dimes for daily pay), as in the published tables.
+		/// </summary>
+		private double CalculateFederalIncomeTax(double dTaxableIncomes)
+		{
+			int nPeriods = arrPayPeriods[GetPayFrequencyEnumValue(GetEmployeePayFrequency(m_strCurrentEmployeeId))];
+			int nDecimals = (nPeriods > 52) ? 1 : 0;
+			double[] arrBrackets = ("Married" == GetEmployeeFederalStatus(m_strCurrentEmployeeId)) ? arrFederalMarriedBrackets : arrFederalSingleBrackets;
+			double dWage = dTaxableIncomes - MyConvertToDouble(GetEmployeeFederalAllowances(m_strCurrentEmployeeId)) * Math.Round(dFederalAllowance / nPeriods, 2, MidpointRounding.AwayFromZero);
+			double dTax = 0;
+			for (int i = 0; i < arrBrackets.Length; i++)
+			{
+				double dFrom = Math.Round(arrBrackets[i] / nPeriods, nDecimals, MidpointRounding.AwayFromZero);
+				double dTo = (i + 1 < arrBrackets.Length) ? Math.Round(arrBrackets[i + 1] / nPeriods, nDecimals, MidpointRounding.AwayFromZero) : double.MaxValue;
+				if (dWage > dFrom)
+					dTax += (Math.Min(dWage, dTo) - dFrom) * arrFederalRates[i];
+			}
+			return Math.Round(dTax, 2, MidpointRounding.AwayFromZero) + MyConvertToDouble(GetEmployeeWithholdingsText("AdditionalFederalWithholding"));
+		}
+
+		private string GetEmployeeWithholdingsText(string strColumnName)
+		{
+			DataSet2.EmployeeWithholdingsDataTable table = m_dsEmployees.EmployeeWithholdings;
+			return FindRowById(table, table.EmployeeIdColumn, m_strCurrentEmployeeId)[strColumnName].ToString();
+		}
+
+		/// <summary>
+		/// The state income tax of the employee's tax state, with the additional state withholding;
+		/// 0 in a state without income tax. A state whose calculator is not known keeps the amount
+		/// typed on the check.
+		/// </summary>
+		private StateTaxBehavior CalculateStateIncomeTax(double dIncomes, ref double dTax)
+		{
+			string strState = GetEmployeeWithholdingsText("StateInfo3");
+			double dStateTax;
+			if ("" == strState)
+			{
+				return StateTaxBehavior.CantBeCalculated;
+			}
+			switch (strState)
+			{
+				case "WI": dStateTax = GetWisconsinTaxValue(dIncomes); break;
+				case "MN": dStateTax = GetMinnesotaTaxValue(dIncomes); break;
+				case "OK": dStateTax = GetOklahomaTaxValue(dIncomes); break;
+				case "NE": dStateTax = GetNebraskaTaxValue(dIncomes); break;
+				case "AR": dStateTax = GetArkansasTaxValue(dIncomes); break;
+				case "MS": dStateTax = GetMississippiTaxValue(dIncomes); break;
+				case "DE": dStateTax = GetDelawareTaxValue(dIncomes); break;
+				case "MT": dStateTax = GetMontanaTaxValue(dIncomes); break;
+				case "ME": dStateTax = GetMaineTaxValue(dIncomes); break;
+				case "KS": dStateTax = GetKansasTaxValue(dIncomes); break;
+				case "KY": dStateTax = GetKentuckyTaxValue(dIncomes); break;
+				case "SC": dStateTax = GetSouthCarolinaTaxValue(dIncomes); break;
+				case "DC": dStateTax = GetDistrictOfColumbiaTaxValue(dIncomes); break;
+				case "IA": dStateTax = GetIowaTaxValue(dIncomes); break;
+				case "LA": dStateTax = GetLouisianaTaxValue(dIncomes); break;
+				case "WV": dStateTax = GetWestVirginiaTaxValue(dIncomes); break;
+				case "NM": dStateTax = GetNewMexicoTaxValue(dIncomes); break;
+				case "OR": dStateTax = GetOregonTaxValue(dIncomes); break;
+				case "VT": dStateTax = GetVermontTaxValue(dIncomes); break;
+				case "ID": dStateTax = GetIdahoTaxValue(dIncomes); break;
+				case "ND": dStateTax = GetNorthDakotaTaxValue(dIncomes); break;
+				case "RI": dStateTax = GetRhodeIslandTaxValue(dIncomes); break;
+				case "UT": dStateTax = GetUtahTaxValue(dIncomes); break;
+				case "HI": dStateTax = GetHawaiiTaxValue(dIncomes); break;
+				case "AL": dStateTax = GetAlabamaTaxValue(dIncomes); break;
+				case "CT": dStateTax = GetConnecticutTaxValue(dIncomes); break;
+				case "MD": dStateTax = CalculateLocalTaxValueForMaryland(dIncomes); break;
+				default:
+					int nState = GetStateEnumValue(GetStateNameFromStateAbbreviation(m_dsCommon, strState));
+					if (nState >= 0 && !new FenraLix.Tax_Calculator.StateTaxCalculator().DoesStateChargeIncomeTax((FenraLix.Tax_Calculator.StateTaxCalculator.States)nState))
+					{
+						dTax = 0;
+						return StateTaxBehavior.DoesntCharge;
+					}
+					return StateTaxBehavior.CantBeCalculated;
+			}
+			dTax = dStateTax + MyConvertToDouble(GetEmployeeWithholdingsText("AdditionalStateWithholding"));
+			return StateTaxBehavior.DoesCharegeAndCanBeCalculated;
+		}
+
+		/// <summary>
+		/// Sets the deductions of the check from the employee's amounts: a "Fixed" deduction is the
+		/// amount, a "Percentage" one that percent of the incomes it applies to. Other kinds keep
+		/// the amount typed on the check.
+		/// </summary>
+		private void RecalculateDeductions(bool bOnlyPercentage)
+		{
+			DataSet2.Employee_DeductionCateogryPairsDataTable pairs = m_dsEmployees.Employee_DeductionCateogryPairs;
+			DataSet1.CompanyDeductionCategoriesDataTable categories = m_dsCompany.CompanyDeductionCategories;
+			foreach (Control control in panel_Deductions.Controls)
+			{
+				if (-1 == control.Name.IndexOf(strDeductionAmountName) || !(control.Tag is MyDeductionCheckBoxValue))
+					continue;
+				MyDeductionCheckBoxValue value1 = (MyDeductionCheckBoxValue)control.Tag;
+				string strValue = null;
+				foreach (DataRow row in pairs.Rows)
+				{
+					if (DataRowState.Deleted != row.RowState && row[pairs.EmployeeIdColumn].ToString() == m_strCurrentEmployeeId && row[pairs.DeductionIdColumn].ToString() == value1.strDeductionId)
+						strValue = row[pairs.DeductionValueQuart1Column].ToString();
+				}
+				string strType = FindRowById(categories, categories.IDColumn, value1.strDeductionId)[categories.IsPercentageOrFixedColumn].ToString();
+				double dAmount;
+				if (null == strValue || ("Fixed" == strType && bOnlyPercentage))
+					continue;
+				if ("Fixed" == strType)
+					dAmount = MyConvertToDouble(strValue);
+				else if ("Percentage" == strType)
+					dAmount = Math.Round(MyConvertToDouble(strValue) / 100 * GetDeductionIncomes(value1.strDeductionId), 2, MidpointRounding.AwayFromZero);
+				else
+					continue;
+				SetDeductionControlText(strDeductionAmountName, value1, dAmount.ToString());
+				RecalculateDeductionYearToDate(value1);
+			}
+		}
+
+		private double GetDeductionIncomes(string strDeductionId)
+		{
+			DataSet1.CompanyIncome_DeductionPairsDataTable table = m_dsCompany.CompanyIncome_DeductionPairs;
+			double dResult = 0;
+			foreach (Control control in panel_Incomes.Controls)
+			{
+				if (-1 == control.Name.IndexOf(strIncomeAmountName) || !(control.Tag is MyIncomeCheckBoxValue))
+					continue;
+				string strIncomeId = ((MyIncomeCheckBoxValue)control.Tag).strIncomeId;
+				foreach (DataRow row in table.Rows)
+				{
+					if (DataRowState.Deleted != row.RowState && row[table.IncomeCategoryIdColumn].ToString() == strIncomeId && row[table.DeductionCategoryIdColumn].ToString() == strDeductionId)
+						dResult += MyConvertToDouble(control.Text);
+				}
+			}
+			return dResult;
+		}
+
+		/// <summary>
+		/// Recalculates the whole check: the income amounts, the deductions, the leave hours, the
+		/// taxes and the totals, with their year-to-date figures.
+		/// </summary>
+		private void button_Recalculate_Click(object sender, System.EventArgs e)
+		{
+			foreach (Control control in panel_Incomes.Controls)
+			{
+				if (-1 != control.Name.IndexOf(strIncomeTitleName) && control.Tag is MyIncomeCheckBoxValue)
+				{
+					RecalculateThisIncomeAmount((MyIncomeCheckBoxValue)control.Tag);
+					RecalculateIncomeYearToDate((MyIncomeCheckBoxValue)control.Tag);
+				}
+			}
+			RecalculateDeductions(false);
+			RecalculateAllLeaveHoursControls();
+			RecalculateTaxes();
+			UpdateCheckSummary();
+		}
+
+		/// <summary>
+		/// A new pay date moves the year-to-date figures, and with automatic calculation the
+		/// taxes (quarterly rates, wage bases).
+		/// </summary>
+		private void dateTimePicker_PayDate_ValueChanged(object sender, System.EventArgs e)
+		{
+			foreach (Control control in panel_Incomes.Controls)
+			{
+				if (-1 != control.Name.IndexOf(strIncomeTitleName) && control.Tag is MyIncomeCheckBoxValue)
+					RecalculateIncomeYearToDate((MyIncomeCheckBoxValue)control.Tag);
+			}
+			foreach (Control control in panel_Deductions.Controls)
+			{
+				if (-1 != control.Name.IndexOf(strDeductionTitleName) && control.Tag is MyDeductionCheckBoxValue)
+					RecalculateDeductionYearToDate((MyDeductionCheckBoxValue)control.Tag);
+			}
+			foreach (Control control in panel_Taxes.Controls)
+			{
+				if (-1 != control.Name.IndexOf(strTaxTitleName) && control.Tag is MyTaxCheckBoxValue)
+					RecalculateTaxYearToDate((MyTaxCheckBoxValue)control.Tag);
+			}
+			foreach (Calculated_Item item in new Calculated_Item[] { Calculated_Item.VacHrsErnd, Calculated_Item.VacHrsUsd, Calculated_Item.SickHrsErnd, Calculated_Item.SickHrsUsd })
+			{
+				RecalculateLeaveHoursYearToDate(item);
+			}
+			if (m_bIsAutomaticallyCalcualted)
+				RecalculateTaxes();
+			UpdateCheckSummary();
 		}
 
 		private double CalculateYearToDate(string strEmployeeId, DateTime dtPayDate, Calculated_Item item, string strItemId)
@@ -890,7 +1303,10 @@ namespace PayrollMate
 			RecalculateIncomeYearToDate(value1);
 			ReflectIncomesChangeOnLeaveHoursControls(value1);
 			if (m_bIsAutomaticallyCalcualted)
+			{
+				RecalculateDeductions(true);
 				RecalculateTaxes();
+			}
 			UpdateCheckSummary();
 		}
 
@@ -920,9 +1336,24 @@ namespace PayrollMate
 			UniformThisControlDoubleFormat(control);
 			if (m_strPreviousVal == control.Text)
 				return;
-			RecalculateDeductionYearToDate((MyDeductionCheckBoxValue)control.Tag);
+			MyDeductionCheckBoxValue value1 = (MyDeductionCheckBoxValue)control.Tag;
+			RecalculateDeductionYearToDate(value1);
 			if (m_bIsAutomaticallyCalcualted)
+			{
 				RecalculateTaxes();
+			}
+			else
+			{
+				foreach (Control taxControl in panel_Taxes.Controls)
+				{
+					if (-1 != taxControl.Name.IndexOf(strTaxTitleName) && taxControl.Tag is MyTaxCheckBoxValue
+						&& IsThisDeductionExemptFromThisTax(m_dsCompany, value1.strDeductionId, ((MyTaxCheckBoxValue)taxControl.Tag).strTaxId))
+					{
+						MessageBox.Show(strCantReflectDeductionOnTaxMessage, strCantReflectDeductionOnTaxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						break;
+					}
+				}
+			}
 			UpdateCheckSummary();
 		}
 

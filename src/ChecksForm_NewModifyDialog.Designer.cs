@@ -148,6 +148,7 @@ namespace PayrollMate
 			this.dateTimePicker_PayDate.Size = new System.Drawing.Size(130, 20);
 			this.dateTimePicker_PayDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this.dateTimePicker_PayDate.DropDown += new System.EventHandler(this.dateTimePicker_PayDate_DropDown);
+			this.dateTimePicker_PayDate.ValueChanged += new System.EventHandler(this.dateTimePicker_PayDate_ValueChanged);
 			// 
 			// label1
 			// 
@@ -629,7 +630,7 @@ namespace PayrollMate
 			this.button_Recalculate.Location = new System.Drawing.Point(420, 552);
 			this.button_Recalculate.Name = "button_Recalculate";
 			this.button_Recalculate.Size = new System.Drawing.Size(100, 24);
-			this.button_Recalculate.Visible = false;
+			this.button_Recalculate.Click += new System.EventHandler(this.button_Recalculate_Click);
 			// 
 			// button_OK
 			// 
@@ -707,7 +708,7 @@ namespace PayrollMate
 			this.MinimizeBox = false;
 			this.Name = "ChecksForm_NewModifyDialog";
 			this.ShowInTaskbar = false;
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Pay Check";
 			this.Load += new System.EventHandler(this.ChecksForm_NewModifyDialog_Load);
 			this.ResumeLayout(false);

@@ -18,7 +18,7 @@ namespace PayrollMate
 		/// the others as they are.
 		/// </summary>
 		private const int nDefaultCheckBoxJustBoxWidth						= 16;
-		private const int nControlHeight									= 13;
+		private const int nControlHeight									= 16;	// 13 under Mono: a label shorter than its font's line draws no text
 		private const int nVerticalOffset									= 2;
 		private const int nIncomeControlHorizontalOffset					= 3;
 		private const int nTaxControlHorizontalOffset						= 3;

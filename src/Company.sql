@@ -307,6 +307,56 @@ CREATE TABLE [FormStateQuarterly] (
     PRIMARY KEY ([EntryId])
 );
 
+CREATE TABLE [FormW2] (
+    [ID] INT NOT NULL,
+    [EmployeeId] INT,
+    [FormYear] INT,
+    [IsApproved] BIT DEFAULT 0,
+    [Wages] TEXT,
+    [FederalIncomeTaxWithheld] TEXT,
+    [SocialSecurityWages] TEXT,
+    [SocialSecurityTaxWithheld] TEXT,
+    [MedicareWages] TEXT,
+    [MedicareTaxWithheld] TEXT,
+    [SocialSecurityTips] TEXT,
+    [AllocatedTips] TEXT,
+    [AdvancedEICPayment] TEXT,
+    [DependentCareBenefits] TEXT,
+    [NonqualifiedPlans] TEXT,
+    [CodeA] TEXT,
+    [AmountA] TEXT,
+    [CodeB] TEXT,
+    [AmountB] TEXT,
+    [CodeC] TEXT,
+    [AmountC] TEXT,
+    [CodeD] TEXT,
+    [AmountD] TEXT,
+    [StatutoryEmployee] TEXT,
+    [RetirementPlan] TEXT,
+    [ThirdPartySickPay] TEXT,
+    [Other1] TEXT,
+    [Other1_Value] TEXT,
+    [Other2] TEXT,
+    [Other2_Value] TEXT,
+    [Other3] TEXT,
+    [Other3_Value] TEXT,
+    [State1] TEXT,
+    [StateID1] TEXT,
+    [StateWages1] TEXT,
+    [StateIncomeTax1] TEXT,
+    [LocalWages1] TEXT,
+    [LocalIncomeTax1] TEXT,
+    [LocalityName1] TEXT,
+    [State2] TEXT,
+    [StateID2] TEXT,
+    [StateWages2] TEXT,
+    [StateIncomeTax2] TEXT,
+    [LocalWages2] TEXT,
+    [LocalIncomeTax2] TEXT,
+    [LocalityName2] TEXT,
+    PRIMARY KEY ([ID])
+);
+
 -- DataSet_Vendors
 CREATE TABLE [Vendors] (
     [VendorID] INT NOT NULL,
@@ -322,6 +372,8 @@ CREATE TABLE [Vendors] (
     [Email] TEXT,
     [PhoneNumber] TEXT,
     [VendorStatus] TEXT,
+    [StatePayerNum1] TEXT,
+    [StatePayerNum2] TEXT,
     PRIMARY KEY ([VendorID])
 );
 
@@ -329,8 +381,24 @@ CREATE TABLE [Vendor_PaymentCats] (
     [PaymentCatID] INT NOT NULL,
     [CatLongName] TEXT,
     [CatShortName] TEXT,
+    [Form1099Box] TEXT,
     PRIMARY KEY ([PaymentCatID])
 );
+
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (1, 'Rents', 'Rents', 'Rents');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (2, 'Royalties', 'Royalties', 'Royalties');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (3, 'Other Income', 'Other Inc', 'OtherIncome');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (4, 'Federal Income Tax Withheld', 'Fed Tax', 'FederalTax');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (5, 'Fishing Boat Proceeds', 'Fishing', 'FishingProceeds');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (6, 'Medical and Health Care Payments', 'Medical', 'MedicalPayments');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (7, 'Nonemployee Compensation', 'Nonemp Cmp', 'NonemployeCompensation');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (8, 'Substitute Payments', 'Substitute', 'SubstitutePayments');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (10, 'Crop Insurance Proceeds', 'Crop Ins', 'CropInsuranceProceeds');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (13, 'Excess Golden Parachute Payments', 'Golden Par', 'ExcessGoldenPayments');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (14, 'Gross Proceeds Paid to an Attorney', 'Attorney', 'GrossProceedsAttorney');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (15, 'Section 409A Deferrals', '409A Def', 'Section409Adeferrals');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (16, 'Section 409A Income', '409A Inc', 'Section409Aincome');
+INSERT INTO [Vendor_PaymentCats] ([PaymentCatID], [CatLongName], [CatShortName], [Form1099Box]) VALUES (17, 'State Tax Withheld', 'State Tax', 'StateTaxWithheld1');
 
 CREATE TABLE [Vendor_Payments] (
     [PaymentID] INT NOT NULL,
@@ -338,7 +406,6 @@ CREATE TABLE [Vendor_Payments] (
     [PaymentCatID] INT,
     [PaymentDate] TEXT,
     [Amount] TEXT,
-    [Form1099Box] TEXT,
     [CheckNumber] TEXT,
     [Memo] TEXT,
     PRIMARY KEY ([PaymentID])

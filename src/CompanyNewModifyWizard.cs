@@ -7,55 +7,100 @@ using System.Windows.Forms;
 namespace PayrollMate
 {
 	/// <summary>
-	/// Creates a new company: asks its name and address and makes the company file
-	/// "&lt;name&gt;.PMD" in the companies folder from the company schema. On OK the new file is in
-	/// MainForm.strNewDataBasePath and MainForm.strCnnStringFull points to it.
+	/// The company's name, address and tax ids. New form (): Finish makes the company file
+	/// "&lt;name&gt;.PMD" in the companies folder from the company schema with these values; the new file
+	/// is then in MainForm.strNewDataBasePath and MainForm.strCnnStringFull. Modify form (DataSet1):
+	/// opens on the first rows of CompanyGeneralInformation and CompanyTaxInformation and Finish writes
+	/// the values back into them; the caller saves the DataSet.
 	/// </summary>
 	public class CompanyNewModifyWizard : System.Windows.Forms.Form
 	{
-		private static readonly string[] arrCompanyColumns = { "CompanyName", "Address1", "Address2", "City", "State", "ZipCode", "PhoneNumber" };
-		private static readonly string[] arrCompanyCaptions = { "Company name:", "Address:", "Address (line 2):", "City:", "State:", "Zip code:", "Phone number:" };
+		private const string strGeneral = "CompanyGeneralInformation";
+		private const string strTax = "CompanyTaxInformation";
 
-		private TextBox[] arrTextBoxes;
-		private Button button_Finish;
+		/// <summary>
+		/// Table, column and caption of each field, in the order of the form.
+		/// </summary>
+		private static readonly string[,] arrFields = {
+			{ strGeneral, "CompanyName", "Company name:" },
+			{ strGeneral, "ContactNameFirst", "Contact name:" },
+			{ strGeneral, "Address1", "Address:" },
+			{ strGeneral, "Address2", "Address (line 2):" },
+			{ strGeneral, "City", "City:" },
+			{ strGeneral, "State", "State:" },
+			{ strGeneral, "ZipCode", "Zip code:" },
+			{ strGeneral, "PhoneNumber", "Phone number:" },
+			{ strGeneral, "FaxNumber", "Fax number:" },
+			{ strGeneral, "Email", "E-mail:" },
+			{ strTax, "FederalEmployerIdNumber", "Federal employer id:" },
+			{ strTax, "FederalCompanyType", "Federal filing:" },
+			{ strTax, "StateIdNumber", "State id number:" },
+			{ strTax, "StateUnemploymentAccountNumber", "State unemployment acct.:" } };
+
+		private readonly DataSet1 m_dsCompany;
+		internal Control[] arrControls;
+		internal Button button_Finish;
 		private Button button_Cancel;
 
 		public CompanyNewModifyWizard()
 		{
 			InitializeComponent();
+			this.arrControls[11].Text = "Regular (Form 941)";
+		}
+
+		public CompanyNewModifyWizard(DataSet1 dsCompany)
+		{
+			m_dsCompany = dsCompany;
+			InitializeComponent();
+			this.Text = "Company Information";
+			for (int i = 0; i < this.arrControls.Length; i++)
+				this.arrControls[i].Text = dsCompany.Tables[arrFields[i, 0]].Rows[0][arrFields[i, 1]].ToString();
 		}
 
 		private void InitializeComponent()
 		{
 			this.SuspendLayout();
-			this.arrTextBoxes = new TextBox[arrCompanyColumns.Length];
-			for (int i = 0; i < arrCompanyColumns.Length; i++)
+			this.arrControls = new Control[arrFields.GetLength(0)];
+			for (int i = 0; i < this.arrControls.Length; i++)
 			{
 				Label label = new Label();
 				label.Location = new Point(12, 15 + i * 28);
-				label.Size = new Size(110, 20);
-				label.Text = arrCompanyCaptions[i];
-				this.arrTextBoxes[i] = new TextBox();
-				this.arrTextBoxes[i].Location = new Point(128, 12 + i * 28);
-				this.arrTextBoxes[i].MaxLength = 50;
-				this.arrTextBoxes[i].Name = "textBox_" + arrCompanyColumns[i];
-				this.arrTextBoxes[i].Size = new Size(260, 20);
+				label.Size = new Size(150, 20);
+				label.Text = arrFields[i, 2];
+				if (arrFields[i, 1] == "FederalCompanyType")
+				{
+					ComboBox comboBox = new ComboBox();
+					comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+					comboBox.Items.AddRange(new object[] { "Regular (Form 941)", "Annual (Form 944)" });
+					this.arrControls[i] = comboBox;
+				}
+				else
+				{
+					TextBox textBox = new TextBox();
+					textBox.MaxLength = arrFields[i, 1] == "State" ? 2 : 50;
+					textBox.CharacterCasing = arrFields[i, 1] == "State" ? CharacterCasing.Upper : CharacterCasing.Normal;
+					this.arrControls[i] = textBox;
+				}
+				this.arrControls[i].Location = new Point(168, 12 + i * 28);
+				this.arrControls[i].Name = "control_" + arrFields[i, 1];
+				this.arrControls[i].Size = new Size(260, 20);
 				this.Controls.Add(label);
-				this.Controls.Add(this.arrTextBoxes[i]);
+				this.Controls.Add(this.arrControls[i]);
 			}
+			int nButtonsTop = 24 + this.arrControls.Length * 28;
 			this.button_Finish = new Button();
 			this.button_Cancel = new Button();
-			this.button_Finish.Location = new Point(232, 220);
+			this.button_Finish.Location = new Point(272, nButtonsTop);
 			this.button_Finish.Size = new Size(75, 23);
 			this.button_Finish.Text = "Finish";
 			this.button_Finish.Click += new EventHandler(this.button_Finish_Click);
 			this.button_Cancel.DialogResult = DialogResult.Cancel;
-			this.button_Cancel.Location = new Point(313, 220);
+			this.button_Cancel.Location = new Point(353, nButtonsTop);
 			this.button_Cancel.Size = new Size(75, 23);
 			this.button_Cancel.Text = "Cancel";
 			this.AcceptButton = this.button_Finish;
 			this.CancelButton = this.button_Cancel;
-			this.ClientSize = new Size(400, 256);
+			this.ClientSize = new Size(440, nButtonsTop + 35);
 			this.Controls.Add(this.button_Finish);
 			this.Controls.Add(this.button_Cancel);
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -69,26 +114,34 @@ namespace PayrollMate
 
 		private void button_Finish_Click(object sender, EventArgs e)
 		{
-			string strCompanyName = this.arrTextBoxes[0].Text.Trim();
+			string[] arrValues = new string[this.arrControls.Length];
+			for (int i = 0; i < arrValues.Length; i++)
+				arrValues[i] = this.arrControls[i].Text.Trim();
+
+			string strCompanyName = arrValues[0];
 			if (strCompanyName == "" || strCompanyName.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || strCompanyName.IndexOf('\\') >= 0)
 			{
 				MessageBox.Show("Enter a company name. It can't contain any of these characters: \\ / : * ? \" < > |",
-					MainForm.strFailedToCreateCompanyCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 
-			string strPath = Path.Combine(MainForm.GetMainFormInstance().GetCompaniesPath_dumb(), strCompanyName + ".PMD");
+			if (m_dsCompany != null)
+			{
+				for (int i = 0; i < arrValues.Length; i++)
+					m_dsCompany.Tables[arrFields[i, 0]].Rows[0][arrFields[i, 1]] = arrValues[i];
+				this.DialogResult = DialogResult.OK;
+				return;
+			}
+
+			// A backslash joins the folder and the name, as the rest of the program splits company paths on it.
+			string strPath = MainForm.GetMainFormInstance().GetCompaniesPath_dumb() + "\\" + strCompanyName + ".PMD";
 			if (File.Exists(MainForm.ToOleDbPath(strPath)))
 			{
 				MessageBox.Show("A company with this name already exists.",
 					MainForm.strFailedToCreateCompanyCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
-
-			string[] arrValues = new string[arrCompanyColumns.Length];
-			for (int i = 0; i < arrValues.Length; i++)
-				arrValues[i] = this.arrTextBoxes[i].Text.Trim();
-			arrValues[0] = strCompanyName;
 
 			try
 			{
@@ -107,29 +160,30 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// Makes the company file from Company.sql and writes the given values, in the order
-		/// CompanyName, Address1, Address2, City, State, ZipCode, PhoneNumber, into its
-		/// CompanyGeneralInformation row.
+		/// Makes the company file from Company.sql and writes the values, in the order of arrFields,
+		/// into the first rows of its two company tables.
 		/// </summary>
-		internal static void CreateCompanyFile(string strPath, params string[] arrValues)
+		private static void CreateCompanyFile(string strPath, string[] arrValues)
 		{
 			MainForm.CreateDataBaseFile(strPath, "Company.sql");
-
-			string[] arrColumns = new string[arrValues.Length];
-			Array.Copy(arrCompanyColumns, arrColumns, arrValues.Length);
-			OleDbConnection cnn = new OleDbConnection(MainForm.strCnnStringStart + MainForm.ToOleDbPath(strPath) + MainForm.strCnnStringEnd);
+			OleDbConnection cnn = new OleDbConnection(MainForm.strCnnStringStart + strPath + MainForm.strCnnStringEnd);
 			cnn.Open();
 			try
 			{
-				OleDbCommand command = new OleDbCommand("SELECT COUNT(*) FROM CompanyGeneralInformation", cnn);
-				if (Convert.ToInt32(command.ExecuteScalar()) > 0)
-					command.CommandText = "UPDATE CompanyGeneralInformation SET " + String.Join(" = ?, ", arrColumns) + " = ?";
-				else
-					command.CommandText = "INSERT INTO CompanyGeneralInformation (ID, " + String.Join(", ", arrColumns) + ") VALUES (1"
-						+ new String(',', arrColumns.Length).Replace(",", ", ?") + ")";
-				for (int i = 0; i < arrColumns.Length; i++)
-					command.Parameters.Add(arrColumns[i], OleDbType.VarWChar, 255).Value = arrValues[i];
-				command.ExecuteNonQuery();
+				foreach (string strTable in new string[] { strGeneral, strTax })
+				{
+					OleDbCommand command = new OleDbCommand("", cnn);
+					string strSet = "";
+					for (int i = 0; i < arrValues.Length; i++)
+					{
+						if (arrFields[i, 0] != strTable)
+							continue;
+						strSet += (strSet == "" ? "" : ", ") + "[" + arrFields[i, 1] + "] = ?";
+						command.Parameters.Add(arrFields[i, 1], OleDbType.VarWChar, 255).Value = arrValues[i];
+					}
+					command.CommandText = "UPDATE [" + strTable + "] SET " + strSet + " WHERE [ID] = 1";
+					command.ExecuteNonQuery();
+				}
 			}
 			finally
 			{

@@ -76,7 +76,7 @@ namespace PayrollMate
 				return;
 
 			string strName = this.listBox_Companies.SelectedItem.ToString();
-			string strPath = Path.Combine(m_strCompaniesPath, strName + ".PMD");
+			string strPath = m_strCompaniesPath + "\\" + strName + ".PMD";
 			if (!m_bDeleteMode)
 			{
 				MainForm.strNewDataBasePath = strPath;

@@ -3,10 +3,13 @@ namespace PayrollMate
 	public partial class CompanySetupForm
 	{
 		private System.ComponentModel.Container components = null;
+		private System.Windows.Forms.Panel panel_Company;
 		private System.Windows.Forms.Label label_Title;
 		private System.Windows.Forms.Label label_CompanyName;
 		private System.Windows.Forms.Label label_CompanyDetails;
+		private System.Windows.Forms.Button button_ModifyCompany;
 		private System.Windows.Forms.GroupBox groupBox_Taxes;
+		private System.Windows.Forms.Panel panel_TaxButtons;
 		private System.Windows.Forms.ListView listView_Taxes;
 		private System.Windows.Forms.ColumnHeader columnHeader_Title;
 		private System.Windows.Forms.ColumnHeader columnHeader_Type;
@@ -91,10 +94,13 @@ namespace PayrollMate
 
 		private void InitializeComponent()
 		{
+			this.panel_Company = new System.Windows.Forms.Panel();
 			this.label_Title = new System.Windows.Forms.Label();
 			this.label_CompanyName = new System.Windows.Forms.Label();
 			this.label_CompanyDetails = new System.Windows.Forms.Label();
+			this.button_ModifyCompany = new System.Windows.Forms.Button();
 			this.groupBox_Taxes = new System.Windows.Forms.GroupBox();
+			this.panel_TaxButtons = new System.Windows.Forms.Panel();
 			this.listView_Taxes = new System.Windows.Forms.ListView();
 			this.columnHeader_Title = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader_Type = new System.Windows.Forms.ColumnHeader();
@@ -163,13 +169,26 @@ namespace PayrollMate
 			this.oleDbDeleteCommand11 = new System.Data.OleDb.OleDbCommand();
 			((System.ComponentModel.ISupportInitialize)(this.dataSet11)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.dataSetMainForm11)).BeginInit();
+			this.panel_Company.SuspendLayout();
 			this.groupBox_Taxes.SuspendLayout();
+			this.panel_TaxButtons.SuspendLayout();
 			this.SuspendLayout();
+			// 
+			// panel_Company
+			// 
+			this.panel_Company.Controls.Add(this.label_Title);
+			this.panel_Company.Controls.Add(this.label_CompanyName);
+			this.panel_Company.Controls.Add(this.label_CompanyDetails);
+			this.panel_Company.Controls.Add(this.button_ModifyCompany);
+			this.panel_Company.Dock = System.Windows.Forms.DockStyle.Top;
+			this.panel_Company.Name = "panel_Company";
+			this.panel_Company.Size = new System.Drawing.Size(584, 208);
+			this.panel_Company.TabIndex = 0;
 			// 
 			// label_Title
 			// 
 			this.label_Title.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold);
-			this.label_Title.Location = new System.Drawing.Point(8, 8);
+			this.label_Title.Location = new System.Drawing.Point(0, 0);
 			this.label_Title.Name = "label_Title";
 			this.label_Title.Size = new System.Drawing.Size(400, 28);
 			this.label_Title.TabIndex = 0;
@@ -178,39 +197,49 @@ namespace PayrollMate
 			// label_CompanyName
 			// 
 			this.label_CompanyName.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
-			this.label_CompanyName.Location = new System.Drawing.Point(8, 44);
+			this.label_CompanyName.Location = new System.Drawing.Point(0, 36);
 			this.label_CompanyName.Name = "label_CompanyName";
 			this.label_CompanyName.Size = new System.Drawing.Size(560, 20);
 			this.label_CompanyName.TabIndex = 1;
 			// 
 			// label_CompanyDetails
 			// 
-			this.label_CompanyDetails.Location = new System.Drawing.Point(8, 68);
+			this.label_CompanyDetails.Location = new System.Drawing.Point(0, 60);
 			this.label_CompanyDetails.Name = "label_CompanyDetails";
-			this.label_CompanyDetails.Size = new System.Drawing.Size(560, 96);
+			this.label_CompanyDetails.Size = new System.Drawing.Size(560, 112);
 			this.label_CompanyDetails.TabIndex = 2;
+			// 
+			// button_ModifyCompany
+			// 
+			this.button_ModifyCompany.Location = new System.Drawing.Point(0, 176);
+			this.button_ModifyCompany.Name = "button_ModifyCompany";
+			this.button_ModifyCompany.Size = new System.Drawing.Size(120, 24);
+			this.button_ModifyCompany.TabIndex = 3;
+			this.button_ModifyCompany.Text = "Modify &Company...";
+			this.button_ModifyCompany.Click += new System.EventHandler(this.button_ModifyCompany_Click);
 			// 
 			// groupBox_Taxes
 			// 
-			this.groupBox_Taxes.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-				| System.Windows.Forms.AnchorStyles.Left) 
-				| System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox_Taxes.Controls.Add(this.listView_Taxes);
-			this.groupBox_Taxes.Controls.Add(this.button_NewTax);
-			this.groupBox_Taxes.Controls.Add(this.button_ModifyTax);
-			this.groupBox_Taxes.Controls.Add(this.button_DeleteTax);
-			this.groupBox_Taxes.Location = new System.Drawing.Point(8, 172);
+			this.groupBox_Taxes.Controls.Add(this.panel_TaxButtons);
+			this.groupBox_Taxes.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.groupBox_Taxes.Name = "groupBox_Taxes";
-			this.groupBox_Taxes.Size = new System.Drawing.Size(584, 220);
-			this.groupBox_Taxes.TabIndex = 3;
+			this.groupBox_Taxes.TabIndex = 1;
 			this.groupBox_Taxes.TabStop = false;
 			this.groupBox_Taxes.Text = "Tax Categories";
 			// 
+			// panel_TaxButtons
+			// 
+			this.panel_TaxButtons.Controls.Add(this.button_NewTax);
+			this.panel_TaxButtons.Controls.Add(this.button_ModifyTax);
+			this.panel_TaxButtons.Controls.Add(this.button_DeleteTax);
+			this.panel_TaxButtons.Dock = System.Windows.Forms.DockStyle.Right;
+			this.panel_TaxButtons.Name = "panel_TaxButtons";
+			this.panel_TaxButtons.Size = new System.Drawing.Size(100, 240);
+			this.panel_TaxButtons.TabIndex = 1;
+			// 
 			// listView_Taxes
 			// 
-			this.listView_Taxes.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-				| System.Windows.Forms.AnchorStyles.Left) 
-				| System.Windows.Forms.AnchorStyles.Right)));
 			this.listView_Taxes.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
 				this.columnHeader_Title,
 				this.columnHeader_Type,
@@ -218,10 +247,9 @@ namespace PayrollMate
 				this.columnHeader_Status});
 			this.listView_Taxes.FullRowSelect = true;
 			this.listView_Taxes.HideSelection = false;
-			this.listView_Taxes.Location = new System.Drawing.Point(8, 20);
+			this.listView_Taxes.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.listView_Taxes.MultiSelect = false;
 			this.listView_Taxes.Name = "listView_Taxes";
-			this.listView_Taxes.Size = new System.Drawing.Size(472, 192);
 			this.listView_Taxes.TabIndex = 0;
 			this.listView_Taxes.View = System.Windows.Forms.View.Details;
 			this.listView_Taxes.DoubleClick += new System.EventHandler(this.listView_Taxes_DoubleClick);
@@ -229,7 +257,7 @@ namespace PayrollMate
 			// columnHeader_Title
 			// 
 			this.columnHeader_Title.Text = "Title";
-			this.columnHeader_Title.Width = 200;
+			this.columnHeader_Title.Width = 230;
 			// 
 			// columnHeader_Type
 			// 
@@ -248,8 +276,7 @@ namespace PayrollMate
 			// 
 			// button_NewTax
 			// 
-			this.button_NewTax.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.button_NewTax.Location = new System.Drawing.Point(488, 20);
+			this.button_NewTax.Location = new System.Drawing.Point(8, 4);
 			this.button_NewTax.Name = "button_NewTax";
 			this.button_NewTax.Size = new System.Drawing.Size(88, 24);
 			this.button_NewTax.TabIndex = 1;
@@ -258,8 +285,7 @@ namespace PayrollMate
 			// 
 			// button_ModifyTax
 			// 
-			this.button_ModifyTax.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.button_ModifyTax.Location = new System.Drawing.Point(488, 52);
+			this.button_ModifyTax.Location = new System.Drawing.Point(8, 36);
 			this.button_ModifyTax.Name = "button_ModifyTax";
 			this.button_ModifyTax.Size = new System.Drawing.Size(88, 24);
 			this.button_ModifyTax.TabIndex = 2;
@@ -268,8 +294,7 @@ namespace PayrollMate
 			// 
 			// button_DeleteTax
 			// 
-			this.button_DeleteTax.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.button_DeleteTax.Location = new System.Drawing.Point(488, 84);
+			this.button_DeleteTax.Location = new System.Drawing.Point(8, 68);
 			this.button_DeleteTax.Name = "button_DeleteTax";
 			this.button_DeleteTax.Size = new System.Drawing.Size(88, 24);
 			this.button_DeleteTax.TabIndex = 3;
@@ -899,9 +924,8 @@ namespace PayrollMate
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(600, 400);
 			this.Controls.Add(this.groupBox_Taxes);
-			this.Controls.Add(this.label_CompanyDetails);
-			this.Controls.Add(this.label_CompanyName);
-			this.Controls.Add(this.label_Title);
+			this.Controls.Add(this.panel_Company);
+			this.Padding = new System.Windows.Forms.Padding(8);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 			this.Name = "CompanySetupForm";
 			this.Text = "Company Setup";
@@ -909,7 +933,9 @@ namespace PayrollMate
 			this.Load += new System.EventHandler(this.CompanySetupForm_Load);
 			((System.ComponentModel.ISupportInitialize)(this.dataSet11)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dataSetMainForm11)).EndInit();
+			this.panel_Company.ResumeLayout(false);
 			this.groupBox_Taxes.ResumeLayout(false);
+			this.panel_TaxButtons.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}

@@ -230,20 +230,34 @@ namespace PayrollMate
 			}
 			DataRow row = general.Rows[0];
 			label_CompanyName.Text = row[general.CompanyNameColumn].ToString();
-			string strDetails = row[general.Address1Column].ToString() + "\n";
-			if ("" != row[general.Address2Column].ToString())
+			string strCityLine = (row[general.CityColumn].ToString() + ", " + row[general.StateColumn].ToString() + " " + row[general.ZipCodeColumn].ToString()).Trim(' ', ',');
+			string strDetails = "";
+			foreach (string strLine in new string[] { row[general.Address1Column].ToString(), row[general.Address2Column].ToString(), strCityLine })
 			{
-				strDetails += row[general.Address2Column].ToString() + "\n";
+				if ("" != strLine)
+				{
+					strDetails += strLine + "\n";
+				}
 			}
-			strDetails += row[general.CityColumn].ToString() + ", " + row[general.StateColumn].ToString() + " " + row[general.ZipCodeColumn].ToString() + "\n";
 			strDetails += "Telephone: " + row[general.PhoneNumberColumn].ToString() + "\n";
 			strDetails += "Fax: " + row[general.FaxNumberColumn].ToString() + "\n";
 			strDetails += "E-mail: " + row[general.EmailColumn].ToString() + "\n";
 			if (tax.Rows.Count > 0)
 			{
-				strDetails += "Federal Employer ID Number: " + tax.Rows[0][tax.FederalEmployerIdNumberColumn].ToString();
+				strDetails += "Federal Employer ID Number: " + tax.Rows[0][tax.FederalEmployerIdNumberColumn].ToString() + "\n";
+				strDetails += "State ID Number: " + tax.Rows[0][tax.StateIdNumberColumn].ToString();
 			}
 			label_CompanyDetails.Text = strDetails;
+		}
+
+		private void button_ModifyCompany_Click(object sender, System.EventArgs e)
+		{
+			CompanyNewModifyWizard wizard = new CompanyNewModifyWizard(dataSet11);
+			if (DialogResult.OK == wizard.ShowDialog())
+			{
+				this.SaveChanges();
+			}
+			this.FillCompanyInformation();
 		}
 
 		private void FillTaxCategoriesList()
@@ -358,19 +372,7 @@ namespace PayrollMate
 			{
 				return;
 			}
-			string strMessage = null;
-			if (IsThisBuiltInTaxCategory(strId))
-			{
-				strMessage = strBuiltInTaxDeleteMessage;
-			}
-			else if (CompanySetupForm_TaxNewModify.AreThereAnyTaxesPercentageOfThisTax_Quick(strId, dataSet11))
-			{
-				strMessage = strTaxIsPercentageBaseMessage;
-			}
-			else if (IsTaxUsedInChecks(strId))
-			{
-				strMessage = strTaxUsedInChecksMessage;
-			}
+			string strMessage = GetTaxDeleteRefusal(strId, dataSet11, m_frmMain.frmChecks);
 			if (null != strMessage)
 			{
 				MessageBox.Show(strMessage, strDeleteTaxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -385,7 +387,7 @@ namespace PayrollMate
 			DeleteRows(dataSet11.CompanyIncome_TaxPairs, "TaxCategoryId = " + nId);
 			DeleteRows(dataSet11.CompanyDeduction_TaxExemptions, "TaxId = " + nId);
 			DeleteRows(dataSet11.CompanyTaxCategories, "ID = " + nId);
-			if (this.SaveChanges() && null != m_frmMain)
+			if (this.SaveChanges())
 			{
 				EmployeesForm frmEmployees = m_frmMain.frmEmployees;
 				DeleteRows(frmEmployees.EmployeesDataset.Employee_TaxCategoryPairs, "TaxCategoryId = " + nId);
@@ -402,21 +404,24 @@ namespace PayrollMate
 			}
 		}
 
-		private bool IsTaxUsedInChecks(string strTaxId)
+		/// <summary>
+		/// Why the tax category can't be deleted, or null when it can.
+		/// </summary>
+		internal static string GetTaxDeleteRefusal(string strTaxId, DataSet1 dsCompany, ChecksForm frmChecks)
 		{
-			if (null == m_frmMain)
+			if (IsThisBuiltInTaxCategory(strTaxId))
 			{
-				return false;
+				return strBuiltInTaxDeleteMessage;
 			}
-			DataSet3.CheckTaxDetailsDataTable table = m_frmMain.frmChecks.ChecksDataSet.CheckTaxDetails;
-			foreach (DataRow row in table.Rows)
+			if (CompanySetupForm_TaxNewModify.AreThereAnyTaxesPercentageOfThisTax_Quick(strTaxId, dsCompany))
 			{
-				if (DataRowState.Deleted != row.RowState && row[table.TaxIdColumn].ToString() == strTaxId)
-				{
-					return true;
-				}
+				return strTaxIsPercentageBaseMessage;
 			}
-			return false;
+			if (frmChecks.IsThisTaxInvolvedInPayrollData(strTaxId))
+			{
+				return strTaxUsedInChecksMessage;
+			}
+			return null;
 		}
 
 		private void listView_Taxes_DoubleClick(object sender, System.EventArgs e)

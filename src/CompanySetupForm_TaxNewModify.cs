@@ -216,7 +216,7 @@ namespace PayrollMate
 			// 
 			// buttonOK
 			// 
-			this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.None; // Mono closes a modal form as soon as the button sets it, before buttonOK_Click validates
 			this.buttonOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.buttonOK.Location = new System.Drawing.Point(17, 368);
 			this.buttonOK.Name = "buttonOK";
@@ -794,6 +794,7 @@ namespace PayrollMate
 				{
 					SetTaxCategoryVersion();
 				}
+				this.DialogResult = DialogResult.OK;
 			}
 		}
 		//
@@ -1210,7 +1211,7 @@ namespace PayrollMate
 			// Only controls placed directly on the form are checked, so the W-2 group's textboxes,
 			// including W2Code, are never tested. A visible, empty control raises an error only if
 			// m_arrControlsErrors lists it, so the wagebase and the abbreviation may stay empty.
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink; // Mono's ErrorProvider throws on BlinkRate 0
 			if( DialogResult.Cancel == this.DialogResult )
 			{
 				// No control errors for Cancel options
@@ -1223,7 +1224,8 @@ namespace PayrollMate
 			Type tp;
 
 			string strErrorText;
-			foreach(System.Windows.Forms.Control ct in this.Controls)
+			// A copy: on Mono, SetError adds its icon control to the same collection.
+			foreach(System.Windows.Forms.Control ct in new ArrayList(this.Controls))
 			{
 				if( false == ct.Visible )
 				{

@@ -53,7 +53,8 @@ namespace PmHelper
 		private const int nBlockingFactor = 10;
 
 		/// <summary>
-		/// The problems found in the inputs, as text; nothing is written while it holds any.
+		/// The problems found in the inputs, as text: the constructor's, then AddBatch's; Finalize
+		/// writes nothing while it holds any.
 		/// </summary>
 		public ArrayList m_arrErrors = new ArrayList();
 
@@ -120,8 +121,8 @@ namespace PmHelper
 
 		/// <summary>
 		/// One batch of entries (EntryDetailInputs) sharing the batch header's dates. When the
-		/// header asks for company information, an offsetting debit to the company's account
-		/// balances the batch.
+		/// header asks for company information and names the company's bank, an offsetting debit to
+		/// the company's account balances the batch.
 		/// </summary>
 		public void AddBatch(BatchHeaderInputs batchHeaderInputs, ArrayList arrEntryDetails)
 		{
@@ -130,10 +131,17 @@ namespace PmHelper
 			string strCompanyId = IsBlank(batchHeaderInputs.m_strCompanyIdentification)
 				? "1" + Digits(batchHeaderInputs.m_strCompanyFederalIdAsInCompanySetup)
 				: batchHeaderInputs.m_strCompanyIdentification.Trim();
-			string strServiceClass = batchHeaderInputs.m_bIncludeCompanyInfo ? "200" : "220";
+			bool bOffset = batchHeaderInputs.m_bIncludeCompanyInfo && !IsBlank(batchHeaderInputs.m_strCompanyBankRoutingNumber);
+			string strServiceClass = bOffset ? "200" : "220";
 
 			if (!IsValidRoutingNumber(batchHeaderInputs.m_strOriginatingFinancialInstitution))
 				m_arrErrors.Add("The Originating Financial Institution routing number is not valid.");
+			if (IsBlank(batchHeaderInputs.m_strCompanyName))
+				m_arrErrors.Add("The Company Name is empty.");
+			if (IsBlank(strCompanyId) || strCompanyId == "1")
+				m_arrErrors.Add("The Company Identification is empty (and the company has no federal employer id).");
+			if (IsBlank(batchHeaderInputs.m_strCompanyEntryDescription))
+				m_arrErrors.Add("The Company Entry Description is empty.");
 
 			m_arrRecords.Add(
 				"5"
@@ -153,7 +161,7 @@ namespace PmHelper
 			int nBatchEntries = 0;
 			long lBatchHash = 0, lBatchDebit = 0, lBatchCredit = 0;
 			ArrayList arrEntries = new ArrayList(arrEntryDetails);
-			if (batchHeaderInputs.m_bIncludeCompanyInfo)
+			if (bOffset)
 			{
 				double dTotal = 0;
 				foreach (EntryDetailInputs entry in arrEntryDetails)
@@ -174,6 +182,10 @@ namespace PmHelper
 				string strRouting = Numeric(Digits(entry.m_strRoutingNumber), 9);
 				if (!IsValidRoutingNumber(entry.m_strRoutingNumber))
 					m_arrErrors.Add("The routing number of \"" + entry.m_strEmployeeName + "\" is not valid.");
+				if (IsBlank(entry.m_strAccountNumber))
+					m_arrErrors.Add("The bank account number of \"" + entry.m_strEmployeeName + "\" is empty.");
+				if (IsBlank(entry.m_strEmployeeName))
+					m_arrErrors.Add("An entry has no name.");
 				string strTransactionCode = entry.m_bIsSaving ? (entry.m_bIsDebit ? "37" : "32") : (entry.m_bIsDebit ? "27" : "22");
 				long lCents = (long)Math.Round(entry.m_dAmount * 100.0, MidpointRounding.AwayFromZero);
 				m_nTraceSequence++;
@@ -218,10 +230,13 @@ namespace PmHelper
 		}
 
 		/// <summary>
-		/// Adds the file control record and the padding, and writes the file.
+		/// Adds the file control record and the padding, and writes the file; with problems in
+		/// m_arrErrors it writes nothing and throws them.
 		/// </summary>
 		public void Finalize()
 		{
+			if (m_arrErrors.Count > 0)
+				throw new Exception(String.Join("\n\n", (string[])m_arrErrors.ToArray(typeof(string))));
 			int nRecords = m_arrRecords.Count + 1;
 			int nBlocks = (nRecords + nBlockingFactor - 1) / nBlockingFactor;
 			m_arrRecords.Add(

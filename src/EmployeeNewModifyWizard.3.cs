@@ -602,11 +602,10 @@ namespace PayrollMate
 			DataColumn DataColumn_EmployeeId				= m_dsEmployees.EmployeeEarnings.EmployeeIdColumn;
 			
 			int i=0;
-			// Deleted rows are not skipped here, so the index counts every row in
-			// EmployeeEarnings.Rows.
+			// The index counts every row in EmployeeEarnings.Rows, deleted ones included.
 			foreach(DataRow Row in m_dsEmployees.EmployeeEarnings.Rows)
 			{
-				if(Row[DataColumn_EmployeeId].ToString() == strEmployeeId)
+				if(Row.RowState != DataRowState.Deleted && Row[DataColumn_EmployeeId].ToString() == strEmployeeId)
 					return i;
 				i++;
 			}
@@ -621,7 +620,7 @@ namespace PayrollMate
 			int i=0;
 			foreach(DataRow Row in m_dsEmployees.EmployeeWithholdings.Rows)
 			{
-				if(Row[DataColumn_EmployeeId].ToString() == strEmployeeId)
+				if(Row.RowState != DataRowState.Deleted && Row[DataColumn_EmployeeId].ToString() == strEmployeeId)
 					return i;
 				i++;
 			}

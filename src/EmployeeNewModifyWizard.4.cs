@@ -226,12 +226,11 @@ namespace PayrollMate
             {
                 if (false == checkBox1.Checked)
                 {
-                    // The check box Tag holds the tax category id, which is compared against the
-                    // enum names as strings.
+                    // The check box Tag holds the tax category id, compared with the enum values as text.
                     string strTag = checkBox1.Tag.ToString();
                     if (CompanySetupForm.IsThisBuiltInTaxCategory(strTag))
-                        if (CompanySetupForm.TaxCategoriesIdsEnum.StateTax.ToString() != strTag)
-                            if (CompanySetupForm.TaxCategoriesIdsEnum.LocalTax.ToString() != strTag)
+                        if (((int)CompanySetupForm.TaxCategoriesIdsEnum.StateTax).ToString() != strTag)
+                            if (((int)CompanySetupForm.TaxCategoriesIdsEnum.LocalTax).ToString() != strTag)
                             {
                                 // Prompt user for confirmation...
                                 MessageBoxButtons buttons1 = MessageBoxButtons.YesNo;
@@ -239,9 +238,9 @@ namespace PayrollMate
                                 // Federal, employee Medicare and employee SS taxes add a second
                                 // paragraph to the warning. Other built-in taxes get the base
                                 // message only.
-                                if (CompanySetupForm.TaxCategoriesIdsEnum.FederalTax.ToString() == strTag ||
-                                    CompanySetupForm.TaxCategoriesIdsEnum.EmployeeMedicareTax.ToString() == strTag ||
-                                    CompanySetupForm.TaxCategoriesIdsEnum.EmployeeSSTax.ToString() == strTag)
+                                if (((int)CompanySetupForm.TaxCategoriesIdsEnum.FederalTax).ToString() == strTag ||
+                                    ((int)CompanySetupForm.TaxCategoriesIdsEnum.EmployeeMedicareTax).ToString() == strTag ||
+                                    ((int)CompanySetupForm.TaxCategoriesIdsEnum.EmployeeSSTax).ToString() == strTag)
                                 {
                                     strMessageBoxString1 += "\n\n";
                                     strMessageBoxString1 += strRemoveFedSsMedTaxCateoryMessage;

@@ -292,7 +292,7 @@ namespace PayrollMate
 		private void TestControlsValidity()
 		{
 			// we don't want the error icon to blink
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink; // Mono's ErrorProvider throws on BlinkRate 0
 
 			// only check controls in the wizard page we're currently on
 			bool bReturnCode = false;

@@ -63,7 +63,7 @@ namespace PayrollMate
 		private const string strDeductionTextBoxName = "txtDeduction";
 		private const string strDeductionTypeLabelName = "lblDeductionType";
 
-		private const int nDefaultCheckBoxJustBoxWidth = 20;
+		private const int nDefaultCheckBoxJustBoxWidth = 24;
 		private const int nDefaultCheckBoxOverallWidth = 200;
 
 		private const string strCloseWarningMessage = "Are you sure you want to close this wizard? Your changes will be lost.";

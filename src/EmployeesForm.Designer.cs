@@ -548,6 +548,7 @@ namespace PayrollMate
 			this.Name = "EmployeesForm";
 			this.Text = "Employees";
 			this.Load += new System.EventHandler(this.EmployeesForm_Load);
+			this.Activated += new System.EventHandler(this.EmployeesForm_Activated);
 			((System.ComponentModel.ISupportInitialize)(this.dataSet21)).EndInit();
 			this.ResumeLayout(false);
 

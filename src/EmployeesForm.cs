@@ -88,6 +88,12 @@ namespace PayrollMate
 			this.FillEmployeesList();
 		}
 
+		private void EmployeesForm_Activated(object sender, System.EventArgs e)
+		{
+			if (null != m_frmMain)
+				m_frmMain.EmployeesFormIsActivated();
+		}
+
 		public void FillDataSet(DataSet2 dataSet)
 		{
 			dataSet.EnforceConstraints = false;

@@ -168,6 +168,9 @@ namespace PayrollMate
 		/// </summary>
 		private string strZero = "0.00";
 
+		private const double dFUTAWageBase = 7000.0;
+		private const double dFUTARate = 0.006;
+
 		private MainForm m_frmMain = null;
 		private DataSetMainForm1 m_dsCommon = null;
 		private DataSet1 m_dsCompany = null;
@@ -220,11 +223,100 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// Computes Parts 1 to 5 of the year from the company's checks.
+		/// Computes Parts 1 to 5 of the year from the company's checks: gross pay per employee and
+		/// quarter, less the deductions exempt from unemployment tax, taxed up to 7,000 a year.
 		/// </summary>
 		private void FillFields()
 		{
-			throw new NotImplementedException();
+			ArrayList arrEmployeeWages = new ArrayList();
+			DataSet3.ChecksDataTable checksTable = m_dsChecks.Checks;
+			DataSet3.CheckDeductionDetailsDataTable deductionsTable = m_dsChecks.CheckDeductionDetails;
+			foreach (DataRow drCheck in checksTable.Rows)
+			{
+				if (DataRowState.Deleted == drCheck.RowState)
+					continue;
+				DateTime dtPayDate = MyUtilities.MyConvertToDateTime(drCheck[checksTable.PayDateColumn].ToString());
+				if (dtPayDate.Year != m_nCurrentYear)
+					continue;
+				int nQuarter = MyUtilities.GetThisMonthQuarter(dtPayDate.Month);
+				string strEmployeeId = drCheck[checksTable.EmployeeIdColumn].ToString();
+				if (GetEmployeeIndexInArrayList(arrEmployeeWages, strEmployeeId) < 0)
+				{
+					EmployeeWages newEmployee = new EmployeeWages();
+					newEmployee.strEmployeeId = strEmployeeId;
+					arrEmployeeWages.Add(newEmployee);
+				}
+				UpdateThisEmployeeWages(ref arrEmployeeWages, strEmployeeId, nQuarter, MyUtilities.MyConvertStringToDouble(drCheck[checksTable.TotalIncomeColumn].ToString()));
+
+				double dExempt = 0.0;
+				string strCheckId = drCheck[checksTable.CheckIdColumn].ToString();
+				foreach (DataRow drDeduction in deductionsTable.Rows)
+				{
+					if (DataRowState.Deleted != drDeduction.RowState && drDeduction[deductionsTable.CheckIdColumn].ToString() == strCheckId
+						&& bIsDeductionExemptFromStateUnemployment(drDeduction[deductionsTable.DeductionIdColumn].ToString()))
+					{
+						dExempt += MyUtilities.MyConvertStringToDouble(drDeduction[deductionsTable.DeductionAmountColumn].ToString());
+					}
+				}
+				int nIndex = GetEmployeeIndexInArrayList(arrEmployeeWages, strEmployeeId);
+				EmployeeWages p = (EmployeeWages)arrEmployeeWages[nIndex];
+				switch (nQuarter)
+				{
+					case 1: p.dEmployeeExemptionsQuarter1 += dExempt; break;
+					case 2: p.dEmployeeExemptionsQuarter2 += dExempt; break;
+					case 3: p.dEmployeeExemptionsQuarter3 += dExempt; break;
+					case 4: p.dEmployeeExemptionsQuarter4 += dExempt; break;
+				}
+				arrEmployeeWages[nIndex] = p;
+			}
+
+			double dTotalPayments = 0.0, dExemptPayments = 0.0;
+			double[] arrQuarterTaxable = new double[4];
+			foreach (EmployeeWages p in arrEmployeeWages)
+			{
+				double[] arrWages = { p.dEmployeeWagesQuarter1, p.dEmployeeWagesQuarter2, p.dEmployeeWagesQuarter3, p.dEmployeeWagesQuarter4 };
+				double[] arrExempt = { p.dEmployeeExemptionsQuarter1, p.dEmployeeExemptionsQuarter2, p.dEmployeeExemptionsQuarter3, p.dEmployeeExemptionsQuarter4 };
+				double dTaxableSoFar = 0.0;
+				for (int i = 0; i < 4; i++)
+				{
+					dTotalPayments += arrWages[i];
+					dExemptPayments += arrExempt[i];
+					double dTaxable = Math.Max(0.0, Math.Min(arrWages[i] - arrExempt[i], dFUTAWageBase - dTaxableSoFar));
+					dTaxableSoFar += dTaxable;
+					arrQuarterTaxable[i] += dTaxable;
+				}
+			}
+			double dTaxableFUTA = Math.Round(arrQuarterTaxable[0] + arrQuarterTaxable[1] + arrQuarterTaxable[2] + arrQuarterTaxable[3], 2);
+			double dExcess = Math.Round(dTotalPayments - dExemptPayments - dTaxableFUTA, 2);
+			double dFUTATax = Math.Round(dTaxableFUTA * dFUTARate, 2);
+
+			EmployerInfo employerInfo = new EmployerInfo();
+			FillEmployerInfo(ref employerInfo);
+			if (2 == employerInfo.strStateAbbreviation.Length)
+			{
+				textBox_Part1_StateAbbreviationLetter1.Text = employerInfo.strStateAbbreviation.Substring(0, 1);
+				textBox_Part1_StateAbbreviationLetter2.Text = employerInfo.strStateAbbreviation.Substring(1, 1);
+			}
+
+			numericTextBox_Part2_TotalPaymentsToAllEmployees.Text = MyUtilities.MyConvertDoubleToString(dTotalPayments);
+			numericTextBox_Part2_PaymentsExemptFromFUTA.Text = MyUtilities.MyConvertDoubleToString(dExemptPayments);
+			numericTextBox_Part2_PaymentsExcessOf7000.Text = MyUtilities.MyConvertDoubleToString(dExcess);
+			numericTextBox_Part2_Subtotal.Text = MyUtilities.MyConvertDoubleToString(dExemptPayments + dExcess);
+			numericTextBox_Part2_TotalTaxableFUTA.Text = MyUtilities.MyConvertDoubleToString(dTaxableFUTA);
+			numericTextBox_Part2_TotalTaxableFUTA_b4July1st2011.Text = strZero;
+			numericTextBox_Part2_TotalCalculatedFUTATax_b4July1st2011.Text = strZero;
+			numericTextBox_Part2_TotalTaxableFUTA_afterJune30th2011.Text = MyUtilities.MyConvertDoubleToString(dTaxableFUTA);
+			numericTextBox_Part2_TotalCalculatedFUTATax_afterJune30th2011.Text = MyUtilities.MyConvertDoubleToString(dFUTATax);
+			numericTextBox_Part2_FUTATaxBeforeAdjustment.Text = MyUtilities.MyConvertDoubleToString(dFUTATax);
+
+			numericTextBox_Part3_Box10.Text = m_bDidUserVisitWorksheet ? MyUtilities.MyConvertDoubleToString(m_dWorksheet_Line7) : strZero;
+
+			numericTextBox_Part5_Box16a.Text = MyUtilities.MyConvertDoubleToString(Math.Round(arrQuarterTaxable[0] * dFUTARate, 2));
+			numericTextBox_Part5_Box16b.Text = MyUtilities.MyConvertDoubleToString(Math.Round(arrQuarterTaxable[1] * dFUTARate, 2));
+			numericTextBox_Part5_Box16c.Text = MyUtilities.MyConvertDoubleToString(Math.Round(arrQuarterTaxable[2] * dFUTARate, 2));
+
+			// Sets line 9 from the Part 3 boxes and recalculates Parts 4 and 5 (16d: the rest of line 12).
+			checkBox_Part3_AllTaxableFUTAExcludedFromStateUnemploymentTax_CheckedChanged(checkBox_Part3_AllTaxableFUTAExcludedFromStateUnemploymentTax, EventArgs.Empty);
 		}
 
 		private void ClearReportFields(XtraReport_Form940 rprtForm940)
@@ -270,7 +362,7 @@ namespace PayrollMate
 
 		/// <summary>
 		/// Line 12 = lines 8 + 9 + 10 + 11; line 14 balance due or line 15 overpayment against line 13;
-		/// line 17 = 16a + 16b + 16c + 16d.
+		/// line 17 = line 12, and 16d = line 17 - (16a + 16b + 16c), as the form's instructions say.
 		/// </summary>
 		private void EnforceRecalculatingPart4And5()
 		{
@@ -284,11 +376,11 @@ namespace PayrollMate
 			numericTextBox_Part4_BalanceDue.Text = MyUtilities.MyConvertDoubleToString((dLine12 > dLine13) ? (dLine12 - dLine13) : 0.0);
 			numericTextBox_Part4_Overpayment.Text = MyUtilities.MyConvertDoubleToString((dLine13 > dLine12) ? (dLine13 - dLine12) : 0.0);
 
-			numericTextBox_Part5_TotalTaxLiabilityForTheYear.Text = MyUtilities.MyConvertDoubleToString(
-				MyConvertToDouble(numericTextBox_Part5_Box16a.Text)
-				+ MyConvertToDouble(numericTextBox_Part5_Box16b.Text)
-				+ MyConvertToDouble(numericTextBox_Part5_Box16c.Text)
-				+ MyConvertToDouble(numericTextBox_Part5_Box16d.Text));
+			numericTextBox_Part5_Box16d.Text = MyUtilities.MyConvertDoubleToString(dLine12
+				- MyConvertToDouble(numericTextBox_Part5_Box16a.Text)
+				- MyConvertToDouble(numericTextBox_Part5_Box16b.Text)
+				- MyConvertToDouble(numericTextBox_Part5_Box16c.Text));
+			numericTextBox_Part5_TotalTaxLiabilityForTheYear.Text = MyUtilities.MyConvertDoubleToString(dLine12);
 		}
 
 		private int GetEmployeeIndexInArrayList(ArrayList arrEmployeeWages, string strEmployeeId)

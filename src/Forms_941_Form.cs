@@ -1062,10 +1062,8 @@ namespace PayrollMate
         drItem = dsForm941Table.NewForm941Row();      
 
 
-        // The new row is keyed by the member year and quarter, not by nYear and nQuarter. A call
-        // for a different period would add a row for the current one.
-        drItem[colYear] = m_nCurrentYear;
-        drItem[colQuarter] = m_nCurrentQuarter;
+        drItem[colYear] = nYear;
+        drItem[colQuarter] = nQuarter;
 
         drItem[colTotalAdjustments] = dTotalAdjustmets.ToString();
         drItem[colTotalDeposits] = dTotalDepositsForThisQuarter.ToString();
@@ -1189,7 +1187,7 @@ namespace PayrollMate
       //Print Options Dialog
       Form941PrintTarget dlgPrintOptionsTarget = Form941PrintTarget.Form941PageOneAndTwo; 
       Forms_941_Form_PrintOptions dlgPrintOptions = new Forms_941_Form_PrintOptions( 
-        false, 
+        true, 
         dlgPrintOptionsTarget 
         );
 

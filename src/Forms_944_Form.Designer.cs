@@ -348,7 +348,7 @@ namespace PayrollMate
 			this.label_TaxableMedicareWages.Name = "label_TaxableMedicareWages";
 			this.label_TaxableMedicareWages.Size = new System.Drawing.Size(576, 18);
 			this.label_TaxableMedicareWages.TabIndex = 18;
-			this.label_TaxableMedicareWages.Text = "4c. Taxable Medicare wages & tips";
+			this.label_TaxableMedicareWages.Text = "4c. Taxable Medicare wages && tips";
 			this.groupBox1.Controls.Add(this.label_TaxableMedicareWages);
 			this.groupBox1.Controls.Add(this.numericTextBox_TaxableMedicareWages);
 			this.numericTextBox_TaxableMedicareWages.Location = new System.Drawing.Point(596, 188);

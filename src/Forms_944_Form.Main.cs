@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace PayrollMate
@@ -25,6 +27,16 @@ namespace PayrollMate
 		private DataSet_Master m_dsMaster = null;
 
 		private int m_nCurrentYear = 2012;
+
+		/// <summary>
+		/// 2012 rates of Form 944 lines 4a-4c (employee plus employer), and the employer's social
+		/// security share that the HIRE exemption takes off.
+		/// </summary>
+		private const double dSocialSecurityTaxEmployerPlusEmployeeRatio = 0.104;
+		private const double dSocialSecurityTaxEmployerRatio = 0.062;
+		private const double dMedicareTaxEmployerPlusEmployeeRatio = 0.029;
+		private const string strFederalIncomeTaxID = "1";
+		private static readonly string[] arrSSAndMedicareTaxIDs = { "2", "3", "4", "5" };
 
 		/// <summary>
 		/// Fields of the blank 944 PDF, filled by FillPdfFormFieldsArray and CollectPdfFormFieldsData.
@@ -218,7 +230,118 @@ namespace PayrollMate
 		/// </summary>
 		internal void FillFields()
 		{
-			throw new NotImplementedException();
+			ArrayList arrThisYearChecksRecords = new ArrayList();
+			ArrayList arrThisYearPaidEmployeesIds = new ArrayList();
+			double[] arrMonthsLiability = new double[12];
+			double dWages = 0.0, dIncomeTax = 0.0, dSSWages = 0.0, dSSTips = 0.0, dMedicareWages = 0.0, dSSAndMedicareWithheld = 0.0;
+
+			DataSet3.ChecksDataTable checksTable = m_dsChecks.Checks;
+			DataSet3.CheckTaxDetailsDataTable taxesTable = m_dsChecks.CheckTaxDetails;
+			foreach (DataRow drCheck in checksTable.Rows)
+			{
+				DateTime dtPayDate;
+				if (DataRowState.Deleted == drCheck.RowState ||
+					!DateTime.TryParse(drCheck[checksTable.PayDateColumn].ToString(), CultureInfo.InvariantCulture, DateTimeStyles.None, out dtPayDate) ||
+					dtPayDate.Year != m_nCurrentYear)
+				{
+					continue;
+				}
+				MyUtilities.Form94X_Calculations.MyTableRecord record = new MyUtilities.Form94X_Calculations.MyTableRecord();
+				record.dr = drCheck;
+				record.nYear = dtPayDate.Year;
+				record.nMonth = dtPayDate.Month;
+				record.nDay = dtPayDate.Day;
+				record.strEmployeeID = drCheck[checksTable.EmployeeIdColumn].ToString();
+				arrThisYearChecksRecords.Add(record);
+				if (!arrThisYearPaidEmployeesIds.Contains(record.strEmployeeID))
+				{
+					arrThisYearPaidEmployeesIds.Add(record.strEmployeeID);
+				}
+				dWages += MyUtilities.MyConvertStringToDouble(drCheck[checksTable.FederalIncomeTaxTaxableIncomesColumn].ToString());
+				dSSWages += MyUtilities.MyConvertStringToDouble(drCheck[checksTable.SocialSecurityTaxTaxableIncomesColumn].ToString());
+				dSSTips += MyUtilities.MyConvertStringToDouble(drCheck[checksTable.SocialSecurityTipsColumn].ToString());
+				dMedicareWages += MyUtilities.MyConvertStringToDouble(drCheck[checksTable.MedicareTaxTaxableIncomesColumn].ToString());
+
+				string strCheckId = drCheck[checksTable.CheckIdColumn].ToString();
+				foreach (DataRow drTax in taxesTable.Rows)
+				{
+					if (DataRowState.Deleted == drTax.RowState || drTax[taxesTable.CheckIdColumn].ToString() != strCheckId)
+					{
+						continue;
+					}
+					string strTaxId = drTax[taxesTable.TaxIdColumn].ToString();
+					double dAmount = MyUtilities.MyConvertStringToDouble(drTax[taxesTable.TaxAmountColumn].ToString());
+					if (strFederalIncomeTaxID == strTaxId)
+					{
+						dIncomeTax += dAmount;
+					}
+					else if (Array.IndexOf(arrSSAndMedicareTaxIDs, strTaxId) >= 0)
+					{
+						dSSAndMedicareWithheld += dAmount;
+					}
+					else
+					{
+						continue;
+					}
+					arrMonthsLiability[dtPayDate.Month - 1] += dAmount;
+				}
+			}
+
+			ArrayList arrQualifiedEmployeesThisYear = new ArrayList();
+			GetNumberOfQualifiedThisYear(arrThisYearPaidEmployeesIds, ref arrQualifiedEmployeesThisYear);
+			int nQualifiedAfterMarch31, nQualifiedMarch19;
+			double dExemptWagesAfterMarch31, dExemptWagesMarch19;
+			HIRE_HANDLER(m_nCurrentYear, arrThisYearChecksRecords, arrQualifiedEmployeesThisYear,
+				out nQualifiedAfterMarch31, out nQualifiedMarch19, out dExemptWagesAfterMarch31, out dExemptWagesMarch19);
+
+			double dSSTax = Math.Round(dSSWages * dSocialSecurityTaxEmployerPlusEmployeeRatio
+				- (dExemptWagesAfterMarch31 + dExemptWagesMarch19) * dSocialSecurityTaxEmployerRatio, 2);
+			double dSSTipsTax = Math.Round(dSSTips * dSocialSecurityTaxEmployerPlusEmployeeRatio, 2);
+			double dMedicareTax = Math.Round(dMedicareWages * dMedicareTaxEmployerPlusEmployeeRatio, 2);
+			double dLine4d = dSSTax + dSSTipsTax + dMedicareTax;
+			double dLine5 = dIncomeTax + dLine4d;
+			double dLine6 = Math.Round(dSSAndMedicareWithheld - dLine4d, 2);
+			double dLine9 = dLine5 + dLine6;
+
+			numericTextBox_Wages.Text = MyUtilities.MyConvertDoubleToString(dWages);
+			numericTextBox_TotalIncomeTax.Text = MyUtilities.MyConvertDoubleToString(dIncomeTax);
+			checkBox_NoWagesSubjectToSocialSecurityOrMedicare.Checked = dWages > 0 && 0 == dSSWages + dSSTips + dMedicareWages;
+			numericTextBox_TaxableSocialSecurityWages.Text = MyUtilities.MyConvertDoubleToString(dSSWages);
+			numericTextBox_SocialSecurityTax.Text = MyUtilities.MyConvertDoubleToString(dSSTax);
+			numericTextBox_TaxableSocialSecurityTips.Text = MyUtilities.MyConvertDoubleToString(dSSTips);
+			numericTextBox_SocialSecurityTipsTax.Text = MyUtilities.MyConvertDoubleToString(dSSTipsTax);
+			numericTextBox_TaxableMedicareWages.Text = MyUtilities.MyConvertDoubleToString(dMedicareWages);
+			numericTextBox_MedicareTax.Text = MyUtilities.MyConvertDoubleToString(dMedicareTax);
+			numericTextBox_TotalSocialSecurityAndMedicareTax.Text = MyUtilities.MyConvertDoubleToString(dLine4d);
+			numericTextBox_TotalTaxesBeforeAdjustments.Text = MyUtilities.MyConvertDoubleToString(dLine5);
+			numericTextBox_CurrentYearAdjustments.Text = MyUtilities.MyConvertDoubleToString(dLine6);
+			numericTextBox_TotalTaxesAfterAdjustments.Text = MyUtilities.MyConvertDoubleToString(dLine9);
+			numericTextBox_TotalDepositsForThisYear.Text = strZero;
+			numericTextBox_CobraPayments.Text = strZero;
+			numericTextBox_CobraRecipientsNumber.Text = "0";
+			ReflectTotalDepositsChange();
+			checkBox_ApplyToNextReturn.Checked = checkBox_SendRefund.Checked = false;
+			checkBox_Line9IsLessThan2500.Checked = dLine9 < 2500.0;
+			checkBox_Line9Is2500orMore.Checked = dLine9 >= 2500.0;
+
+			AMS.TextBox.NumericTextBox[] arrMonthBoxes = {
+				numericTextBox_Liability_January, numericTextBox_Liability_February, numericTextBox_Liability_March,
+				numericTextBox_Liability_April, numericTextBox_Liability_May, numericTextBox_Liability_June,
+				numericTextBox_Liability_July, numericTextBox_Liability_August, numericTextBox_Liability_September,
+				numericTextBox_Liability_October, numericTextBox_Liability_November, numericTextBox_Liability_December};
+			double dTotalMonths = 0.0;
+			for (int nMonth = 0; nMonth < 12; nMonth++)
+			{
+				arrMonthBoxes[nMonth].Text = MyUtilities.MyConvertDoubleToString(arrMonthsLiability[nMonth]);
+				dTotalMonths += Math.Round(arrMonthsLiability[nMonth], 2);
+			}
+			numericTextBox_Liability_TotalMonths.Text = MyUtilities.MyConvertDoubleToString(dTotalMonths);
+
+			string strState = m_dsCompany.CompanyGeneralInformation.Rows[0][m_dsCompany.CompanyGeneralInformation.StateColumn].ToString();
+			textBox_StateAbbreviationLetter1.Text = (strState.Length > 0) ? strState.Substring(0, 1) : "";
+			textBox_StateAbbreviationLetter2.Text = (strState.Length > 1) ? strState.Substring(1, 1) : "";
+
+			ShowHideForm4029Label(arrThisYearPaidEmployeesIds);
 		}
 
 		private void FillPdfFormFieldsArray()

@@ -401,8 +401,11 @@ namespace PayrollMate
 			try
 			{
                 // Opens the saved file with the application the shell associates with .pdf. A
-                // failure here only warns, because the file is already saved.
+                // missing viewer is passed over and another failure only warns, because the file is already saved.
                 Process.Start(saveFileDialog1.FileName);	
+			}
+			catch (System.ComponentModel.Win32Exception) // no .pdf viewer on this desktop (Mono without xdg-open)
+			{
 			}
 			catch (System.Exception ex)
 			{

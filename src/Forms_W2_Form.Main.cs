@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
@@ -96,6 +97,24 @@ namespace PayrollMate
 		/// Box 12 codes counted as deferred compensation on the W-3 (upper case).
 		/// </summary>
 		private readonly string[] arrSummableCodes = { "D", "E", "F", "G", "H", "S", "Y", "AA", "BB", "EE" };
+
+		private const string strFederalIncomeTaxID = "1";
+		private const string strSocialSecurityEmployeeID = "2";
+		private const string strMedicareEmployeeID = "4";
+		private const string strStateIncomeTaxID = "7";
+
+		/// <summary>
+		/// Columns of the company file's FormW2 table; from index 4 on, one a box, in the order of
+		/// W2TableControls.
+		/// </summary>
+		internal static readonly string[] arrW2TableColumns = { "ID", "EmployeeId", "FormYear", "IsApproved",
+			"Wages", "FederalIncomeTaxWithheld", "SocialSecurityWages", "SocialSecurityTaxWithheld", "MedicareWages",
+			"MedicareTaxWithheld", "SocialSecurityTips", "AllocatedTips", "AdvancedEICPayment", "DependentCareBenefits",
+			"NonqualifiedPlans", "CodeA", "AmountA", "CodeB", "AmountB", "CodeC", "AmountC", "CodeD", "AmountD",
+			"StatutoryEmployee", "RetirementPlan", "ThirdPartySickPay", "Other1", "Other1_Value", "Other2", "Other2_Value",
+			"Other3", "Other3_Value", "State1", "StateID1", "StateWages1", "StateIncomeTax1", "LocalWages1",
+			"LocalIncomeTax1", "LocalityName1", "State2", "StateID2", "StateWages2", "StateIncomeTax2", "LocalWages2",
+			"LocalIncomeTax2", "LocalityName2" };
 		#endregion
 
 		#region Member Variables
@@ -229,13 +248,70 @@ namespace PayrollMate
 		}
 
 		#region W-2 table
+		internal static OleDbType[] W2TableColumnTypes()
+		{
+			OleDbType[] arrTypes = new OleDbType[arrW2TableColumns.Length];
+			for (int i = 0; i < arrTypes.Length; i++)
+			{
+				arrTypes[i] = (i < 3) ? OleDbType.Integer : ((3 == i) ? OleDbType.Boolean : OleDbType.VarWChar);
+			}
+			return arrTypes;
+		}
+
+		private Control[] W2TableControls()
+		{
+			return new Control[] { numericTextBox_Wages, numericTextBox_FederalIncomeTaxWithheld, numericTextBox_SocialSecurityWages,
+				numericTextBox_SocialSecurityTaxWithheld, numericTextBox_MedicareWages, numericTextBox_MedicareTaxWithheld,
+				numericTextBox_SocialSecurityTips, numericTextBox_AllocatedTips, numericTextBox_AdvancedEICPayment,
+				numericTextBox_DependentCareBenefits, numericTextBox_NonqualifiedPlans, textBox_CodeA, numericTextBox_AmountA,
+				textBox_CodeB, numericTextBox_AmountB, textBox_CodeC, numericTextBox_AmountC, textBox_CodeD, numericTextBox_AmountD,
+				checkBox_StatutoryEmployee, checkBox_RetirementPlan, checkBox_ThirdPartySickPay, textBox_Other1, numericTextBox_Other1,
+				textBox_Other2, numericTextBox_Other2, textBox_Other3, numericTextBox_Other3, flatComboBox_State1, textBox_StateID1,
+				numericTextBox_StateWages1, numericTextBox_StateIncomeTax1, numericTextBox_LocalWages1, numericTextBox_LocalIncomeTax1,
+				textBox_LocalityName1, flatComboBox_State2, textBox_StateID2, numericTextBox_StateWages2, numericTextBox_StateIncomeTax2,
+				numericTextBox_LocalWages2, numericTextBox_LocalIncomeTax2, textBox_LocalityName2 };
+		}
+
+		private DataRow FindW2TableRow(string strEmployeeId)
+		{
+			DataTable table = m_dsForms.FormW2;
+			foreach (DataRow dr in table.Rows)
+			{
+				if (DataRowState.Deleted != dr.RowState && dr["EmployeeId"].ToString() == strEmployeeId
+					&& dr["FormYear"].ToString() == m_nCurrentYear.ToString())
+				{
+					return dr;
+				}
+			}
+			return null;
+		}
+
 		/// <summary>
 		/// Shows the current employee's W-2 of m_nCurrentYear: the saved values, or those computed
 		/// from the year's checks, and the approval state.
 		/// </summary>
 		private void ReadW2FormTableFields()
 		{
-			throw new NotImplementedException();
+			DataRow dr = FindW2TableRow(m_strCurrentEmployeeId);
+			Control[] arrControls = W2TableControls();
+			if (null == dr)
+			{
+				FillCalculatedFields();
+			}
+			else
+			{
+				for (int i = 0; i < arrControls.Length; i++)
+				{
+					string strValue = dr[arrW2TableColumns[i + 4]].ToString();
+					if (arrControls[i] is CheckBox)
+						((CheckBox)arrControls[i]).Checked = ("X" == strValue);
+					else if (arrControls[i] is TD.SandBar.FlatComboBox)
+						SetSelectedStateIndex((TD.SandBar.FlatComboBox)arrControls[i], strValue);
+					else
+						arrControls[i].Text = strValue;
+				}
+			}
+			label_ApprovalStatus.Text = (null != dr && true.Equals(dr["IsApproved"])) ? "Approved" : "Not approved";
 		}
 
 		/// <summary>
@@ -244,15 +320,218 @@ namespace PayrollMate
 		/// </summary>
 		private void WriteW2FormTableFields()
 		{
-			throw new NotImplementedException();
+			if (m_bNoEmployees || "" == m_strCurrentEmployeeId)
+			{
+				return;
+			}
+			DataTable table = m_dsForms.FormW2;
+			DataRow dr = FindW2TableRow(m_strCurrentEmployeeId);
+			if (null == dr)
+			{
+				int nNewId = 1;
+				foreach (DataRow drOther in table.Rows)
+				{
+					if (DataRowState.Deleted != drOther.RowState)
+						nNewId = Math.Max(nNewId, Convert.ToInt32(drOther["ID"]) + 1);
+				}
+				dr = table.NewRow();
+				dr["ID"] = nNewId;
+				dr["EmployeeId"] = Convert.ToInt32(m_strCurrentEmployeeId);
+				dr["FormYear"] = m_nCurrentYear;
+				dr["IsApproved"] = false;
+				table.Rows.Add(dr);
+			}
+			Control[] arrControls = W2TableControls();
+			for (int i = 0; i < arrControls.Length; i++)
+			{
+				string strValue;
+				if (arrControls[i] is CheckBox)
+					strValue = ((CheckBox)arrControls[i]).Checked ? "X" : "";
+				else if (arrControls[i] is TD.SandBar.FlatComboBox)
+					strValue = GetSelectedStateAbbrev((TD.SandBar.FlatComboBox)arrControls[i]);
+				else if (arrControls[i] is AMS.TextBox.NumericTextBox)
+					strValue = MyUtilities.UniformDoubleFormat(arrControls[i].Text);
+				else
+					strValue = arrControls[i].Text;
+				dr[arrW2TableColumns[i + 4]] = strValue;
+			}
+			if (FormsDataSetNeedToBeUpdated != null)
+			{
+				FormsDataSetNeedToBeUpdated(this, null);
+			}
 		}
 
 		/// <summary>
-		/// Marks the current employee's W-2 of m_nCurrentYear as approved.
+		/// Boxes of the current employee from the checks paid in m_nCurrentYear: 1-7 and 9 from the
+		/// checks' taxable incomes and the federal taxes, 12 and 14 from the tax categories that carry
+		/// a W-2 code or a box 14 abbreviation, 15-17 from the state income tax, 18-20 from the
+		/// local income taxes (company setup, box 19).
+		/// </summary>
+		private void FillCalculatedFields()
+		{
+			foreach (Control ctrl in W2TableControls())
+			{
+				if (ctrl is CheckBox)
+					((CheckBox)ctrl).Checked = false;
+				else if (ctrl is TD.SandBar.FlatComboBox)
+					((TD.SandBar.FlatComboBox)ctrl).SelectedIndex = 0;
+				else
+					ctrl.Text = (ctrl is AMS.TextBox.NumericTextBox) ? "0.00" : "";
+			}
+
+			DataSet3.ChecksDataTable checksTable = m_dsChecks.Checks;
+			Hashtable checkIds = new Hashtable();
+			double dWages = 0, dSSWages = 0, dSSTips = 0, dMedicareWages = 0, dStateWages = 0, dAdvanceEIC = 0;
+			foreach (DataRow dr in checksTable.Rows)
+			{
+				if (DataRowState.Deleted == dr.RowState || dr[checksTable.EmployeeIdColumn].ToString() != m_strCurrentEmployeeId
+					|| MyUtilities.MyConvertToDateTime(dr[checksTable.PayDateColumn].ToString()).Year != m_nCurrentYear)
+				{
+					continue;
+				}
+				checkIds[dr[checksTable.CheckIdColumn].ToString()] = true;
+				dWages += MyUtilities.MyConvertStringToDouble(dr[checksTable.FederalIncomeTaxTaxableIncomesColumn].ToString());
+				dSSWages += MyUtilities.MyConvertStringToDouble(dr[checksTable.SocialSecurityTaxTaxableIncomesColumn].ToString());
+				dSSTips += MyUtilities.MyConvertStringToDouble(dr[checksTable.SocialSecurityTipsColumn].ToString());
+				dMedicareWages += MyUtilities.MyConvertStringToDouble(dr[checksTable.MedicareTaxTaxableIncomesColumn].ToString());
+				dStateWages += MyUtilities.MyConvertStringToDouble(dr[checksTable.StateIncomeTaxTaxableIncomesColumn].ToString());
+				dAdvanceEIC += MyUtilities.MyConvertStringToDouble(dr[checksTable.AdvanceEICPaymentColumn].ToString());
+			}
+
+			DataSet3.CheckTaxDetailsDataTable taxTable = m_dsChecks.CheckTaxDetails;
+			ArrayList arrCheckTaxRecords = new ArrayList();
+			Hashtable taxTotals = new Hashtable();
+			foreach (DataRow dr in taxTable.Rows)
+			{
+				if (DataRowState.Deleted == dr.RowState || !checkIds.ContainsKey(dr[taxTable.CheckIdColumn].ToString()))
+				{
+					continue;
+				}
+				arrCheckTaxRecords.Add(dr);
+				string strTaxId = dr[taxTable.TaxIdColumn].ToString();
+				double dAmount = MyUtilities.MyConvertStringToDouble(dr[taxTable.TaxAmountColumn].ToString());
+				taxTotals[strTaxId] = (taxTotals.ContainsKey(strTaxId) ? (double)taxTotals[strTaxId] : 0.0) + dAmount;
+			}
+
+			numericTextBox_Wages.Text = MyUtilities.MyConvertDoubleToString(dWages);
+			numericTextBox_FederalIncomeTaxWithheld.Text = TaxTotalText(taxTotals, strFederalIncomeTaxID);
+			numericTextBox_SocialSecurityWages.Text = MyUtilities.MyConvertDoubleToString(dSSWages);
+			numericTextBox_SocialSecurityTaxWithheld.Text = TaxTotalText(taxTotals, strSocialSecurityEmployeeID);
+			numericTextBox_MedicareWages.Text = MyUtilities.MyConvertDoubleToString(dMedicareWages);
+			numericTextBox_MedicareTaxWithheld.Text = TaxTotalText(taxTotals, strMedicareEmployeeID);
+			numericTextBox_SocialSecurityTips.Text = MyUtilities.MyConvertDoubleToString(dSSTips);
+			numericTextBox_AdvancedEICPayment.Text = MyUtilities.MyConvertDoubleToString(dAdvanceEIC);
+
+			TextBox[] arrCodes = { textBox_CodeA, textBox_CodeB, textBox_CodeC, textBox_CodeD };
+			Control[] arrAmounts = { numericTextBox_AmountA, numericTextBox_AmountB, numericTextBox_AmountC, numericTextBox_AmountD };
+			TextBox[] arrOthers = { textBox_Other1, textBox_Other2, textBox_Other3 };
+			Control[] arrOtherAmounts = { numericTextBox_Other1, numericTextBox_Other2, numericTextBox_Other3 };
+			int nCode = 0, nOther = 0;
+			DataSet1.CompanyTaxCategoriesDataTable catTable = m_dsCompany.CompanyTaxCategories;
+			foreach (DataRow dr in catTable.Rows)
+			{
+				string strTaxId = (DataRowState.Deleted == dr.RowState) ? "" : dr[catTable.IDColumn].ToString();
+				if (!taxTotals.ContainsKey(strTaxId) || 0.0 == (double)taxTotals[strTaxId])
+				{
+					continue;
+				}
+				string strCode = dr[catTable.W2CodeColumn].ToString().Trim();
+				if ("" != strCode && nCode < arrCodes.Length)
+				{
+					arrCodes[nCode].Text = strCode;
+					arrAmounts[nCode++].Text = TaxTotalText(taxTotals, strTaxId);
+				}
+				string strBox14 = dr[catTable.ExtraText3Column].ToString().Trim();
+				if ("" != strBox14 && nOther < arrOthers.Length)
+				{
+					arrOthers[nOther].Text = strBox14;
+					arrOtherAmounts[nOther++].Text = TaxTotalText(taxTotals, strTaxId);
+				}
+			}
+
+			double dStateTax = taxTotals.ContainsKey(strStateIncomeTaxID) ? (double)taxTotals[strStateIncomeTaxID] : 0.0;
+			if (0.0 != dStateWages || 0.0 != dStateTax)
+			{
+				SetSelectedStateIndex(flatComboBox_State1, GetEmployeeState());
+				textBox_StateID1.Text = m_dsCompany.CompanyTaxInformation.Rows[0][m_dsCompany.CompanyTaxInformation.StateIdNumberColumn].ToString();
+				numericTextBox_StateWages1.Text = MyUtilities.MyConvertDoubleToString(dStateWages);
+				numericTextBox_StateIncomeTax1.Text = MyUtilities.MyConvertDoubleToString(dStateTax);
+			}
+
+			ArrayList arrLocalTaxes = new ArrayList();
+			FillLocalTaxesArray(m_strCurrentEmployeeId, arrCheckTaxRecords, ref arrLocalTaxes);
+			Control[,] arrLocal = { { numericTextBox_LocalWages1, numericTextBox_LocalIncomeTax1, textBox_LocalityName1 },
+				{ numericTextBox_LocalWages2, numericTextBox_LocalIncomeTax2, textBox_LocalityName2 } };
+			for (int i = 0; i < 2; i++)
+			{
+				bool bIsFound;
+				double dLocalWages = GetThisLocalTaxTotalTaxableIncomes(arrLocalTaxes, i, out bIsFound);
+				if (!bIsFound)
+				{
+					break;
+				}
+				arrLocal[i, 0].Text = MyUtilities.MyConvertDoubleToString(dLocalWages);
+				arrLocal[i, 1].Text = MyUtilities.MyConvertDoubleToString(GetThisLocalTaxTotalAmount(arrLocalTaxes, i, out bIsFound));
+				foreach (DataRow dr in catTable.Rows)
+				{
+					if (DataRowState.Deleted != dr.RowState && dr[catTable.IDColumn].ToString() == ((LocalTaxInfo)arrLocalTaxes[i]).strTaxId)
+						arrLocal[i, 2].Text = dr[catTable.AbbreviationColumn].ToString();
+				}
+			}
+		}
+
+		private static string TaxTotalText(Hashtable taxTotals, string strTaxId)
+		{
+			return MyUtilities.MyConvertDoubleToString(taxTotals.ContainsKey(strTaxId) ? (double)taxTotals[strTaxId] : 0.0);
+		}
+
+		/// <summary>
+		/// The state the employee's income tax is withheld for, else the company's state.
+		/// </summary>
+		private string GetEmployeeState()
+		{
+			DataTable withholdings = m_dsEmployees.Tables["EmployeeWithholdings"];
+			foreach (DataRow dr in withholdings.Rows)
+			{
+				if (DataRowState.Deleted != dr.RowState && dr["EmployeeId"].ToString() == m_strCurrentEmployeeId
+					&& "" != dr["StateInfo3"].ToString())
+				{
+					return dr["StateInfo3"].ToString();
+				}
+			}
+			return m_dsCompany.CompanyGeneralInformation.Rows[0][m_dsCompany.CompanyGeneralInformation.StateColumn].ToString();
+		}
+
+		/// <summary>
+		/// Saves the boxes as they are shown and marks the current employee's W-2 of m_nCurrentYear
+		/// as approved.
 		/// </summary>
 		private void button_Approve_Click(object sender, System.EventArgs e)
 		{
-			throw new NotImplementedException();
+			if (m_bNoEmployees)
+			{
+				return;
+			}
+			m_bFormW2SelectedIndexChangedLock = true;
+			try
+			{
+				FindW2TableRowOrWrite()["IsApproved"] = true;
+			}
+			finally
+			{
+				m_bFormW2SelectedIndexChangedLock = false;
+			}
+			if (FormsDataSetNeedToBeUpdated != null)
+			{
+				FormsDataSetNeedToBeUpdated(this, null);
+			}
+			label_ApprovalStatus.Text = "Approved";
+		}
+
+		private DataRow FindW2TableRowOrWrite()
+		{
+			WriteW2FormTableFields();
+			return FindW2TableRow(m_strCurrentEmployeeId);
 		}
 
 		/// <summary>
@@ -261,7 +540,15 @@ namespace PayrollMate
 		/// </summary>
 		internal bool AreAllW2FormsApproved(ref ArrayList arrUnApprovedEmployees)
 		{
-			throw new NotImplementedException();
+			foreach (MyComboBoxItem item in flatComboBox_Employees.Items)
+			{
+				DataRow dr = FindW2TableRow(item.strItemId);
+				if (null == dr || !true.Equals(dr["IsApproved"]))
+				{
+					arrUnApprovedEmployees.Add(item);
+				}
+			}
+			return 0 == arrUnApprovedEmployees.Count;
 		}
 
 		/// <summary>
@@ -443,6 +730,7 @@ namespace PayrollMate
 			}
 
 			m_bPrintThroughWizard = false;
+			m_nCurrentPrintedEmployeeIndexInEmployeesCombo = flatComboBox_Employees.SelectedIndex;
 			if (DialogResult.OK == printDialog1.ShowDialog())
 			{
 				printDocument1.Print();
@@ -473,19 +761,51 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// Positions (mm) of the fields on pre-printed W-2 paper, with the user's offsets.
+		/// Field points of the upper form in mm from its top left corner, by W2Indices index
+		/// (x, y pairs; 6, 7 and 10 are unused; 36-47 are the ends of the two strokes of each box 13
+		/// mark; 48 is the lowest box 14 row; 63-66 cross out the unused lower form).
 		/// </summary>
-		private void FillPrePrintedFieldsIndexes()
+		private static readonly float[] arrW2FieldPoints = {
+			3, 44,  3, 12,  3, 21,  3, 25,  3, 29,  3, 33,  0, 0,  0, 0,  58, 3,  3, 53,
+			0, 0,  45, 53,  3, 61,  3, 65,  3, 69,  0, 0,  0, 0,  106, 12,  152, 12,  106, 21,
+			152, 21,  106, 30,  152, 30,  106, 39,  152, 39,  106, 48,  152, 48,  106, 57,  146, 57,  158, 57,
+			146, 66,  158, 66,  146, 75,  158, 75,  146, 84,  158, 84,  109, 66,  113, 70,  113, 66,  109, 70,
+			121, 66,  125, 70,  125, 66,  121, 70,  133, 66,  137, 70,  137, 66,  133, 70,  106, 89,
+			3, 103,  3, 109,  12, 103,  12, 109,  48, 103,  48, 109,  76, 103,  76, 109,  104, 103,  104, 109,
+			132, 103,  132, 109,  160, 103,  160, 109,  0, 137,  198, 271,  0, 271,  198, 137 };
+
+		/// <summary>
+		/// W2Indices from arrW2FieldPoints, the form's corner at (fX, fY) mm on the page.
+		/// </summary>
+		private void FillFieldsIndexes(float fX, float fY)
 		{
-			throw new NotImplementedException();
+			W2Indices.Clear();
+			for (int i = 0; i < arrW2FieldPoints.Length; i += 2)
+			{
+				W2Indices.Add(new PointF(arrW2FieldPoints[i] + fX, arrW2FieldPoints[i + 1] + fY));
+			}
 		}
 
 		/// <summary>
-		/// Positions (mm) of the fields on the blank and laser forms.
+		/// Positions (mm) of the fields on pre-printed W-2 paper, with the user's offsets (inches;
+		/// Left and Up are negative).
+		/// </summary>
+		private void FillPrePrintedFieldsIndexes()
+		{
+			float fOffsetX = (float)(MyUtilities.MyConvertStringToDouble(m_w2PrintOptions.strHorizontalOffsetValue) * 25.4);
+			float fOffsetY = (float)(MyUtilities.MyConvertStringToDouble(m_w2PrintOptions.strVerticalOffsetValue) * 25.4);
+			if ("Left" == m_w2PrintOptions.strHorizontalOffsetDirection) fOffsetX = -fOffsetX;
+			if ("Up" == m_w2PrintOptions.strVerticalOffsetDirection) fOffsetY = -fOffsetY;
+			FillFieldsIndexes(5 + fOffsetX, 5.9F + fOffsetY);
+		}
+
+		/// <summary>
+		/// Positions (mm) of the fields on the blank and laser forms (the form image drawn at
+		/// (5, 5.9); PrintFormData adds 3.4 mm down).
 		/// </summary>
 		private void FillBlankFieldsIndexes()
 		{
-			throw new NotImplementedException();
+			FillFieldsIndexes(5, 2.5F);
 		}
 
 		/// <summary>
@@ -493,15 +813,25 @@ namespace PayrollMate
 		/// </summary>
 		private void AddGeneralOffsetToBlackLaserForms()
 		{
-			throw new NotImplementedException();
+			for (int i = 0; i < W2Indices.Count; i++)
+			{
+				PointF pfTemp = (PointF)(W2Indices[i]);
+				pfTemp.X += 0.12F * 25.4F;
+				pfTemp.Y -= 0.06F * 25.4F;
+				W2Indices[i] = pfTemp;
+			}
 		}
 
 		/// <summary>
-		/// Draws the Copy A image of the laser form.
+		/// Draws the Copy A image of the laser form, twice a page, less the printer's offset.
 		/// </summary>
 		private void PrintBlankFormBlackLaserW2(System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			throw new NotImplementedException();
+			RectangleF rfForm = new RectangleF(Math.Max(0F, 5 - (float)m_dPrinterLogicalOffsetXInMilliMeter),
+				Math.Max(0F, 5.9F - (float)m_dPrinterLogicalOffsetYInMilliMeter), 198, 134);
+			e.Graphics.DrawImage(pictureBox_FormW2_CopyA.Image, rfForm);
+			rfForm.Y += 139.5F;
+			e.Graphics.DrawImage(pictureBox_FormW2_CopyA.Image, rfForm);
 		}
 
 		/// <summary>

@@ -27,7 +27,7 @@ namespace PayrollMate
             DisableWordWrap(rprtW2);
             ClearBlankFormValues(rprtW2);
             // after we cleared and disabled, we should fill them with the current values
-            rprtW2.xrLabel_Void_Down.Text = "X";
+            rprtW2.xrLabel_Void_Down.Text = "";
             // Both Copy C notices are cleared and all four Copy D note lines are hidden before the
             // switch. Each case then turns on only what its copy needs. A copy type not listed in
             // the switch keeps these notices hidden and leaves the heading text as it was.
@@ -173,6 +173,7 @@ namespace PayrollMate
             rprtW2.xrLabel_LocalIncomeTax2_Up.Text = ReadControlVal(numericTextBox_LocalIncomeTax2);
             rprtW2.xrLabel_LocalityName1_Up.Text = ReadControlVal(textBox_LocalityName1);
             rprtW2.xrLabel_LocalityName2_Up.Text = ReadControlVal(textBox_LocalityName2);
+            FillBlankFormLowerPart(rprtW2, employerInfo, employeeInfo);
         }
         /// <summary>
         /// Fills the lower copy from the same employer and employee structs. Unlike the upper copy,

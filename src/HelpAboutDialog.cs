@@ -26,7 +26,7 @@ namespace PayrollMate
 			this.label_Title.Font = new Font(this.Font, FontStyle.Bold);
 			this.label_Title.Location = new Point(12, 12);
 			this.label_Title.Size = new Size(296, 20);
-			this.label_Title.Text = Application.ProductName + " (2012)";
+			this.label_Title.Text = MainForm.strDefaultMessageBoxCaption;
 			this.label_Version.Location = new Point(12, 40);
 			this.label_Version.Size = new Size(296, 20);
 			this.button_OK.DialogResult = DialogResult.OK;

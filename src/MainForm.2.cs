@@ -273,7 +273,8 @@ namespace PayrollMate
 
             ShowChildForms();
 
-            this.frmChecks.BringToFront();  
+            this.frmChecks.BringToFront();
+            this.ChecksFormIsActivated(); // Mono: BringToFront does not activate the MDI child, whose Activated selects its pane
 
             SetColorScheme();
 
@@ -514,8 +515,8 @@ namespace PayrollMate
                 strAppExecutablePath = executingAssem.Location;
 
                 //trim the file name off the path so we know where the .exe is located.
-                int lastIndex = strAppExecutablePath.LastIndexOf("\\");
-                // This trims from the last backslash to the end, leaving the folder without a
+                int lastIndex = strAppExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
+                // This trims from the last separator to the end, leaving the folder without a
                 // trailing separator, for example C:\App\Pm.exe becomes C:\App. On failure the
                 // full location, or an empty string, is returned.
                 strAppExecutablePath = strAppExecutablePath.Remove(lastIndex, (strAppExecutablePath.Length - lastIndex));

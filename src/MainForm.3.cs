@@ -755,7 +755,7 @@ namespace PayrollMate
 
             //get the index of the last back slash in the string which 
             //shold indicate the start of the file name
-            int nIndex = strExecutableLocation.LastIndexOf(@"\");
+            int nIndex = strExecutableLocation.LastIndexOf(Path.DirectorySeparatorChar); // Mono: the location has no backslash
 
             //bring the index to the character after the last back slash
             nIndex++;

@@ -17,7 +17,6 @@ namespace PayrollMate
 
         private const string strMasterDataBaseFileName = "Master.PMF";
         private const string strDefaultCompaniesFolderName = "Companies";
-        private const string strDefaultNewCompanyName = "My Company";
         internal static string strPdfForm_944 = "f944.pdf";
 
         /// <summary>
@@ -67,13 +66,30 @@ namespace PayrollMate
 
         /// <summary>
         /// The company and master files are SQLite files, which carry no password. What is left of this
-        /// step is to make sure the master file exists: it is made from Master.sql at the first start.
+        /// step is the installer's part: at the first start the master file is made from Master.sql,
+        /// naming the default companies folder. A failure is reported by MainForm_Load, which can't
+        /// open the master file then.
         /// </summary>
         private void SetDataBaseFilesPassword()
         {
             string strMasterPath = GetDefaultMasterDataBasePath_FromCommonDocumentsFolder();
-            if (!File.Exists(ToOleDbPath(strMasterPath)))
+            if (File.Exists(ToOleDbPath(strMasterPath)))
+                return;
+            try
+            {
                 CreateDataBaseFile(strMasterPath, "Master.sql");
+                string strCompaniesPath = GetDefaultCompaniesPath_FromCommonDocumentsFolder();
+                Directory.CreateDirectory(strCompaniesPath);
+                OleDbConnection cnn = new OleDbConnection(strMasterConnectionStart + strMasterPath + strMasterConnectionEnd);
+                cnn.Open();
+                OleDbCommand command = new OleDbCommand("UPDATE [General] SET [CompaniesPath] = ?", cnn);
+                command.Parameters.Add("CompaniesPath", OleDbType.VarWChar, 255).Value = strCompaniesPath;
+                command.ExecuteNonQuery();
+                cnn.Close();
+            }
+            catch
+            {
+            }
         }
 
         /// <summary>
@@ -112,19 +128,19 @@ namespace PayrollMate
         }
 
         /// <summary>
-        /// Common Documents, or the Documents folder of the user's home where the system has none.
+        /// Common Documents, or the Documents folder of the user's home (HOME) where the system has none.
         /// </summary>
         private static string GetCommonDocumentsFolder()
         {
             string strFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments);
             if (strFolder == "")
-                strFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Documents");
+                strFolder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "Documents");
             return strFolder;
         }
 
         internal static string GetPreviousYearCompaniesFolder()
         {
-            return Path.Combine(Path.Combine(GetCommonDocumentsFolder(), "Payroll Mate 2011"), strDefaultCompaniesFolderName);
+            return GetPayrollCommonDocumentsFolderPath().Replace(" 2012\\", " 2011\\") + strDefaultCompaniesFolderName;
         }
 
         private void CloseThisApplication()
@@ -166,7 +182,7 @@ namespace PayrollMate
         #region Company files
         /// <summary>
         /// Opens the company the master file names; when that file is gone, the first company of the
-        /// companies folder; when the folder has none, a new empty company.
+        /// companies folder; when the folder has none, no company is open until one is made.
         /// </summary>
         private void OpenLastActiveCompany()
         {
@@ -177,13 +193,9 @@ namespace PayrollMate
                 if (!File.Exists(strPath))
                 {
                     string[] arrCompanies = Directory.GetFiles(this.strCompaniesPath, "*.PMD");
-                    if (arrCompanies.Length > 0)
-                        strPath = arrCompanies[0];
-                    else
-                    {
-                        strPath = Path.Combine(this.strCompaniesPath, strDefaultNewCompanyName + ".PMD");
-                        CompanyNewModifyWizard.CreateCompanyFile(strPath, strDefaultNewCompanyName);
-                    }
+                    if (arrCompanies.Length == 0)
+                        return;
+                    strPath = this.strCompaniesPath + "\\" + Path.GetFileName(arrCompanies[0]);
                 }
                 OpenThisCompany(strPath);
             }
@@ -216,7 +228,7 @@ namespace PayrollMate
             DataSet_Master.GeneralDataTable generalDataTable = this.dataSet_Master1.General;
             generalDataTable.Rows[0][generalDataTable.LastActiveCompanyColumn] = this.strCurrentDataBasePath;
             UpdateMasterDataBase();
-            this.Text = Path.GetFileNameWithoutExtension(this.strCurrentDataBasePath) + " - " + strApplicationTitle;
+            UpdateApplicationTitle();
         }
 
         private void TryToOpenLastModifiedCompanyInPreviousYearImported(string strDataBasePath)
@@ -260,7 +272,7 @@ namespace PayrollMate
             return true;
         }
 
-        private int GetAllCompaniesFilesNumber()
+        internal int GetAllCompaniesFilesNumber()
         {
             try
             {
@@ -372,7 +384,7 @@ namespace PayrollMate
             if (ApplicationLicense.IsDemoVersion())
             {
                 EvaluationBehaviorDialog evaluationBehaviorDialog = new EvaluationBehaviorDialog();
-                evaluationBehaviorDialog.label_Message.Text = "This is a trial edition of Payroll Mate. Importing the 2011 companies is not available.";
+                evaluationBehaviorDialog.label_Message.Text = "Importing the 2011 companies is not available in this trial edition.";
                 evaluationBehaviorDialog.button_Cancel.Text = "OK";
                 evaluationBehaviorDialog.ShowDialog();
                 return;

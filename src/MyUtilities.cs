@@ -220,7 +220,7 @@ namespace PayrollMate
 				DateTime dtLastEdited = DateTime.MinValue;
 				foreach (string strSourceFile in Directory.GetFiles(strSourceFolder, "*.PMD"))
 				{
-					string strDestinationFile = Path.Combine(strDestinationFolder, Path.GetFileName(strSourceFile));
+					string strDestinationFile = strDestinationFolder + "\\" + Path.GetFileName(strSourceFile);
 					if (!File.Exists(strDestinationFile))
 						File.Copy(strSourceFile, strDestinationFile);
 					if (File.GetLastWriteTime(strSourceFile) > dtLastEdited)

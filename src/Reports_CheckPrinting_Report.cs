@@ -1,7 +1,10 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
 
 namespace PayrollMate
 {
@@ -11,6 +14,8 @@ namespace PayrollMate
 	/// </summary>
 	public class Reports_CheckPrinting_Report : Reports_Page
 	{
+		private const int nMaxChecksInOnePrintJob = 500;
+
 		/// <summary>
 		/// The choices of Reports_CheckPrinting_Report_Options.
 		/// </summary>
@@ -33,6 +38,9 @@ namespace PayrollMate
 		{
 		}
 
+		/// <summary>
+		/// The options dialog prints the chosen checks through the checks screen when OK is pressed.
+		/// </summary>
 		protected override void RunReport()
 		{
 			ReportOptions reportOptions = new ReportOptions();
@@ -44,28 +52,9 @@ namespace PayrollMate
 			reportOptions.bPrintLeaveHours = true;
 
 			Reports_CheckPrinting_Report_Options dlg = new Reports_CheckPrinting_Report_Options(m_dsEmployees, m_dsChecks, reportOptions);
+			dlg.ChecksScreen = m_frmMain.frmChecks;
 			MyUtilities.CenterChildFormWithinParent(dlg, m_frmMain);
-			if (DialogResult.OK != dlg.ShowDialog())
-			{
-				return;
-			}
-
-			bool bAreThereAnyChecksToPrint = true;
-			bool bDidWeExceedMaximumAllowableNumberOfChecks = false;
-			XtraReport_PrintCheck_2 rprtPrintChecks = null;
-			BuildReport(m_frmMain.frmChecks, m_dsChecks, ref rprtPrintChecks, dlg.reportOptions, ref bAreThereAnyChecksToPrint, ref bDidWeExceedMaximumAllowableNumberOfChecks, m_dsEmployees);
-			if (false == bAreThereAnyChecksToPrint)
-			{
-				NoChecksForSelectedEmployeesInSpecifiedPeriodHandler();
-				return;
-			}
-			if (bDidWeExceedMaximumAllowableNumberOfChecks)
-			{
-				ChecksExceedMaxHandler();
-				return;
-			}
-			rprtPrintChecks.PrintingSystem.ShowMarginsWarning = false;
-			rprtPrintChecks.PrintDialog();
+			dlg.ShowDialog();
 		}
 
 		/// <summary>
@@ -92,7 +81,73 @@ namespace PayrollMate
 		internal static void BuildReport(ChecksForm frmChecks, DataSet3 dsChecks, ref XtraReport_PrintCheck_2 rprtPrintChecks, ReportOptions reportOptions,
 			ref bool bAreThereAnyChecksToPrint, ref bool bDidWeExceedMaximumAllowableNumberOfChecks, DataSet2 dsEmployees)
 		{
-			throw new NotImplementedException();
+			DataSet3.ChecksDataTable checksTable = dsChecks.Checks;
+			List<DataRow> arrChecks = new List<DataRow>();
+			foreach (DataRow row in checksTable.Rows)
+			{
+				if (DataRowState.Deleted == row.RowState || !IsEmployeeSelected(reportOptions, row[checksTable.EmployeeIdColumn].ToString()))
+					continue;
+				DateTime dtPayDate = MyUtilities.MyConvertToDateTime(row[checksTable.PayDateColumn].ToString());
+				if (dtPayDate.Date >= reportOptions.dtBeginDate.Date && dtPayDate.Date <= reportOptions.dtEndDate.Date)
+					arrChecks.Add(row);
+			}
+			bAreThereAnyChecksToPrint = arrChecks.Count > 0;
+			bDidWeExceedMaximumAllowableNumberOfChecks = arrChecks.Count > nMaxChecksInOnePrintJob;
+			if (!bAreThereAnyChecksToPrint || bDidWeExceedMaximumAllowableNumberOfChecks)
+				return;
+
+			IEnumerable<DataRow> sortedChecks;
+			if (reportOptions.bSortLastNameChecked || reportOptions.bSortFirstNameChecked)
+				sortedChecks = arrChecks.OrderBy(row => GetEmployeeSortName(dsEmployees, row[checksTable.EmployeeIdColumn].ToString(), reportOptions.bSortLastNameChecked), StringComparer.CurrentCultureIgnoreCase);
+			else
+				sortedChecks = arrChecks.OrderBy(row => MyUtilities.MyConvertStringToDouble(row[checksTable.CheckNumberColumn].ToString()));
+			if (reportOptions.bReverseOrder)
+				sortedChecks = sortedChecks.Reverse();
+
+			rprtPrintChecks = new XtraReport_PrintCheck_2();
+			foreach (DataRow row in sortedChecks)
+			{
+				string strCheckId = row[checksTable.CheckIdColumn].ToString();
+				XtraReport_PrintCheck rprtPrintCheck = new XtraReport_PrintCheck();
+				frmChecks.ShowCheckInDetailsPane(strCheckId);
+				frmChecks.FillPrintedCheckValues(strCheckId, rprtPrintCheck);
+				foreach (XRControl label in new XRControl[] { rprtPrintCheck.xrLabel_Stub1_VacHours, rprtPrintCheck.xrLabel_Stub1_VacHoursCaption, rprtPrintCheck.xrLabel_Stub1_SickHours, rprtPrintCheck.xrLabel_Stub1_SickHoursCaption,
+					rprtPrintCheck.xrLabel_Stub2_VacHours, rprtPrintCheck.xrLabel_Stub2_VacHoursCaption, rprtPrintCheck.xrLabel_Stub2_SickHours, rprtPrintCheck.xrLabel_Stub2_SickHoursCaption })
+				{
+					label.Visible = label.Visible && reportOptions.bPrintLeaveHours;
+				}
+				rprtPrintChecks.AddCheck(rprtPrintCheck);
+			}
+		}
+
+		private static bool IsEmployeeSelected(ReportOptions reportOptions, string strEmployeeId)
+		{
+			if (reportOptions.bGenerateReportForAllEmployees)
+				return true;
+			foreach (MyComboBoxItem item in reportOptions.arrSelectedEmployees)
+			{
+				if (item.strItemId == strEmployeeId)
+					return true;
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// "Last First" or "First Last", as the sort asks.
+		/// </summary>
+		private static string GetEmployeeSortName(DataSet2 dsEmployees, string strEmployeeId, bool bLastNameFirst)
+		{
+			DataSet2.EmployeeBasicInformationDataTable employeesTable = dsEmployees.EmployeeBasicInformation;
+			foreach (DataRow row in employeesTable.Rows)
+			{
+				if (DataRowState.Deleted != row.RowState && row[employeesTable.EmployeeIdColumn].ToString() == strEmployeeId)
+				{
+					string strFirst = row[employeesTable.FirstNameColumn].ToString();
+					string strLast = row[employeesTable.LastNameColumn].ToString();
+					return bLastNameFirst ? strLast + " " + strFirst : strFirst + " " + strLast;
+				}
+			}
+			return "";
 		}
 
 		internal static void NoChecksForSelectedEmployeesInSpecifiedPeriodHandler()

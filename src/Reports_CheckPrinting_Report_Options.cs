@@ -757,6 +757,14 @@ namespace PayrollMate
 		{
 			get { return m_reportOptions; }
 		}
+
+		/// <summary>
+		/// The checks screen that OK hands the chosen checks to for printing.
+		/// </summary>
+		internal ChecksForm ChecksScreen
+		{
+			set { m_frmChecks = value; }
+		}
 		
 	}
 }

@@ -1,13 +1,16 @@
 using System;
 using System.Collections;
+using System.Data;
+using System.IO;
 using System.Windows.Forms;
 
 namespace PayrollMate
 {
 	/// <summary>
-	/// The "Export Payroll Data to Quicken (QIF)" page of the reports window.
+	/// The "Export Payroll Data to Quicken (QIF)" page of the reports window: the chosen employees'
+	/// checks of a period as bank transactions of a QIF file.
 	/// </summary>
-	public class Reports_ExportPayrollToQIF_Report : Reports_Page
+	public class Reports_ExportPayrollToQIF_Report : Reports_ExportPage
 	{
 		/// <summary>
 		/// The choices of Reports_ExportPayrollToQIF_Report_Options.
@@ -23,7 +26,7 @@ namespace PayrollMate
 		}
 
 		public Reports_ExportPayrollToQIF_Report()
-			: base("Export Payroll Data to Quicken (QIF)", "Export...")
+			: base("Export Payroll Data to Quicken (QIF)", "Export...", false)
 		{
 		}
 
@@ -47,7 +50,45 @@ namespace PayrollMate
 
 		private void ExportToQIF(ReportOptions reportOptions)
 		{
-			throw new NotImplementedException();
+			SaveExportFile("Quicken Interchange Format (*.qif)|*.qif", "Payroll.qif", strPath => WriteFile(strPath, reportOptions));
+		}
+
+		/// <summary>
+		/// A transaction a check: the net pay out of the bank account, split into the gross wages
+		/// (the chosen Quicken category) and the taxes and deductions withheld from them.
+		/// </summary>
+		internal void WriteFile(string strFilePath, ReportOptions reportOptions)
+		{
+			using (StreamWriter sw = new StreamWriter(strFilePath, false))
+			{
+				sw.WriteLine("!Type:Bank");
+				foreach (DataRow check in ChecksOfPeriod(reportOptions.dtBeginDate, reportOptions.dtEndDate,
+					reportOptions.bGenerateReportForAllEmployees ? null : reportOptions.arrSelectedEmployees))
+				{
+					sw.WriteLine("D" + PayDateText(check));
+					sw.WriteLine("T" + AmountText(-Amount(check, "NetPay")));
+					sw.WriteLine("N" + check["CheckNumber"].ToString());
+					sw.WriteLine("P" + EmployeeName(check));
+					if ("" != reportOptions.strQuickenCategoryName)
+					{
+						sw.WriteLine("L" + reportOptions.strQuickenCategoryName);
+					}
+					sw.WriteLine("S" + reportOptions.strQuickenCategoryName);
+					sw.WriteLine("$" + AmountText(-Amount(check, "TotalIncome")));
+					foreach (bool bTaxes in new bool[] { true, false })
+					{
+						foreach (DetailLine line in DetailLines(check, bTaxes))
+						{
+							if (line.bPaidByEmployee)
+							{
+								sw.WriteLine("S" + line.strTitle);
+								sw.WriteLine("$" + AmountText(line.dAmount));
+							}
+						}
+					}
+					sw.WriteLine("^");
+				}
+			}
 		}
 	}
 }

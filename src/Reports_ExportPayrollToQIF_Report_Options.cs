@@ -146,7 +146,7 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.None; // Mono raises Closing before Click; button_Ok_Click sets it once the checks pass
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
 			this.button_Ok.Location = new System.Drawing.Point(8, 464);
@@ -623,6 +623,7 @@ namespace PayrollMate
 				}
 			}
 			this.m_reportOptions.strQuickenCategoryName = this.textBox_Category.Text;
+			this.DialogResult = DialogResult.OK;
 		}
 
 		/// <summary>
@@ -632,8 +633,8 @@ namespace PayrollMate
 		/// </summary>
 		private bool TestControlsValidity()
 		{
-			// Zero makes the error icon appear without blinking.
-			this.errorProvider1.BlinkRate = 0;
+			// The error icon appears without blinking.
+			this.errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink; // BlinkRate 0 crashes Mono's error provider
 			
 			if(DialogResult.Cancel == this.DialogResult)
 			{
@@ -689,8 +690,8 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// Pressing OK closes the form because button_Ok has DialogResult.OK. This handler cancels
-		/// that close while m_bIsValid is false, which keeps the dialog open after a failed check.
+		/// OK closes the form once button_Ok_Click sets DialogResult.OK. This handler cancels a
+		/// close while m_bIsValid is false, which keeps the dialog open after a failed check.
 		/// Cancel always closes.
 		/// </summary>
 		private void Reports_EmployeeEarningsTotal_Report_Options_Closing(object sender, System.ComponentModel.CancelEventArgs e)

@@ -1,13 +1,18 @@
 using System;
+using System.Collections;
 using System.IO;
 
 namespace PayrollMate
 {
 	/// <summary>
-	/// Illinois unemployment insurance file (ICESA) generator called by StateForms_PlayMaker.
+	/// Illinois unemployment insurance file (ICESA) generator called by StateForms_PlayMaker. The T record
+	/// carries the document control number (112-114), the previous quarters' underpayment, interest,
+	/// penalty, credit and total due; the E record's tax type code (191) is T taxable or R reimbursable.
 	/// </summary>
 	public partial class StateForms_Illinois
 	{
+		const string strStateCode = "17";
+
 		public static string GetDefaultFileName(DataSet1 dsCompany, int nYear, int nQuarter)
 		{
 			string strAccount = "";
@@ -27,7 +32,52 @@ namespace PayrollMate
 			StateForms_Wizard.CompanySpecificInfo companyInfo, StateForms_Wizard.TransmitterSpecificInfo transmitterInfo,
 			out string strMessage, ref StateForms_Wizard.SummaryInfo summaryInfo)
 		{
-			throw new NotImplementedException();
+			strMessage = "";
+			ArrayList arrChecked = StateForms_IcesaFile.CheckedEmployees(inputs.m_arrEmployees);
+			if (arrChecked.Count < 1)
+			{
+				strMessage = "There are no employees selected for the report.";
+				return false;
+			}
+			double dTotalWages, dTaxableWages, dUITaxRate;
+			double dTax = StateForms_IcesaFile.FillSummary(inputs, arrChecked, ref summaryInfo, out dTotalWages, out dTaxableWages, out dUITaxRate);
+			double dUnderpayment = StateForms_PlayMaker.MyConvertStringToDouble(companyInfo.m_strUnderpayment);
+			double dInterest = StateForms_PlayMaker.MyConvertStringToDouble(companyInfo.m_strInterest);
+			double dPenalty = StateForms_PlayMaker.MyConvertStringToDouble(companyInfo.m_strPenalty);
+			double dOverpayment = StateForms_PlayMaker.MyConvertStringToDouble(companyInfo.m_strOverpayment);
+			double dTotalDue = dTax + dUnderpayment + dInterest + dPenalty - dOverpayment;
+			summaryInfo.m_strPrevQuarterUnderpayment = dUnderpayment.ToString("0.00");
+			summaryInfo.m_strInterest = dInterest.ToString("0.00");
+			summaryInfo.m_strPenalty = dPenalty.ToString("0.00");
+			summaryInfo.m_strOverpayment = dOverpayment.ToString("0.00");
+			summaryInfo.m_strTotalAmountDue = dTotalDue.ToString("0.00");
+			if (!bActualGeneration)
+				return true;
+
+			if ("" == inputs.m_strFilePath)
+			{
+				strMessage = "Please enter the path of the file to create.";
+				return false;
+			}
+			string strAccountNumber = StateForms_PlayMaker.GetStateUnemploymentInsuranceAccountNumber(inputs.m_dsCompany);
+			ArrayList arrEmployeeRecords = new ArrayList();
+			foreach (StateForms_Wizard.EmployeeInfo info in arrChecked)
+				arrEmployeeRecords.Add(StateForms_IcesaFile.EmployeeRecord(info, strStateCode, strAccountNumber));
+
+			StateForms_IcesaFile recTotal = StateForms_IcesaFile.TotalRecord(summaryInfo, dTotalWages, dTaxableWages, dUITaxRate, dTax);
+			recTotal.Number(112, 3, (long)StateForms_PlayMaker.MyConvertStringToDouble(companyInfo.m_strDocumentControlNumber));
+			recTotal.Money(133, 11, dUnderpayment);
+			recTotal.Money(144, 11, dInterest);
+			recTotal.Money(155, 11, dPenalty);
+			recTotal.Money(166, 11, dOverpayment);
+			recTotal.Money(207, 11, dTotalDue);
+
+			return StateForms_IcesaFile.WriteFile(inputs.m_strFilePath,
+				StateForms_IcesaFile.TransmitterRecord(inputs.m_nFormYear, transmitterInfo, dTotalDue),
+				StateForms_IcesaFile.EmployerRecord(inputs, strStateCode,
+					StateForms_Wizard.CompanySpecificInfo.nEmployerType_Reimbursable == companyInfo.m_nEmployerType ? "R" : "T").ToString(),
+				arrEmployeeRecords, recTotal.ToString(),
+				StateForms_IcesaFile.FinalRecord(arrChecked.Count, dTotalWages, dTaxableWages), out strMessage);
 		}
 	}
 }

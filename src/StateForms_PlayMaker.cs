@@ -1631,10 +1631,7 @@ new StateInsructionsInfo("TX", StateForms_Wizard.ReportedTaxType.UnemploymentIns
                         }
                         if (true == bNeedToComputeWageBase)
                         {
-                            // strTaxId is "" here unless the report type is unemployment, so in
-                            // combined withholding mode the recomputation runs with an empty tax
-                            // id.
-                            dWageBase = CalculateTaxTaxableIncomesNoWagebaseInThisCheck(strTaxId, strCheckId, dsCompany, dsChecks);
+                            dWageBase = CalculateTaxTaxableIncomesNoWagebaseInThisCheck(rowCheckTaxDetails[colTaxId].ToString(), strCheckId, dsCompany, dsChecks);
                         }
                         try
                         {

@@ -34,8 +34,9 @@ namespace PayrollMate
 				FieldInfo      buttonInfo = printPreviewDialog.GetField("printButton",
 					BindingFlags.Instance | BindingFlags.NonPublic);
 
-				ToolBar toolbar = (ToolBar) toolbarInfo.GetValue(this);
-				ToolBarButton builtinPrint = (ToolBarButton) buttonInfo.GetValue(this);
+				// Mono has neither field: its toolbar is the first control and Print its first button.
+				ToolBar toolbar = null == toolbarInfo ? (ToolBar) Controls[0] : (ToolBar) toolbarInfo.GetValue(this);
+				ToolBarButton builtinPrint = null == buttonInfo ? toolbar.Buttons[0] : (ToolBarButton) buttonInfo.GetValue(this);
              
 				builtinPrint.Visible = false;
              
@@ -46,6 +47,7 @@ namespace PayrollMate
 				// Image index 0 is taken to be the print icon in the toolbar's image list,
 				// matching the hidden built-in button.
 				myPrintButton.ImageIndex = 0;
+				myPrintButton.Tag = -1; // Mono's own handler acts on the buttons' int tags
              
 				// Create an array of the current toolbar buttons.
 				ToolBarButton[] buttonRange = new ToolBarButton[toolbar.Buttons.Count-1];
@@ -760,9 +762,8 @@ namespace PayrollMate
 			// Prints as "YY Q", for example "12 3" for the third quarter.
 			strYearAndQuarter = "12 " + Convert.ToString(nQuarter);
 			
-			// The evaluation label is shown in both the Enabled and Disabled working modes, and
-			// hidden in every other mode.
-			if(WorkingMode.Enabled == m_workingMode || WorkingMode.Disabled == m_workingMode)
+			// The evaluation label is shown in the Demo and Disabled working modes.
+			if(WorkingMode.Demo == m_workingMode || WorkingMode.Disabled == m_workingMode)
 			{
 				rprtDE7.xrLabel_Demo_Up.Visible = rprtDE7.xrLabel_Demo_Down.Visible = true;
 				rprtDE7.xrLabel_Demo_Up.Text = rprtDE7.xrLabel_Demo_Down.Text = strEvalLableOnForms;

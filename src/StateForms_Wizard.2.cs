@@ -581,8 +581,8 @@ namespace PayrollMate
 
 		private void TestControlsValidity()
 		{
-			// A blink rate of 0 keeps the error icon steady and not flashing.
-			errorProvider1.BlinkRate = 0;
+			// The error icon stays steady (BlinkStyle: a BlinkRate of 0 crashes Mono's error provider).
+			errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink;
 
 			bool bFound = false;
 			string strControlName = null;
@@ -613,7 +613,7 @@ namespace PayrollMate
 			{
 				System.Windows.Forms.Control groupBox =(System.Windows.Forms.Control) list[i];
 			
-				foreach( Control control in groupBox.Controls )
+				foreach( Control control in new ArrayList( groupBox.Controls ) ) // a copy: Mono's SetError adds its icon to Controls
 				{
 					bIsTextFieldValid = false;
 

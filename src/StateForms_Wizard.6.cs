@@ -737,6 +737,7 @@ namespace PayrollMate
 
 
             m_strDefaultICESAFileName = e.m_strDefaultICESAFileName;
+            SetPreviousQuartersUITaxableWagesBoxValue(e.m_dPreviousQuartersUITaxableWages);
 
             // The previous list is cleared before being replaced, so any holder of the old
             // reference sees it empty.

@@ -210,7 +210,7 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
+			// No DialogResult: Mono closes the form before Click validates; Click sets it once valid.
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
 			this.button_Ok.Location = new System.Drawing.Point(8, 304);
@@ -762,6 +762,7 @@ namespace PayrollMate
                 // Field values are copied back only after validation passes, so the caller sees
                 // its original values whenever the dialog is cancelled.
                 ReadAllFields();
+                this.DialogResult = DialogResult.OK;
             }
         }
 
@@ -773,14 +774,14 @@ namespace PayrollMate
         /// </summary>
         private bool TestControlsValidity()
         {
-            this.errorProvider1.BlinkRate = 0;
+            this.errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink; // BlinkRate 0 crashes Mono's error provider
             bool check_by_default = false;
             bool bCurrentControlFailed;
             System.Type currentControlType;
             string strControlError;
             int i;
 
-            foreach ( Control currentControl in this.Controls )
+            foreach ( Control currentControl in new System.Collections.ArrayList( this.Controls ) ) // a copy: Mono's SetError adds its icon to Controls
             {
                 bCurrentControlFailed = false;
 

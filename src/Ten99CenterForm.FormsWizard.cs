@@ -126,11 +126,12 @@ namespace PayrollMate
             // 
             // button_Cancel
             // 
+            // The four buttons are 23 high: Mono draws no text in a flat button of the default font below that.
             this.button_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.button_Cancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button_Cancel.Location = new System.Drawing.Point(368, 527);
             this.button_Cancel.Name = "button_Cancel";
-            this.button_Cancel.Size = new System.Drawing.Size(75, 20);
+            this.button_Cancel.Size = new System.Drawing.Size(75, 23);
             this.button_Cancel.TabIndex = 0;
             this.button_Cancel.Text = "Cancel";
             // 
@@ -139,7 +140,7 @@ namespace PayrollMate
             this.button_Back.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button_Back.Location = new System.Drawing.Point(448, 526);
             this.button_Back.Name = "button_Back";
-            this.button_Back.Size = new System.Drawing.Size(75, 21);
+            this.button_Back.Size = new System.Drawing.Size(75, 23);
             this.button_Back.TabIndex = 1;
             this.button_Back.Text = "< &Back";
             this.button_Back.Click += new System.EventHandler(this.button_Back_Click);
@@ -149,7 +150,7 @@ namespace PayrollMate
             this.button_Next.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button_Next.Location = new System.Drawing.Point(528, 526);
             this.button_Next.Name = "button_Next";
-            this.button_Next.Size = new System.Drawing.Size(75, 21);
+            this.button_Next.Size = new System.Drawing.Size(75, 23);
             this.button_Next.TabIndex = 2;
             this.button_Next.Text = "&Next >";
             this.button_Next.Click += new System.EventHandler(this.button_Next_Click);
@@ -160,7 +161,7 @@ namespace PayrollMate
             this.button_Finish.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button_Finish.Location = new System.Drawing.Point(608, 526);
             this.button_Finish.Name = "button_Finish";
-            this.button_Finish.Size = new System.Drawing.Size(75, 21);
+            this.button_Finish.Size = new System.Drawing.Size(75, 23);
             this.button_Finish.TabIndex = 3;
             this.button_Finish.Text = "&Close";
             this.button_Finish.Click += new System.EventHandler(this.button_Finish_Click);

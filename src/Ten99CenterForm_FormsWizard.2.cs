@@ -233,8 +233,7 @@ namespace PayrollMate
         /// </summary>
         private void TestControlsValidity()
         {
-            // A blink rate of 0 keeps the error icon steady.
-            errorProvider1.BlinkRate = 0;
+            errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink; // Mono's ErrorProvider throws on BlinkRate 0
             bool bCtrlValidation = false;
             bool bInvalidFound = false;
 

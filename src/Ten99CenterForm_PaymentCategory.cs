@@ -86,7 +86,7 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
+			// No DialogResult here: Mono raises Closing before Click; button_Ok_Click sets it once the checks pass.
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
 			this.button_Ok.Location = new System.Drawing.Point(8, 136);
@@ -190,8 +190,7 @@ namespace PayrollMate
 
 		#region button_Ok_Click
 		/// <summary>
-		/// The OK button already carries DialogResult.OK. The validity flag set here is what the
-		/// Closing handler uses to keep the dialog open.
+		/// The dialog closes with OK only once the checks pass and the row is added.
 		/// </summary>
 		private void button_Ok_Click(object sender, System.EventArgs e)
 		{
@@ -220,6 +219,7 @@ namespace PayrollMate
 			// The row is added only after validation passes, so a rejected entry never reaches the
 			// dataset.
 			ReadAllFields ();
+			DialogResult = DialogResult.OK;
 		}
 		#endregion
 
@@ -268,12 +268,13 @@ namespace PayrollMate
 		/// </summary>
 		private bool TestControlsValidity()
 		{
-			errorProvider1.BlinkRate =  0;
+			errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink; // Mono's ErrorProvider throws on BlinkRate 0
 			bool bTestFailed;
 			bool bValidationError = false;
 			int i;
 								
-			foreach (Control ctrl	in this.Controls)
+			// A copy: on Mono, SetError adds its icon control to the same collection.
+			foreach (Control ctrl	in new System.Collections.ArrayList(this.Controls))
 			{
 				bTestFailed = false;				
 				if (ctrl.Visible)

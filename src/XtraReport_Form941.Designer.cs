@@ -18,6 +18,22 @@ namespace PayrollMate
 			base.Dispose(disposing);
 		}
 
+		private static void Place(DevExpress.XtraReports.UI.XRControl ctrl, int x, int y, int w, int h)
+		{
+			ctrl.Location = new System.Drawing.Point(x, y);
+			ctrl.Size = new System.Drawing.Size(w, h);
+		}
+
+		/// <summary>
+		/// Dollars right-aligned in a box, cents in the box beside it.
+		/// </summary>
+		private static void PlaceAmount(DevExpress.XtraReports.UI.XRLabel lblWhole, DevExpress.XtraReports.UI.XRLabel lblFraction, int x, int y)
+		{
+			Place(lblWhole, x, y, 100, 18);
+			lblWhole.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
+			Place(lblFraction, x + 104, y, 26, 18);
+		}
+
 		#region Designer generated code
 		private void InitializeComponent()
 		{
@@ -1034,6 +1050,144 @@ namespace PayrollMate
 			this.xrLabel_Preparer_Phone.Name = "xrLabel_Preparer_Phone";
 			this.xrLabel_Preparer_ZipCode.Name = "xrLabel_Preparer_ZipCode";
 			this.xrLabel_Preparer_State.Name = "xrLabel_Preparer_State";
+			Place(this.xrPictureBox_Page1, 0, 0, 850, 1100);
+			Place(this.xrPictureBox_Page2, 0, 1100, 850, 1100);
+			Place(this.xrPictureBox_Page3, 0, 2200, 850, 1100);
+			Place(this.xrPictureBox_Page4, 0, 3300, 850, 1100);
+			Place(this.xrLabel_Page1_EmployerIdNumber1, 200, 95, 20, 18);
+			Place(this.xrLabel_Page1_EmployerIdNumber2, 224, 95, 20, 18);
+			Place(this.xrLabel_Page1_EmployerIdNumber3, 262, 95, 20, 18);
+			Place(this.xrLabel_Page1_EmployerIdNumber4, 286, 95, 20, 18);
+			Place(this.xrLabel_Page1_EmployerIdNumber5, 310, 95, 20, 18);
+			Place(this.xrLabel_Page1_EmployerIdNumber6, 334, 95, 20, 18);
+			Place(this.xrLabel_Page1_EmployerIdNumber7, 358, 95, 20, 18);
+			Place(this.xrLabel_Page1_EmployerIdNumber8, 382, 95, 20, 18);
+			Place(this.xrLabel_Page1_EmployerIdNumber9, 406, 95, 20, 18);
+			Place(this.xrLabel_Page1_CompanyName, 200, 130, 380, 18);
+			Place(this.xrLabel_Page1_TradeName, 200, 160, 380, 18);
+			Place(this.xrLabel_Page1_Address, 200, 190, 380, 18);
+			Place(this.xrLabel_Page1_City, 200, 220, 200, 18);
+			Place(this.xrLabel_Page1_State, 410, 220, 50, 18);
+			Place(this.xrLabel_Page1_Zip, 470, 220, 110, 18);
+			Place(this.xrLabel_Page1_CheckQuarter1, 620, 115, 20, 18);
+			Place(this.xrLabel_Page1_CheckQuarter2, 620, 137, 20, 18);
+			Place(this.xrLabel_Page1_CheckQuarter3, 620, 159, 20, 18);
+			Place(this.xrLabel_Page1_CheckQuarter4, 620, 181, 20, 18);
+			Place(this.xrLabel_FormNotUpdatedYet, 40, 20, 760, 18);
+			Place(this.xrLabel_IRS3Letter_1, 720, 40, 80, 18);
+			Place(this.xrLabel_IRS3Letter_2, 720, 1140, 80, 18);
+			Place(this.xrLabel_Part1_NumberOfEmployees, 620, 320, 110, 18);
+			PlaceAmount(this.xrLabel_Part1_Wages_Whole, this.xrLabel_Part1_Wages_Fraction, 620, 345);
+			PlaceAmount(this.xrLabel_Part1_IncomeTaxWithheld_Whole, this.xrLabel_Part1_IncomeTaxWithheld_Fraction, 620, 370);
+			Place(this.xrLabel_Part1_CheckNoWagesSubjectToSS, 620, 395, 20, 18);
+			Place(this.xrLabel_Part1_Form4029, 40, 395, 120, 18);
+			PlaceAmount(this.xrLabel_Part1_TaxableSSWages_Whole, this.xrLabel_Part1_TaxableSSWages_Fraction, 230, 430);
+			PlaceAmount(this.xrLabel_Part1_SSWagesTax_Whole, this.xrLabel_Part1_SSWagesTax_Fraction, 420, 430);
+			PlaceAmount(this.xrLabel_Part1_TaxableSSTips_Whole, this.xrLabel_Part1_TaxableSSTips_Fraction, 230, 455);
+			PlaceAmount(this.xrLabel_Part1_SSTipsTax_Whole, this.xrLabel_Part1_SSTipsTax_Fraction, 420, 455);
+			PlaceAmount(this.xrLabel_Part1_TaxableMedicare_Whole, this.xrLabel_Part1_TaxableMedicareFraction, 230, 480);
+			PlaceAmount(this.xrLabel_Part1_MedicareTax_Whole, this.xrLabel_Part1_MedicareTax_Fraction, 420, 480);
+			PlaceAmount(this.xrLabel_Part1_TotalSSandMedicare_Whole, this.xrLabel_Part1_TotalSSandMedicare_Fraction, 620, 510);
+			PlaceAmount(this.xrLabel_Part1_Section3121qNotice_TaxDueOnUnreportedTips_Whole, this.xrLabel_Part1_Section3121qNotice_TaxDueOnUnreportedTips_Fraction, 620, 535);
+			PlaceAmount(this.xrLabel_Part1_TotalTaxBeforeAdjustment_Whole, this.xrLabel_Part1_TotalTaxBeforeAdjustment_Fraction, 620, 560);
+			PlaceAmount(this.xrLabel_Part1_Adjustment7a_Whole, this.xrLabel_Part1_Adjustment7a_Fraction, 620, 585);
+			PlaceAmount(this.xrLabel_Part1_Adjustment7b_Whole, this.xrLabel_Part1_Adjustment7b_Fraction, 620, 610);
+			PlaceAmount(this.xrLabel_Part1_Adjustment7c_Whole, this.xrLabel_Part1_Adjustment7c_Fraction, 620, 635);
+			PlaceAmount(this.xrLabel_Part1_TotalAdjustments_Whole, this.xrLabel_Part1_TotalAdjustments_Fraction, 620, 660);
+			PlaceAmount(this.xrLabel_Part1_TotalTaxAfterAdjustments_Whole, this.xrLabel_Part1_TotalTaxAfterAdjustments_Fraction, 620, 685);
+			PlaceAmount(this.xrLabel_Part1_TotalDeposits_Whole, this.xrLabel_Part1_TotalDeposits_Fraction, 620, 710);
+			PlaceAmount(this.xrLabel_Part1_Cobra_Whole, this.xrLabel_Part1_Cobra_Fraction, 620, 735);
+			Place(this.xrLabel_Part1_NumberOfIndividualsReceivedCobra, 300, 760, 110, 18);
+			PlaceAmount(this.xrLabel_Part1_Line13_Whole, this.xrLabel_Part1_Line13_Fraction, 620, 785);
+			PlaceAmount(this.xrLabel_Part1_BalanceDue_Whole, this.xrLabel_Part1_BalanceDue_Fraction, 620, 810);
+			PlaceAmount(this.xrLabel_Part1_Overpayment_Whole, this.xrLabel_Part1_Overpayment_Fraction, 300, 840);
+			Place(this.xrLabel_Part1_CheckApplyToNextReturn, 560, 840, 20, 18);
+			Place(this.xrLabel_Part1_CheckSendRefund, 680, 840, 20, 18);
+			Place(this.xrLabel_Demo_Page1_1, 40, 270, 770, 40);
+			Place(this.xrLabel_Demo_Page1_2, 40, 900, 770, 40);
+			Place(this.xrLabel_Page2_CompanyName, 40, 1150, 450, 18);
+			Place(this.xrLabel_Page2_EmployerIdNumber, 560, 1150, 200, 18);
+			Place(this.xrLabel_Part2_StateLetter1, 560, 1210, 20, 18);
+			Place(this.xrLabel_Part2_StateLetter2, 584, 1210, 20, 18);
+			Place(this.xrLabel_Part2_CheckLine10IsLessThan2500, 80, 1250, 20, 18);
+			Place(this.xrLabel_Part2_CheckYouWereMonthlyDepositor, 80, 1320, 20, 18);
+			PlaceAmount(this.xrLabel_Part2_Month1Tax_Whole, this.xrLabel_Part2_Month1Tax_Fraction, 420, 1350);
+			PlaceAmount(this.xrLabel_Part2_Month2Tax_Whole, this.xrLabel_Part2_Month2Tax_Fraction, 420, 1375);
+			PlaceAmount(this.xrLabel_Part2_Month3Tax_Whole, this.xrLabel_Part2_Month3Tax_Fraction, 420, 1400);
+			PlaceAmount(this.xrLabel_Part2_TotalTax_Whole, this.xrLabel_Part2_TotalTax_Fraction, 420, 1430);
+			Place(this.xrLabel_Part2_CheckYouWereSemiWeeklyDepositor, 80, 1480, 20, 18);
+			Place(this.xrLabel_Part5_NameAndTitle, 300, 1790, 300, 18);
+			Place(this.xrLabel_Part5_DateMonth, 300, 1830, 36, 18);
+			Place(this.xrLabel_Part5_DateDay, 340, 1830, 36, 18);
+			Place(this.xrLabel_Part5_DateYear, 380, 1830, 36, 18);
+			Place(this.xrLabel_Part5_PhonePart1, 560, 1830, 46, 18);
+			Place(this.xrLabel_Part5_PhonePart2, 610, 1830, 46, 18);
+			Place(this.xrLabel_Part5_PhonePart3, 660, 1830, 46, 18);
+			Place(this.xrLabel_Preparer_PreparerName, 200, 1910, 360, 18);
+			Place(this.xrLabel_Preparer_FirmName, 200, 1940, 360, 18);
+			Place(this.xrLabel_Preparer_Address, 200, 1970, 360, 18);
+			Place(this.xrLabel_Preparer_City, 200, 2000, 200, 18);
+			Place(this.xrLabel_Preparer_State, 410, 2000, 50, 18);
+			Place(this.xrLabel_Preparer_ZipCode, 470, 2000, 100, 18);
+			Place(this.xrLabel_Preparer_PTIN, 620, 1910, 180, 18);
+			Place(this.xrLabel_Preparer_EIN, 620, 1940, 180, 18);
+			Place(this.xrLabel_Preparer_Phone, 620, 1970, 180, 18);
+			Place(this.xrLabel_Demo_Page2_1, 40, 1540, 770, 40);
+			Place(this.xrLabel_Demo_Page2_2, 40, 1700, 770, 40);
+			Place(this.xrLabel_Demo_Page3, 40, 2500, 770, 40);
+			Place(this.xrLabel_Voucher_EmployerIdNumberPart1, 60, 2950, 40, 18);
+			Place(this.xrLabel_Voucher_EmployerIdNumberPart2, 110, 2950, 110, 18);
+			PlaceAmount(this.xrLabel_Voucher_Dollars, this.xrLabel_Voucher_Cents, 600, 2950);
+			Place(this.xrPictureBox_Voucher_SelectQuarter1, 60, 3000, 20, 20);
+			Place(this.xrPictureBox_Voucher_SelectQuarter2, 120, 3000, 20, 20);
+			Place(this.xrPictureBox_Voucher_SelectQuarter3, 60, 3030, 20, 20);
+			Place(this.xrPictureBox_Voucher_SelectQuarter4, 120, 3030, 20, 20);
+			Place(this.xrPictureBox_Voucher_SelectQuarter_2009, 60, 3000, 20, 20);
+			Place(this.xrLabel_Voucher_CompanyName, 330, 3000, 420, 18);
+			Place(this.xrLabel_Voucher_Address, 330, 3030, 420, 18);
+			Place(this.xrLabel_Voucher_CityStateZip, 330, 3060, 420, 18);
+			Place(this.xrLabel_ScheduleB_EmployerIdNumber1, 200, 3390, 20, 18);
+			Place(this.xrLabel_ScheduleB_EmployerIdNumber2, 224, 3390, 20, 18);
+			Place(this.xrLabel_ScheduleB_EmployerIdNumber3, 262, 3390, 20, 18);
+			Place(this.xrLabel_ScheduleB_EmployerIdNumber4, 286, 3390, 20, 18);
+			Place(this.xrLabel_ScheduleB_EmployerIdNumber5, 310, 3390, 20, 18);
+			Place(this.xrLabel_ScheduleB_EmployerIdNumber6, 334, 3390, 20, 18);
+			Place(this.xrLabel_ScheduleB_EmployerIdNumber7, 358, 3390, 20, 18);
+			Place(this.xrLabel_ScheduleB_EmployerIdNumber8, 382, 3390, 20, 18);
+			Place(this.xrLabel_ScheduleB_EmployerIdNumber9, 406, 3390, 20, 18);
+			Place(this.xrLabel_ScheduleB_CompanyName, 200, 3420, 380, 18);
+			Place(this.xrLabel_ScheduleB_CalendarYear1, 200, 3450, 18, 18);
+			Place(this.xrLabel_ScheduleB_CalendarYear2, 220, 3450, 18, 18);
+			Place(this.xrLabel_ScheduleB_CalendarYear3, 240, 3450, 18, 18);
+			Place(this.xrLabel_ScheduleB_CalendarYear4, 260, 3450, 18, 18);
+			Place(this.xrLabel_ScheduleB_CheckQuarter1, 640, 3390, 20, 18);
+			Place(this.xrLabel_ScheduleB_CheckQuarter2, 640, 3412, 20, 18);
+			Place(this.xrLabel_ScheduleB_CheckQuarter3, 640, 3434, 20, 18);
+			Place(this.xrLabel_ScheduleB_CheckQuarter4, 640, 3456, 20, 18);
+			PlaceAmount(this.xrLabel_ScheduleB_Month1Tax_Whole, this.xrLabel_ScheduleB_Month1Tax_Fraction, 640, 3650);
+			PlaceAmount(this.xrLabel_ScheduleB_Month2Tax_Whole, this.xrLabel_ScheduleB_Month2Tax_Fraction, 640, 3910);
+			PlaceAmount(this.xrLabel_ScheduleB_Month3Tax_Whole, this.xrLabel_ScheduleB_Month3Tax_Fraction, 640, 4170);
+			PlaceAmount(this.xrLabel_ScheduleB_TotalTax_Whole, this.xrLabel_ScheduleB_TotalTax_Fraction, 640, 4330);
+			Place(this.xrLabel_Demo_Page4_1, 40, 3320, 770, 40);
+			Place(this.xrLabel_Demo_Page4_2, 40, 4350, 770, 40);
+			for (int m = 1; m <= 3; m++)
+			{
+				for (int d = 1; d <= 31; d++)
+				{
+					string strDay = "xrLabel_ScheduleB_Month" + m + "_Day" + d;
+					PlaceAmount((DevExpress.XtraReports.UI.XRLabel)GetType().GetField(strDay + "_Whole").GetValue(this),
+						(DevExpress.XtraReports.UI.XRLabel)GetType().GetField(strDay + "_Fraction").GetValue(this),
+						40 + (d - 1) / 8 * 150, 3500 + (m - 1) * 260 + (d - 1) % 8 * 25);
+				}
+			}
+			foreach (DevExpress.XtraReports.UI.XRLabel lblDemo in new DevExpress.XtraReports.UI.XRLabel[] { this.xrLabel_Demo_Page1_1, this.xrLabel_Demo_Page1_2,
+				this.xrLabel_Demo_Page2_1, this.xrLabel_Demo_Page2_2, this.xrLabel_Demo_Page3, this.xrLabel_Demo_Page4_1, this.xrLabel_Demo_Page4_2 })
+			{
+				lblDemo.Font = new System.Drawing.Font("Arial", 24F, System.Drawing.FontStyle.Bold);
+				lblDemo.ForeColor = System.Drawing.Color.Gray;
+				lblDemo.Text = "DEMO VERSION - NOT FOR FILING";
+			}
+			this.xrPictureBox_Page1.Sizing = this.xrPictureBox_Page2.Sizing = this.xrPictureBox_Page3.Sizing = this.xrPictureBox_Page4.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
 			this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
 				this.Detail});
 			this.Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);

@@ -347,36 +347,8 @@ namespace PayrollMate
 				this.xrLabel_Check_CheckValueInWords,
 				this.xrLabel_Check_EmployeeName2,
 				this.xrLabel_Check_PayPeriod,
-				this.xrLabel5,
-				this.xrLabel6,
-				this.xrLabel7,
-				this.xrLabel13,
-				this.xrLabel15,
-				this.xrLabel16,
-				this.xrLabel18,
-				this.xrLabel1,
-				this.xrLabel3,
-				this.xrLabel4,
-				this.xrLabel9,
-				this.xrLabel10,
-				this.xrLabel11,
-				this.xrLabel12,
 				this.xrPanel_Stub1,
 				this.xrPanel_Stub2,
-				this.xrLabel20,
-				this.xrLabel21,
-				this.xrLabel19,
-				this.xrLabel22,
-				this.xrLabel17,
-				this.xrLabel24,
-				this.xrLabel25,
-				this.xrLabel14,
-				this.xrLabel26,
-				this.xrLabel27,
-				this.xrLabel29,
-				this.xrLabel30,
-				this.xrLabel31,
-				this.xrLabel32,
 				this.xrLabel_Demo_Up,
 				this.xrLabel_Demo_Middle,
 				this.xrLabel_Demo_Down,
@@ -394,10 +366,10 @@ namespace PayrollMate
 			this.xrLabel_Check_CheckValueInArabicNumerals.Location = new System.Drawing.Point(650, 90);
 			this.xrLabel_Check_CheckValueInArabicNumerals.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel_Check_EmployeeName1.Name = "xrLabel_Check_EmployeeName1";
-			this.xrLabel_Check_EmployeeName1.Location = new System.Drawing.Point(60, 130);
+			this.xrLabel_Check_EmployeeName1.Location = new System.Drawing.Point(60, 90);
 			this.xrLabel_Check_EmployeeName1.Size = new System.Drawing.Size(300, 15);
 			this.xrLabel_Check_CheckValueInWords.Name = "xrLabel_Check_CheckValueInWords";
-			this.xrLabel_Check_CheckValueInWords.Location = new System.Drawing.Point(30, 90);
+			this.xrLabel_Check_CheckValueInWords.Location = new System.Drawing.Point(30, 115);
 			this.xrLabel_Check_CheckValueInWords.Size = new System.Drawing.Size(600, 15);
 			this.xrLabel_Check_EmployeeName2.Name = "xrLabel_Check_EmployeeName2";
 			this.xrLabel_Check_EmployeeName2.Location = new System.Drawing.Point(60, 145);
@@ -406,39 +378,53 @@ namespace PayrollMate
 			this.xrLabel_Check_PayPeriod.Location = new System.Drawing.Point(30, 60);
 			this.xrLabel_Check_PayPeriod.Size = new System.Drawing.Size(500, 15);
 			this.xrLabel5.Name = "xrLabel5";
-			this.xrLabel5.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel5.Location = new System.Drawing.Point(320, 0);
+			this.xrLabel5.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel5.Text = "Pay Date:";
 			this.xrLabel6.Name = "xrLabel6";
-			this.xrLabel6.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel6.Location = new System.Drawing.Point(320, 15);
+			this.xrLabel6.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel6.Text = "Period Begin:";
 			this.xrLabel7.Name = "xrLabel7";
-			this.xrLabel7.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel7.Location = new System.Drawing.Point(320, 30);
+			this.xrLabel7.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel7.Text = "Period End:";
 			this.xrLabel13.Name = "xrLabel13";
-			this.xrLabel13.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel13.Location = new System.Drawing.Point(320, 45);
+			this.xrLabel13.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel13.Text = "Check No.:";
 			this.xrLabel15.Name = "xrLabel15";
-			this.xrLabel15.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel15.Location = new System.Drawing.Point(320, 60);
+			this.xrLabel15.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel15.Text = "Fed Taxable:";
 			this.xrLabel16.Name = "xrLabel16";
-			this.xrLabel16.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel16.Location = new System.Drawing.Point(320, 75);
+			this.xrLabel16.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel16.Text = "Fed Status:";
 			this.xrLabel18.Name = "xrLabel18";
-			this.xrLabel18.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel18.Location = new System.Drawing.Point(540, 0);
+			this.xrLabel18.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel18.Text = "Net Pay:";
 			this.xrLabel_Stub1_BeginDate.Name = "xrLabel_Stub1_BeginDate";
-			this.xrLabel_Stub1_BeginDate.Location = new System.Drawing.Point(320, 15);
-			this.xrLabel_Stub1_BeginDate.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub1_BeginDate.Location = new System.Drawing.Point(410, 15);
+			this.xrLabel_Stub1_BeginDate.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel_Stub1_EndDate.Name = "xrLabel_Stub1_EndDate";
-			this.xrLabel_Stub1_EndDate.Location = new System.Drawing.Point(320, 30);
-			this.xrLabel_Stub1_EndDate.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub1_EndDate.Location = new System.Drawing.Point(410, 30);
+			this.xrLabel_Stub1_EndDate.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel_Stub1_VoucherNumber.Name = "xrLabel_Stub1_VoucherNumber";
-			this.xrLabel_Stub1_VoucherNumber.Location = new System.Drawing.Point(320, 45);
-			this.xrLabel_Stub1_VoucherNumber.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub1_VoucherNumber.Location = new System.Drawing.Point(410, 45);
+			this.xrLabel_Stub1_VoucherNumber.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel_Stub1_FedTaxableIncome.Name = "xrLabel_Stub1_FedTaxableIncome";
-			this.xrLabel_Stub1_FedTaxableIncome.Location = new System.Drawing.Point(320, 60);
-			this.xrLabel_Stub1_FedTaxableIncome.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub1_FedTaxableIncome.Location = new System.Drawing.Point(410, 60);
+			this.xrLabel_Stub1_FedTaxableIncome.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel_Stub1_StateFilingStatus.Name = "xrLabel_Stub1_StateFilingStatus";
-			this.xrLabel_Stub1_StateFilingStatus.Location = new System.Drawing.Point(580, 75);
+			this.xrLabel_Stub1_StateFilingStatus.Location = new System.Drawing.Point(640, 75);
 			this.xrLabel_Stub1_StateFilingStatus.Size = new System.Drawing.Size(100, 15);
 			this.xrLabel_Stub1_FedFilingStatus.Name = "xrLabel_Stub1_FedFilingStatus";
-			this.xrLabel_Stub1_FedFilingStatus.Location = new System.Drawing.Point(320, 75);
-			this.xrLabel_Stub1_FedFilingStatus.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub1_FedFilingStatus.Location = new System.Drawing.Point(410, 75);
+			this.xrLabel_Stub1_FedFilingStatus.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel_Stub1_NetPay.Name = "xrLabel_Stub1_NetPay";
-			this.xrLabel_Stub1_NetPay.Location = new System.Drawing.Point(580, 0);
+			this.xrLabel_Stub1_NetPay.Location = new System.Drawing.Point(640, 0);
 			this.xrLabel_Stub1_NetPay.Size = new System.Drawing.Size(100, 15);
 			this.xrLabel_Stub1_EmployeeCityStateZip.Name = "xrLabel_Stub1_EmployeeCityStateZip";
 			this.xrLabel_Stub1_EmployeeCityStateZip.Location = new System.Drawing.Point(0, 75);
@@ -456,19 +442,38 @@ namespace PayrollMate
 			this.xrLabel_Stub1_CompanyInfo.Location = new System.Drawing.Point(0, 0);
 			this.xrLabel_Stub1_CompanyInfo.Size = new System.Drawing.Size(300, 40);
 			this.xrLabel1.Name = "xrLabel1";
-			this.xrLabel1.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel1.Location = new System.Drawing.Point(0, 110);
+			this.xrLabel1.Size = new System.Drawing.Size(90, 13);
+			this.xrLabel1.Text = "Earnings";
 			this.xrLabel3.Name = "xrLabel3";
-			this.xrLabel3.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel3.Location = new System.Drawing.Point(160, 110);
+			this.xrLabel3.Size = new System.Drawing.Size(70, 13);
+			this.xrLabel3.Text = "Current";
+			this.xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel4.Name = "xrLabel4";
-			this.xrLabel4.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel4.Location = new System.Drawing.Point(230, 110);
+			this.xrLabel4.Size = new System.Drawing.Size(75, 13);
+			this.xrLabel4.Text = "YTD";
+			this.xrLabel4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel9.Name = "xrLabel9";
-			this.xrLabel9.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel9.Location = new System.Drawing.Point(320, 110);
+			this.xrLabel9.Size = new System.Drawing.Size(90, 13);
+			this.xrLabel9.Text = "Taxes / Deductions";
 			this.xrLabel10.Name = "xrLabel10";
-			this.xrLabel10.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel10.Location = new System.Drawing.Point(410, 110);
+			this.xrLabel10.Size = new System.Drawing.Size(60, 13);
+			this.xrLabel10.Text = "Taxable";
+			this.xrLabel10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel11.Name = "xrLabel11";
-			this.xrLabel11.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel11.Location = new System.Drawing.Point(470, 110);
+			this.xrLabel11.Size = new System.Drawing.Size(70, 13);
+			this.xrLabel11.Text = "Current";
+			this.xrLabel11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel12.Name = "xrLabel12";
-			this.xrLabel12.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel12.Location = new System.Drawing.Point(540, 110);
+			this.xrLabel12.Size = new System.Drawing.Size(75, 13);
+			this.xrLabel12.Text = "YTD";
+			this.xrLabel12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel_Stub1_IncomeAmount2.Name = "xrLabel_Stub1_IncomeAmount2";
 			this.xrLabel_Stub1_IncomeAmount2.Location = new System.Drawing.Point(160, 139);
 			this.xrLabel_Stub1_IncomeAmount2.Size = new System.Drawing.Size(70, 13);
@@ -833,9 +838,13 @@ namespace PayrollMate
 			this.xrLabel_Stub2_EmployeeName.Location = new System.Drawing.Point(0, 45);
 			this.xrLabel_Stub2_EmployeeName.Size = new System.Drawing.Size(300, 15);
 			this.xrLabel20.Name = "xrLabel20";
-			this.xrLabel20.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel20.Location = new System.Drawing.Point(320, 0);
+			this.xrLabel20.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel20.Text = "Pay Date:";
 			this.xrLabel21.Name = "xrLabel21";
-			this.xrLabel21.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel21.Location = new System.Drawing.Point(320, 15);
+			this.xrLabel21.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel21.Text = "Period Begin:";
 			this.xrLabel_Stub2_EmployeeSSNumber.Name = "xrLabel_Stub2_EmployeeSSNumber";
 			this.xrLabel_Stub2_EmployeeSSNumber.Location = new System.Drawing.Point(0, 90);
 			this.xrLabel_Stub2_EmployeeSSNumber.Size = new System.Drawing.Size(300, 15);
@@ -846,36 +855,46 @@ namespace PayrollMate
 			this.xrLabel_Stub2_EmployeeCityStateZip.Location = new System.Drawing.Point(0, 75);
 			this.xrLabel_Stub2_EmployeeCityStateZip.Size = new System.Drawing.Size(300, 15);
 			this.xrLabel_Stub2_FedFilingStatus.Name = "xrLabel_Stub2_FedFilingStatus";
-			this.xrLabel_Stub2_FedFilingStatus.Location = new System.Drawing.Point(320, 75);
-			this.xrLabel_Stub2_FedFilingStatus.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub2_FedFilingStatus.Location = new System.Drawing.Point(410, 75);
+			this.xrLabel_Stub2_FedFilingStatus.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel19.Name = "xrLabel19";
-			this.xrLabel19.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel19.Location = new System.Drawing.Point(320, 30);
+			this.xrLabel19.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel19.Text = "Period End:";
 			this.xrLabel22.Name = "xrLabel22";
-			this.xrLabel22.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel22.Location = new System.Drawing.Point(320, 45);
+			this.xrLabel22.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel22.Text = "Check No.:";
 			this.xrLabel_Stub2_NetPay.Name = "xrLabel_Stub2_NetPay";
-			this.xrLabel_Stub2_NetPay.Location = new System.Drawing.Point(580, 0);
+			this.xrLabel_Stub2_NetPay.Location = new System.Drawing.Point(640, 0);
 			this.xrLabel_Stub2_NetPay.Size = new System.Drawing.Size(100, 15);
 			this.xrLabel_Stub2_StateFilingStatus.Name = "xrLabel_Stub2_StateFilingStatus";
-			this.xrLabel_Stub2_StateFilingStatus.Location = new System.Drawing.Point(580, 75);
+			this.xrLabel_Stub2_StateFilingStatus.Location = new System.Drawing.Point(640, 75);
 			this.xrLabel_Stub2_StateFilingStatus.Size = new System.Drawing.Size(100, 15);
 			this.xrLabel_Stub2_FedTaxableIncome.Name = "xrLabel_Stub2_FedTaxableIncome";
-			this.xrLabel_Stub2_FedTaxableIncome.Location = new System.Drawing.Point(320, 60);
-			this.xrLabel_Stub2_FedTaxableIncome.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub2_FedTaxableIncome.Location = new System.Drawing.Point(410, 60);
+			this.xrLabel_Stub2_FedTaxableIncome.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel17.Name = "xrLabel17";
-			this.xrLabel17.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel17.Location = new System.Drawing.Point(320, 60);
+			this.xrLabel17.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel17.Text = "Fed Taxable:";
 			this.xrLabel24.Name = "xrLabel24";
-			this.xrLabel24.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel24.Location = new System.Drawing.Point(320, 75);
+			this.xrLabel24.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel24.Text = "Fed Status:";
 			this.xrLabel25.Name = "xrLabel25";
-			this.xrLabel25.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel25.Location = new System.Drawing.Point(540, 0);
+			this.xrLabel25.Size = new System.Drawing.Size(90, 15);
+			this.xrLabel25.Text = "Net Pay:";
 			this.xrLabel_Stub2_EndDate.Name = "xrLabel_Stub2_EndDate";
-			this.xrLabel_Stub2_EndDate.Location = new System.Drawing.Point(320, 30);
-			this.xrLabel_Stub2_EndDate.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub2_EndDate.Location = new System.Drawing.Point(410, 30);
+			this.xrLabel_Stub2_EndDate.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel_Stub2_BeginDate.Name = "xrLabel_Stub2_BeginDate";
-			this.xrLabel_Stub2_BeginDate.Location = new System.Drawing.Point(320, 15);
-			this.xrLabel_Stub2_BeginDate.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub2_BeginDate.Location = new System.Drawing.Point(410, 15);
+			this.xrLabel_Stub2_BeginDate.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel_Stub2_VoucherNumber.Name = "xrLabel_Stub2_VoucherNumber";
-			this.xrLabel_Stub2_VoucherNumber.Location = new System.Drawing.Point(320, 45);
-			this.xrLabel_Stub2_VoucherNumber.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub2_VoucherNumber.Location = new System.Drawing.Point(410, 45);
+			this.xrLabel_Stub2_VoucherNumber.Size = new System.Drawing.Size(120, 15);
 			this.xrLine_Stub1_TaxSeparator.Name = "xrLine_Stub1_TaxSeparator";
 			this.xrLine_Stub1_TaxSeparator.Location = new System.Drawing.Point(320, 124);
 			this.xrLine_Stub1_TaxSeparator.Size = new System.Drawing.Size(300, 2);
@@ -889,19 +908,38 @@ namespace PayrollMate
 			this.xrLine_Stub2_TaxSeparator.Location = new System.Drawing.Point(320, 124);
 			this.xrLine_Stub2_TaxSeparator.Size = new System.Drawing.Size(300, 2);
 			this.xrLabel14.Name = "xrLabel14";
-			this.xrLabel14.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel14.Location = new System.Drawing.Point(0, 110);
+			this.xrLabel14.Size = new System.Drawing.Size(90, 13);
+			this.xrLabel14.Text = "Earnings";
 			this.xrLabel26.Name = "xrLabel26";
-			this.xrLabel26.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel26.Location = new System.Drawing.Point(160, 110);
+			this.xrLabel26.Size = new System.Drawing.Size(70, 13);
+			this.xrLabel26.Text = "Current";
+			this.xrLabel26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel27.Name = "xrLabel27";
-			this.xrLabel27.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel27.Location = new System.Drawing.Point(230, 110);
+			this.xrLabel27.Size = new System.Drawing.Size(75, 13);
+			this.xrLabel27.Text = "YTD";
+			this.xrLabel27.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel29.Name = "xrLabel29";
-			this.xrLabel29.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel29.Location = new System.Drawing.Point(320, 110);
+			this.xrLabel29.Size = new System.Drawing.Size(90, 13);
+			this.xrLabel29.Text = "Taxes / Deductions";
 			this.xrLabel30.Name = "xrLabel30";
-			this.xrLabel30.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel30.Location = new System.Drawing.Point(410, 110);
+			this.xrLabel30.Size = new System.Drawing.Size(60, 13);
+			this.xrLabel30.Text = "Taxable";
+			this.xrLabel30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel31.Name = "xrLabel31";
-			this.xrLabel31.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel31.Location = new System.Drawing.Point(470, 110);
+			this.xrLabel31.Size = new System.Drawing.Size(70, 13);
+			this.xrLabel31.Text = "Current";
+			this.xrLabel31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel32.Name = "xrLabel32";
-			this.xrLabel32.Size = new System.Drawing.Size(100, 13);
+			this.xrLabel32.Location = new System.Drawing.Point(540, 110);
+			this.xrLabel32.Size = new System.Drawing.Size(75, 13);
+			this.xrLabel32.Text = "YTD";
+			this.xrLabel32.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel_Stub2_IncomeEarnings1.Name = "xrLabel_Stub2_IncomeEarnings1";
 			this.xrLabel_Stub2_IncomeEarnings1.Location = new System.Drawing.Point(0, 126);
 			this.xrLabel_Stub2_IncomeEarnings1.Size = new System.Drawing.Size(90, 13);
@@ -1269,43 +1307,48 @@ namespace PayrollMate
 			this.xrLabel_Stub2_TaxDedYTD15.Location = new System.Drawing.Point(540, 308);
 			this.xrLabel_Stub2_TaxDedYTD15.Size = new System.Drawing.Size(75, 13);
 			this.xrLabel_Stub2_PayDate.Name = "xrLabel_Stub2_PayDate";
-			this.xrLabel_Stub2_PayDate.Location = new System.Drawing.Point(320, 0);
-			this.xrLabel_Stub2_PayDate.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub2_PayDate.Location = new System.Drawing.Point(410, 0);
+			this.xrLabel_Stub2_PayDate.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel_Stub1_PayDate.Name = "xrLabel_Stub1_PayDate";
-			this.xrLabel_Stub1_PayDate.Location = new System.Drawing.Point(320, 0);
-			this.xrLabel_Stub1_PayDate.Size = new System.Drawing.Size(150, 15);
+			this.xrLabel_Stub1_PayDate.Location = new System.Drawing.Point(410, 0);
+			this.xrLabel_Stub1_PayDate.Size = new System.Drawing.Size(120, 15);
 			this.xrLabel_Stub2_IncomeHours15.Name = "xrLabel_Stub2_IncomeHours15";
 			this.xrLabel_Stub2_IncomeHours15.Location = new System.Drawing.Point(90, 308);
 			this.xrLabel_Stub2_IncomeHours15.Size = new System.Drawing.Size(70, 13);
 			this.xrLabel_Stub2_StateFilingStatusCaption.Name = "xrLabel_Stub2_StateFilingStatusCaption";
-			this.xrLabel_Stub2_StateFilingStatusCaption.Location = new System.Drawing.Point(480, 75);
+			this.xrLabel_Stub2_StateFilingStatusCaption.Location = new System.Drawing.Point(540, 75);
 			this.xrLabel_Stub2_StateFilingStatusCaption.Size = new System.Drawing.Size(100, 15);
 			this.xrLabel_Stub1_StateFilingStatusCaption.Name = "xrLabel_Stub1_StateFilingStatusCaption";
-			this.xrLabel_Stub1_StateFilingStatusCaption.Location = new System.Drawing.Point(480, 75);
+			this.xrLabel_Stub1_StateFilingStatusCaption.Location = new System.Drawing.Point(540, 75);
 			this.xrLabel_Stub1_StateFilingStatusCaption.Size = new System.Drawing.Size(100, 15);
 			this.xrLabel_Demo_Up.Name = "xrLabel_Demo_Up";
 			this.xrLabel_Demo_Up.Location = new System.Drawing.Point(300, 10);
 			this.xrLabel_Demo_Up.Size = new System.Drawing.Size(200, 20);
 			this.xrLabel_Demo_Up.Text = "DEMO";
+			this.xrLabel_Demo_Up.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
 			this.xrLabel_Demo_Up.Visible = false;
 			this.xrLabel_Demo_Middle.Name = "xrLabel_Demo_Middle";
-			this.xrLabel_Demo_Middle.Location = new System.Drawing.Point(300, 380);
+			this.xrLabel_Demo_Middle.Location = new System.Drawing.Point(640, 395);
 			this.xrLabel_Demo_Middle.Size = new System.Drawing.Size(200, 20);
 			this.xrLabel_Demo_Middle.Text = "DEMO";
+			this.xrLabel_Demo_Middle.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
 			this.xrLabel_Demo_Middle.Visible = false;
 			this.xrLabel_Demo_Down.Name = "xrLabel_Demo_Down";
-			this.xrLabel_Demo_Down.Location = new System.Drawing.Point(300, 730);
+			this.xrLabel_Demo_Down.Location = new System.Drawing.Point(640, 745);
 			this.xrLabel_Demo_Down.Size = new System.Drawing.Size(200, 20);
 			this.xrLabel_Demo_Down.Text = "DEMO";
+			this.xrLabel_Demo_Down.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
 			this.xrLabel_Demo_Down.Visible = false;
 			this.xrLabel_Stub2_IncomeHoursHeading.Name = "xrLabel_Stub2_IncomeHoursHeading";
 			this.xrLabel_Stub2_IncomeHoursHeading.Location = new System.Drawing.Point(90, 110);
 			this.xrLabel_Stub2_IncomeHoursHeading.Size = new System.Drawing.Size(70, 13);
 			this.xrLabel_Stub2_IncomeHoursHeading.Text = "Hours";
+			this.xrLabel_Stub2_IncomeHoursHeading.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel_Stub1_IncomeHoursHeading.Name = "xrLabel_Stub1_IncomeHoursHeading";
 			this.xrLabel_Stub1_IncomeHoursHeading.Location = new System.Drawing.Point(90, 110);
 			this.xrLabel_Stub1_IncomeHoursHeading.Size = new System.Drawing.Size(70, 13);
 			this.xrLabel_Stub1_IncomeHoursHeading.Text = "Hours";
+			this.xrLabel_Stub1_IncomeHoursHeading.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.xrLabel_Check_EmployeeAddress_2.Name = "xrLabel_Check_EmployeeAddress_2";
 			this.xrLabel_Check_EmployeeAddress_2.Location = new System.Drawing.Point(60, 175);
 			this.xrLabel_Check_EmployeeAddress_2.Size = new System.Drawing.Size(300, 15);
@@ -1354,6 +1397,20 @@ namespace PayrollMate
 			this.xrLabel_Stub2_VacHoursCaption.Size = new System.Drawing.Size(70, 13);
 			this.xrLabel_Stub2_VacHoursCaption.Text = "Vac Hrs:";
 			this.xrPanel_Stub1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+				this.xrLabel5,
+				this.xrLabel6,
+				this.xrLabel7,
+				this.xrLabel13,
+				this.xrLabel15,
+				this.xrLabel16,
+				this.xrLabel18,
+				this.xrLabel1,
+				this.xrLabel3,
+				this.xrLabel4,
+				this.xrLabel9,
+				this.xrLabel10,
+				this.xrLabel11,
+				this.xrLabel12,
 				this.xrLabel_Stub1_BeginDate,
 				this.xrLabel_Stub1_EndDate,
 				this.xrLabel_Stub1_VoucherNumber,
@@ -1496,6 +1553,20 @@ namespace PayrollMate
 				this.xrLabel_Stub1_VacHoursCaption,
 				this.xrLabel_Stub1_SickHoursCaption});
 			this.xrPanel_Stub2.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+				this.xrLabel20,
+				this.xrLabel21,
+				this.xrLabel19,
+				this.xrLabel22,
+				this.xrLabel17,
+				this.xrLabel24,
+				this.xrLabel25,
+				this.xrLabel14,
+				this.xrLabel26,
+				this.xrLabel27,
+				this.xrLabel29,
+				this.xrLabel30,
+				this.xrLabel31,
+				this.xrLabel32,
 				this.xrLabel_Stub2_EmployeeName,
 				this.xrLabel_Stub2_EmployeeSSNumber,
 				this.xrLabel_Stub2_EmployeeAddress1,

@@ -128,9 +128,44 @@ namespace PayrollMate
 		public DevExpress.XtraReports.UI.XRLabel xrLabel_Wages_Up;
 		private System.ComponentModel.Container components = null;
 
+		/// <summary>
+		/// Label name (less _Up/_Down) and its place on the statement in mm: "name x y width".
+		/// </summary>
+		private static readonly string[] arrLayout = {
+			"EmployeeSSNumber 58 3 45", "Void 110 3 10", "CopyType 110 128 90", "CopyC_Notice 3 122 105", "CopyDNote_Line1 3 122 80", "CopyDNote_Line2 3 126 80",
+			"EmployerId 3 12 60", "EmployerName 3 21 100", "EmployerAddress1 3 25 100", "EmployerAddress2 3 29 100", "EmployerCityStateZip 3 33 100",
+			"ControlNumber 3 44 60", "EmployeeFirstNameAndInitial 3 53 42", "EmployeeLastName 45 53 55", "EmployeeAddress1 3 61 100",
+			"EmployeeAddress2 3 65 100", "EmployeeCityStateZip 3 69 100", "Wages 106 12 44", "FederalIncomeTax 152 12 44",
+			"SocialSecurityWages 106 21 44", "SocialSecurityTax 152 21 44", "MedicareWages 106 30 44", "MedicareTax 152 30 44",
+			"SocialSecurityTips 106 39 44", "AllocatedTips 152 39 44", "AdvanceEIC 106 48 44", "DependentCareBenefits 152 48 44",
+			"NonqualifiedPlans 106 57 38", "Box12CodeA 146 57 10", "Box12AmountA 158 57 40", "Box12CodeB 146 66 10", "Box12AmountB 158 66 40",
+			"Box12CodeC 146 75 10", "Box12AmountC 158 75 40", "Box12CodeD 146 84 10", "Box12AmountD 158 84 40",
+			"StatutoryEmployee 109 66 6", "RetirementPlan 121 66 6", "ThirdPartySickPay 133 66 6",
+			"Other1DeductionAbbrev 106 75 14", "Other1DeductionAmount 120 75 24", "Other2DeductionAbbrev 106 80 14", "Other2DeductionAmount 120 80 24",
+			"Other3DeductionAbbrev 106 85 14", "Other3DeductionAmount 120 85 24", "State1 3 103 9", "State2 3 109 9",
+			"EmployerStateId1 12 103 36", "EmployerStateId2 12 109 36", "StateWages1 48 103 28", "StateWages2 48 109 28",
+			"StateIncomeTax1 76 103 28", "StateIncomeTax2 76 109 28", "LocalWages1 104 103 28", "LocalWages2 104 109 28",
+			"LocalIncomeTax1 132 103 28", "LocalIncomeTax2 132 109 28", "LocalityName1 160 103 38", "LocalityName2 160 109 38" };
+
 		public XtraReport_W2()
 		{
 			InitializeComponent();
+			foreach (string strEntry in arrLayout)
+			{
+				string[] arrParts = strEntry.Split(' ');
+				for (int nCopy = 0; nCopy < 2; nCopy++)
+				{
+					string strSuffix = (arrParts[0].StartsWith("Copy") && !arrParts[0].StartsWith("CopyDNote")) ? (0 == nCopy ? "Up" : "Down") : (0 == nCopy ? "_Up" : "_Down");
+					XRLabel lbl = (XRLabel)GetType().GetField("xrLabel_" + arrParts[0] + strSuffix).GetValue(this);
+					lbl.Location = new System.Drawing.Point(Mm(arrParts[1]), Mm(arrParts[2]) + nCopy * 550);
+					lbl.Size = new System.Drawing.Size(Mm(arrParts[3]), "CopyType" == arrParts[0] || "CopyC_Notice" == arrParts[0] ? 40 : 16);
+				}
+			}
+		}
+
+		private static int Mm(string strMm)
+		{
+			return (int)(float.Parse(strMm, System.Globalization.CultureInfo.InvariantCulture) * 100 / 25.4);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -62,9 +62,41 @@ namespace PayrollMate
 		public DevExpress.XtraReports.UI.XRLabel xrLabel_Wages;
 		private System.ComponentModel.Container components = null;
 
+		/// <summary>
+		/// Label name (less xrLabel_) and its place on the transmittal in mm: "name x y width".
+		/// </summary>
+		private static readonly string[] arrLayout = {
+			"ControlNumber 3 5 50", "Demo_Up 70 5 60", "ForYourRecordsOnly 70 5 60", "Payer941 10 16 6", "Payer943 24 16 6", "Payer944 38 16 6",
+			"PayerCT1 52 16 6", "PayerHshld 66 16 6", "PayerMilitary 80 16 6", "PayerMedicare 94 16 6", "PayerThirdPartySickPay 94 24 6",
+			"KindOfEmployer_NonApply 10 30 6", "KindOfEmployer_501cNonGovt 24 30 6", "KindOfEmployer_StateLocalNon501c 38 30 6",
+			"KindOfEmployer_StateLocal501c 52 30 6", "KindOfEmployer_FedGov 66 30 6", "TotalW2Forms 3 40 30", "EstablishmentNumber 40 40 50",
+			"EmployerIdentificationNumber 3 48 60", "EmployerName 3 56 100", "EmployerAddress1 3 61 100", "EmployerAddress2 3 66 100",
+			"EmployerCityStateZip 3 71 100", "OtherEinUsedThisYear 3 86 60", "State 3 95 9", "EmployerStateId 14 95 50",
+			"ContactPerson 3 112 100", "TelephoneAreaCode 106 112 12", "TelephoneActualNumber 118 112 40", "EmailAddress 3 121 100",
+			"FaxAreaCode 106 121 12", "FaxActualNumber 118 121 40",
+			"Wages 106 40 44", "FederalIncomeTaxWithheld 152 40 44", "SocialSecurityWages 106 48 44", "SocialSecurityTaxWithheld 152 48 44",
+			"MedicareWages 106 56 44", "MedicareTaxWithheld 152 56 44", "SocialSecurityTips 106 64 44", "AllocatedTips 152 64 44",
+			"AdvacneEICPayment 106 72 44", "DependentCareBenefits 152 72 44", "NonqualifiedPlans 106 80 44", "DeferredCompensation 152 80 44",
+			"HIREExemptWages 106 88 44", "ThirdPartySickPay 152 88 44", "IncomeTaxWithheldByThirdPartyPayer 152 95 44",
+			"StateWages 3 104 40", "StateIncomeTax 50 104 40", "LocalWages 106 104 44", "LocalIncomeTax 152 104 44", "Demo_Down 70 130 60" };
+
 		public XtraReport_W3()
 		{
 			InitializeComponent();
+			foreach (string strEntry in arrLayout)
+			{
+				string[] arrParts = strEntry.Split(' ');
+				XRLabel lbl = (XRLabel)GetType().GetField("xrLabel_" + arrParts[0]).GetValue(this);
+				lbl.Location = new System.Drawing.Point(Mm(arrParts[1]), Mm(arrParts[2]));
+				lbl.Size = new System.Drawing.Size(Mm(arrParts[3]), 16);
+			}
+			xrLabel_Demo_Up.Text = xrLabel_Demo_Down.Text = "DEMO";
+			xrLabel_ForYourRecordsOnly.Text = "For your records only";
+		}
+
+		private static int Mm(string strMm)
+		{
+			return (int)(float.Parse(strMm, System.Globalization.CultureInfo.InvariantCulture) * 100 / 25.4);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -1,5 +1,3 @@
-using System;
-
 namespace FenraLix.Tax_Calculator
 {
 	/// <summary>
@@ -9,9 +7,15 @@ namespace FenraLix.Tax_Calculator
 	{
 		public enum FilingStatus { Single, Married }
 
+		private static readonly double[] arrSingle = { 2150, 0, .0535, 25820, 1266.35, .0705, 79880, 5077.58, .0785 };
+		private static readonly double[] arrMarried = { 8100, 0, .0535, 42690, 1850.57, .0705, 145530, 9100.79, .0785 };
+
+		/// <summary>
+		/// $3,800 an allowance.
+		/// </summary>
 		public double Calculate(FilingStatus filingStatus, int nExemptions, PayFrequency payFrequency, double dIncome, bool bRound)
 		{
-			throw new NotImplementedException();
+			return Withholding.Calculate(dIncome, payFrequency, 3800 * nExemptions, filingStatus == FilingStatus.Married ? arrMarried : arrSingle, 0, bRound);
 		}
 	}
 }

@@ -1,5 +1,3 @@
-using System;
-
 namespace FenraLix.Tax_Calculator
 {
 	/// <summary>
@@ -9,9 +7,15 @@ namespace FenraLix.Tax_Calculator
 	{
 		public enum FilingStatus { Single, Married, HeadOfHousehold, MarriedBothSpousesWorking }
 
+		private static readonly double[] arrStandardDeductions = { 2300, 4600, 3400, 2300 };
+		private static readonly double[] arrTable = { 0, 0, .03, 5000, 150, .04, 10000, 350, .05 };
+
+		/// <summary>
+		/// The exemptions are the dollar amount claimed on the employee's certificate.
+		/// </summary>
 		public double Calculate(FilingStatus filingStatus, double dExemptions, PayFrequency payFrequency, double dIncome, bool bRound)
 		{
-			throw new NotImplementedException();
+			return Withholding.Calculate(dIncome, payFrequency, arrStandardDeductions[(int)filingStatus] + dExemptions, arrTable, 0, bRound);
 		}
 	}
 }

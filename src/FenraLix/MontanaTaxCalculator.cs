@@ -1,5 +1,3 @@
-using System;
-
 namespace FenraLix.Tax_Calculator
 {
 	/// <summary>
@@ -7,9 +5,14 @@ namespace FenraLix.Tax_Calculator
 	/// </summary>
 	public class MontanaTaxCalculator
 	{
+		private static readonly double[] arrTable = { 0, 0, .018, 7000, 126, .044, 15000, 478, .06, 120000, 6778, .066 };
+
+		/// <summary>
+		/// $1,900 an exemption.
+		/// </summary>
 		public double Calculate(int nExemptions, PayFrequency payFrequency, double dIncome, bool bRound)
 		{
-			throw new NotImplementedException();
+			return Withholding.Calculate(dIncome, payFrequency, 1900 * nExemptions, arrTable, 0, bRound);
 		}
 	}
 }

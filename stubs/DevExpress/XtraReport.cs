@@ -128,6 +128,8 @@ namespace DevExpress.XtraReports.UI
 
 		public DialogResult PrintDialog()
 		{
+			if (!IsPrinterInstalledElseShowPages())
+				return DialogResult.Cancel;
 			CreateDocument();
 			PrintDocument doc = document.CreatePrintDocument();
 			printingSystem.OnStartPrint(doc);
@@ -145,10 +147,23 @@ namespace DevExpress.XtraReports.UI
 
 		public void Print()
 		{
+			if (!IsPrinterInstalledElseShowPages())
+				return;
 			CreateDocument();
 			PrintDocument doc = document.CreatePrintDocument();
 			printingSystem.OnStartPrint(doc);
 			doc.Print();
+		}
+
+		/// <summary>With no printer installed (as under Xvfb), the pages are shown instead of printed.</summary>
+		bool IsPrinterInstalledElseShowPages()
+		{
+			if (new PrinterSettings().IsValid)
+				return true;
+			CreateDocument();
+			using (Form form = document.CreatePreviewForm(Title + " (no printer is installed)"))
+				form.ShowDialog();
+			return false;
 		}
 
 		string Title
