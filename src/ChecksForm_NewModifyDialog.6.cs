@@ -69,8 +69,8 @@ namespace PayrollMate
 				dateTimePicker_PayDate.MinDate = dtMin;
 				dateTimePicker_PayDate.MaxDate = dtMax;
 				dtPreviousPayDateValue = ClampDate(dtPreviousPayDateValue, dtMin, dtMax);
-				dtPreviousBeginDateValue = ClampDate(dtPreviousBeginDateValue, dtMin, dtMax);
-				dtPreviousEndDateValue = ClampDate(dtPreviousEndDateValue, dtMin, dtMax);
+				dtPreviousBeginDateValue = ClampDate(dtPreviousBeginDateValue, dateTimePicker_BeginDate.MinDate, dtMax);
+				dtPreviousEndDateValue = ClampDate(dtPreviousEndDateValue, dateTimePicker_EndDate.MinDate, dtMax);
 			}
 			else
 			{
@@ -936,6 +936,21 @@ namespace PayrollMate
 				case "AL": dStateTax = GetAlabamaTaxValue(dIncomes); break;
 				case "CT": dStateTax = GetConnecticutTaxValue(dIncomes); break;
 				case "MD": dStateTax = CalculateLocalTaxValueForMaryland(dIncomes); break;
+				case "IL": dStateTax = GetIllinoisTaxValue(dIncomes); break;
+				case "IN": dStateTax = GetIndianaTaxValue(dIncomes); break;
+				case "CA": dStateTax = GetCaliforniaTaxValue(dIncomes); break;
+				case "VA": dStateTax = GetVirginiaTaxValue(dIncomes); break;
+				case "GA": dStateTax = GetGeorgiaTaxValue(dIncomes); break;
+				case "NY": dStateTax = GetNewYorkTaxValue(dIncomes); break;
+				case "CO": dStateTax = GetColoradoTaxValue(dIncomes); break;
+				case "OH": dStateTax = GetOhioTaxValue(dIncomes); break;
+				case "MI": dStateTax = GetMichiganTaxValue(dIncomes); break;
+				case "PA": dStateTax = GetPennsylvaniaTaxValue(dIncomes); break;
+				case "NJ": dStateTax = GetNewJerseyTaxValue(dIncomes); break;
+				case "AZ": dStateTax = GetArizonaTaxValue(dIncomes); break;
+				case "NC": dStateTax = GetNorthCarolinaTaxValue(dIncomes); break;
+				case "MA": dStateTax = GetMassachusettsTaxValue(dIncomes); break;
+				case "MO": dStateTax = GetMissouriTaxValue(dIncomes); break;
 				default:
 					int nState = GetStateEnumValue(GetStateNameFromStateAbbreviation(m_dsCommon, strState));
 					if (nState >= 0 && !new FenraLix.Tax_Calculator.StateTaxCalculator().DoesStateChargeIncomeTax((FenraLix.Tax_Calculator.StateTaxCalculator.States)nState))
