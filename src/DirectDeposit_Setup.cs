@@ -192,7 +192,7 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.None; // Mono raises Closing before Click; button_Ok_Click sets it once the checks pass
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
 			this.button_Ok.Location = new System.Drawing.Point(8, 552);
@@ -881,6 +881,9 @@ namespace PayrollMate
 					dtDirectDep.Rows[0][pColumnExtraText4] = strCompanyAccountNumber;
 				}
 			}
+			if( m_bIsValid ) {
+				this.DialogResult = DialogResult.OK;
+			}
 		}
 
 		private string GetSelectedFileIdModifier() {
@@ -894,7 +897,7 @@ namespace PayrollMate
 		}
 
 		private void TestControlsValidity( System.Windows.Forms.Control cntrlContainer ) {
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink; // Mono's ErrorProvider throws on BlinkRate 0
 
 			// A Cancel click sets DialogResult before Click handlers run, so this skips validation
 			// when the dialog is being dismissed; the Closing handler relies on the same check.
@@ -978,8 +981,8 @@ namespace PayrollMate
 				return;
 			}
 
-			// button_Ok has DialogResult OK, so the form starts closing after the Click handler;
-			// cancelling here keeps it open when TestControlsValidity found an error.
+			// button_Ok_Click sets DialogResult OK once the checks pass; cancelling here keeps the
+			// form open when TestControlsValidity found an error.
 			if( !m_bIsValid ) {
 				e.Cancel = true;
 			}

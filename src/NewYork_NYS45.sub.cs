@@ -778,7 +778,7 @@ namespace PayrollMate
 		/// </summary>
 		private bool TestControlsValidity()
 		{
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink; // Mono's ErrorProvider throws on BlinkRate 0
 
 			bool bFoundGroupBoxError = false;
 			foreach( Control control in this.Controls ) {

@@ -147,7 +147,7 @@ namespace PayrollMate
 			// 
 			// button_Ok
 			// 
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.None; // Mono raises Closing before Click; button_Ok_Click sets it once the checks pass
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button_Ok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(178)));
 			this.button_Ok.Location = new System.Drawing.Point(8, 448);
@@ -574,8 +574,7 @@ namespace PayrollMate
 			if (IsEmployeesListEmpty())
 			{
 				EmployeesListEmptyHandler();
-				// Clearing the flag makes the Closing handler cancel the close that
-				// DialogResult.OK would otherwise start.
+				// Clearing the flag makes the Closing handler cancel a close.
 				m_bIsValid = false;
 				return;
 			}
@@ -627,12 +626,13 @@ namespace PayrollMate
 			{
 				m_frmChecks.PrintMultipleChecks(true, this);
 			}
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private bool TestControlsValidity()
 		{
 			// A rate of zero keeps the error icon steady instead of flashing.
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink; // Mono's ErrorProvider throws on BlinkRate 0
 
 			//	If "Cancel" was pressed, don't do any controls validation.
 			if (this.DialogResult == DialogResult.Cancel)
@@ -697,9 +697,8 @@ namespace PayrollMate
 				return;
 			}
 
-			// The OK button carries DialogResult.OK, so the form would close on every click;
-			// cancelling here while m_bIsValid is false is what keeps the dialog open after a
-			// failed check in button_Ok_Click.
+			// button_Ok_Click sets DialogResult.OK once its checks pass; cancelling here while
+			// m_bIsValid is false keeps the dialog open after a failed check.
 			if (!m_bIsValid)
 			{
 				e.Cancel = true;

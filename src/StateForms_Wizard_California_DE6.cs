@@ -333,7 +333,7 @@ namespace PayrollMate
 		private bool TestControlsValidity()
 		{
 			// Zero makes the error icon stay steady instead of blinking.
-			errorProvider1.BlinkRate = 0;
+			errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink; // Mono's ErrorProvider throws on BlinkRate 0
 
 			bool bThereIsSomethingWrong = false;
 			bool bControlIsNotValid;
