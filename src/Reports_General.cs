@@ -104,6 +104,16 @@ namespace PayrollMate
 			// The labels' pictures (indexes 0 to 12) are missing from the resources: blank placeholders.
 			while (imageList3.Images.Count <= 12)
 				imageList3.Images.Add(new Bitmap(imageList3.ImageSize.Width, imageList3.ImageSize.Height));
+			// Mono clips the left of a LinkLabel's text that is not aligned left: each link is sized to its text, centred where it was.
+			foreach (Control parent in new Control[] { panel_Main, groupBox1 })
+				foreach (Control link in parent.Controls)
+					if (link is LinkLabel)
+					{
+						int nCenter = link.Left + link.Width / 2;
+						((LinkLabel)link).TextAlign = ContentAlignment.TopLeft;
+						link.AutoSize = true;
+						link.Left = nCenter - link.Width / 2;
+					}
 		}
 
 		/// <summary>

@@ -34,6 +34,7 @@ namespace PayrollMate
 		internal System.Windows.Forms.CheckedListBox checkedListBox_Employees;
 		private string[] m_arrColumns;
 		private int[] m_arrWidths;
+		private int m_nTextColumns;
 
 		/// <summary>
 		/// One income, tax or deduction of a check; nKind is the column it goes to: 0 income,
@@ -57,13 +58,15 @@ namespace PayrollMate
 
 		/// <summary>
 		/// A report page: the pay-date period (bPeriod) and the employees (bEmployees) it is made
-		/// for, and its columns with their widths in hundredths of an inch (650 across the page).
+		/// for, and its columns with their widths in hundredths of an inch (650 across the page); the
+		/// columns after the first nTextColumns hold amounts.
 		/// </summary>
-		protected Reports_Page(string strTitle, bool bPeriod, bool bEmployees, string[] arrColumns, int[] arrWidths)
+		protected Reports_Page(string strTitle, bool bPeriod, bool bEmployees, string[] arrColumns, int[] arrWidths, int nTextColumns)
 			: this(strTitle, "Preview report...")
 		{
 			m_arrColumns = arrColumns;
 			m_arrWidths = arrWidths;
+			m_nTextColumns = nTextColumns;
 			int nTop = 56;
 			if (bPeriod)
 			{
@@ -197,11 +200,11 @@ namespace PayrollMate
 		/// </summary>
 		protected virtual void RunReport()
 		{
-			CreateReport().ShowPreviewDialog();
+			CreateReport().ShowPreview();
 		}
 
 		/// <summary>
-		/// The page's rows: each a value a column, double and int values summed into the totals row.
+		/// The page's rows: each a value a column, amounts as double or int, summed into the totals row.
 		/// </summary>
 		protected virtual void AddReportRows(List<object[]> arrRows)
 		{
@@ -209,7 +212,7 @@ namespace PayrollMate
 
 		/// <summary>
 		/// The report: title, company and period, then a table of the column headings, the page's
-		/// rows and, when a column has amounts, their totals.
+		/// rows and, when it has amount columns, their totals.
 		/// </summary>
 		internal XtraReport CreateReport()
 		{
@@ -218,7 +221,7 @@ namespace PayrollMate
 			object[] arrTotals = new object[m_arrColumns.Length];
 			foreach (object[] arrRow in arrRows)
 			{
-				for (int i = 1; i < arrRow.Length; i++)
+				for (int i = m_nTextColumns; i < arrRow.Length; i++)
 				{
 					if (arrRow[i] is int)
 						arrTotals[i] = (int)(arrTotals[i] ?? 0) + (int)arrRow[i];
@@ -226,6 +229,8 @@ namespace PayrollMate
 						arrTotals[i] = (double)(arrTotals[i] ?? 0.0) + (double)arrRow[i];
 				}
 			}
+			for (int i = m_nTextColumns; i < arrTotals.Length; i++)
+				arrTotals[i] = arrTotals[i] ?? 0.0;
 			bool[] arrRight = arrTotals.Select(o => null != o).ToArray();
 
 			XtraReport report = new XtraReport();
@@ -251,7 +256,7 @@ namespace PayrollMate
 			{
 				AddReportRow(report, arrRow, arrRight, FontStyle.Regular, BorderSide.None);
 			}
-			if (arrRight.Contains(true))
+			if (m_nTextColumns < m_arrColumns.Length)
 			{
 				arrTotals[0] = "Total";
 				AddReportRow(report, arrTotals, arrRight, FontStyle.Bold, BorderSide.Top);
