@@ -183,6 +183,65 @@ namespace PayrollMate.Tests
             Assert.False(r.xrLabel_Demo_Page1_1.Visible);
         }
 
+        // DE 9C of two CA employees from their checks (PIT taxable, PIT, UI wages in ExtraText1):
+        // 1: Jan 2,500 / 75.25 / 2,500 and Feb 1,234.56 / 30.10 / 1,300; 2: Mar 10,000 / 612.40 / 10,000.
+        [Fact]
+        public void CaliforniaDe9cTableFromChecks()
+        {
+            DataSet2 dsEmployees = new DataSet2();
+            DataSet3 dsChecks = new DataSet3();
+            foreach (int n in new[] { 1, 2 })
+            {
+                DataRow r = dsEmployees.EmployeeBasicInformation.NewRow();
+                r["EmployeeId"] = n; r["FirstName"] = "F" + n; r["MiddleName"] = "M"; r["LastName"] = "L" + n; r["SocialSecurityNumber"] = "123-45-678" + n;
+                dsEmployees.EmployeeBasicInformation.Rows.Add(r);
+                r = dsEmployees.EmployeeWithholdings.NewRow();
+                r["EmployeeId"] = n; r["StateInfo3"] = "CA";
+                dsEmployees.EmployeeWithholdings.Rows.Add(r);
+            }
+            object[][] arrChecks = {
+                new object[] { 1, 1, "01/06/2012", "2500", "75.25", "2500" }, new object[] { 2, 1, "02/03/2012", "1234.56", "30.10", "1300" },
+                new object[] { 3, 2, "03/02/2012", "10000", "612.40", "10000" } };
+            foreach (object[] c in arrChecks)
+            {
+                DataRow r = dsChecks.Checks.NewRow();
+                r["CheckId"] = c[0]; r["EmployeeId"] = c[1]; r["PayDate"] = c[2]; r["ExtraText1"] = "CA-CA-";
+                dsChecks.Checks.Rows.Add(r);
+                foreach (int nTax in new[] { 7, 8 })
+                {
+                    r = dsChecks.CheckTaxDetails.NewRow();
+                    r["CheckId"] = c[0]; r["EmployeeId"] = c[1]; r["TaxId"] = nTax;
+                    r["TaxableIncomes"] = 7 == nTax ? c[3] : c[5]; r["TaxAmount"] = 7 == nTax ? c[4] : "0"; r["ExtraText1"] = 7 == nTax ? "" : c[5];
+                    dsChecks.CheckTaxDetails.Rows.Add(r);
+                }
+            }
+            ArrayList arr = new ArrayList();
+            typeof(StateForms_PlayMaker).GetMethod("FillEmployeesArray", Any).Invoke(null, new object[] { Company("CA"), dsEmployees, dsChecks, 2012, 1, "CA",
+                StateForms_Wizard.ReportedTaxType.WithholdingIncomeTax, "CA DE 9C", arr, null, true, false, false, StateForms_Wizard.SpecialHandlilngType.None });
+            StateForms_Wizard w = Wizard(StateForms_Wizard.WorkingMode.Enabled);
+            ((StateForms_Wizard.StatesInfos)typeof(StateForms_Wizard).GetField("m_statesInfos", Any).GetValue(w)).m_strCaliforniaStateAbrev = "CA";
+            typeof(StateForms_Wizard).GetField("m_arrEmployeesList_Input", Any).SetValue(w, arr);
+            object[] args = { StateForms_Wizard.ReportedTaxType.WithholdingIncomeTax, "CA", StateForms_Wizard.ReportingMethodType.Paper, 1 };
+            typeof(StateForms_Wizard).GetMethod("CreateEmployeesTable", Any).Invoke(w, args);
+            typeof(StateForms_Wizard).GetMethod("FillEmployeesTable", Any).Invoke(w, new object[] { arr, args[0], "CA", args[2], 1 });
+            typeof(StateForms_Wizard).GetMethod("SetDataGridDataBinding", Any).Invoke(w, args);
+            XtraReport_StateReport_California_DE6_2 rpt = new XtraReport_StateReport_California_DE6_2();
+
+            typeof(StateForms_Wizard).GetMethod("Build_Fill_CA_DE6_Table_AndSetDataBinding", Any).Invoke(w, new object[] { 1, rpt });
+            rpt.CreateDocument();
+
+            Assert.Equal(1, ((DataView)rpt.DataSource).Count);
+            Assert.Equal(new[] { "PAGE 1 OF 1", "1", "1", "1", "123 45 6781", "F1", "M", "L1", "3 800 00", "3 734 56", "105 35",
+                "123 45 6782", "10 000 00", "10 000 00", "612 40", "", "", "13 800 00", "13 734 56", "717 75", "13 800 00", "717 75" }, new[] {
+                rpt.xrLabel_Header_PageNumber.Text, rpt.xrLabel_Header_EmployeesNumber_1.Text, rpt.xrLabel_Header_EmployeesNumber_2.Text,
+                rpt.xrLabel_Header_EmployeesNumber_3.Text, rpt.xrLabel_SSN_1.Text, rpt.xrLabel_FirstName_1.Text, rpt.xrLabel_MidName_1.Text,
+                rpt.xrLabel_LastName_1.Text, rpt.xrLabel_SubjectWages_1.Text, rpt.xrLabel_PitWages_1.Text, rpt.xrLabel_PitWithheld_1.Text,
+                rpt.xrLabel_SSN_2.Text, rpt.xrLabel_SubjectWages_2.Text, rpt.xrLabel_PitWages_2.Text, rpt.xrLabel_PitWithheld_2.Text,
+                rpt.xrLabel_SSN_3.Text, rpt.xrLabel_SubjectWages_3.Text, rpt.xrLabel_SubjectWages_PageTotal.Text, rpt.xrLabel_PitWages_PageTotal.Text,
+                rpt.xrLabel_PitWithheld_PageTotal.Text, rpt.xrLabel_SubjectWages_GrandTotal.Text, rpt.xrLabel_PitWithheld_GrandTotal.Text });
+            Assert.Equal("12  1", rpt.xrLabel_Header_YearAndQtr.Text);
+        }
+
         // The DE 9's EVAL mark is for the demo and disabled editions, not for a licensed one.
         [Theory]
         [InlineData(StateForms_Wizard.WorkingMode.Demo, true)]
