@@ -1,75 +1,34 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PayrollMate
 {
 	/// <summary>
-	/// Common part of the export pages: the pay-date period chosen on the page, the checks of a
-	/// period with their tax and deduction lines, and the file that the export writes.
+	/// Common part of the export pages: the checks' tax and deduction lines and the file that the
+	/// export writes.
 	/// </summary>
 	public class Reports_ExportPage : Reports_Page
 	{
-		/// <summary>
-		/// One tax or deduction of a check (amount not zero).
-		/// </summary>
-		internal class DetailLine
-		{
-			internal string strTitle;
-			internal double dAmount;
-			internal bool bPaidByEmployee;
-		}
-
 		private const string strNoChecksInSpecifiedPeriodWarningMessage = "There are no payroll checks issued in the specified period.";
 		private const string strExportDoneMessage = "The export file has been successfully created and saved to:\n";
-
-		internal System.Windows.Forms.DateTimePicker dateTimePicker_BeginDate;
-		internal System.Windows.Forms.DateTimePicker dateTimePicker_EndDate;
 
 		protected Reports_ExportPage(string strTitle, string strActionText, bool bWithPeriod)
 			: base(strTitle, strActionText)
 		{
-			if (!bWithPeriod)
+			if (bWithPeriod)
 			{
-				return;
+				int nTop = 120;
+				AddPeriod(ref nTop, "dddd, MMMM dd, yyyy");
 			}
-			this.dateTimePicker_BeginDate = AddPeriodRow("Pay dates from:", 120, ChecksForm.strDefaultReportBeginDate);
-			this.dateTimePicker_EndDate = AddPeriodRow("to:", 148, ChecksForm.strDefaultReportEndDate);
-		}
-
-		private DateTimePicker AddPeriodRow(string strLabel, int nTop, string strDate)
-		{
-			Label label = new Label();
-			label.Text = strLabel;
-			label.Location = new System.Drawing.Point(16, nTop + 3);
-			label.Size = new System.Drawing.Size(100, 20);
-			DateTimePicker picker = new DateTimePicker();
-			picker.Format = DateTimePickerFormat.Custom;
-			picker.CustomFormat = "dddd, MMMM dd, yyyy";
-			picker.Location = new System.Drawing.Point(120, nTop);
-			picker.Size = new System.Drawing.Size(220, 20);
-			picker.Value = MyUtilities.MyConvertToDateTime(strDate);
-			this.panel_Main.Controls.Add(label);
-			this.panel_Main.Controls.Add(picker);
-			return picker;
-		}
-
-		internal static DateTime PayDate(DataRow check)
-		{
-			return MyUtilities.MyConvertToDateTime(check["PayDate"].ToString());
 		}
 
 		internal static string PayDateText(DataRow check)
 		{
 			return PayDate(check).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
-		}
-
-		internal static double Amount(DataRow row, string strColumn)
-		{
-			return MyUtilities.MyConvertStringToDouble(row[strColumn].ToString());
 		}
 
 		internal static string AmountText(double dAmount)
@@ -78,74 +37,18 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// The checks paid in the period to the listed employees (MyComboBoxItem; every employee when
-		/// arrEmployees is null), by pay date, then in the order they were written.
+		/// The check's taxes (bTaxes) or deductions with an amount.
 		/// </summary>
-		internal List<DataRow> ChecksOfPeriod(DateTime dtBegin, DateTime dtEnd, ArrayList arrEmployees)
+		protected List<ItemLine> DetailLines(DataRow check, bool bTaxes)
 		{
-			List<string> arrIds = new List<string>();
-			if (null != arrEmployees)
-			{
-				foreach (MyComboBoxItem item in arrEmployees)
-				{
-					arrIds.Add(item.strItemId);
-				}
-			}
-			List<DataRow> arrChecks = new List<DataRow>();
-			foreach (DataRow row in m_dsChecks.Checks.Rows)
-			{
-				if (DataRowState.Deleted == row.RowState || PayDate(row).Date < dtBegin.Date || PayDate(row).Date > dtEnd.Date
-					|| (null != arrEmployees && !arrIds.Contains(row["EmployeeId"].ToString())))
-				{
-					continue;
-				}
-				arrChecks.Add(row);
-			}
-			arrChecks.Sort(delegate(DataRow a, DataRow b)
-			{
-				int n = PayDate(a).CompareTo(PayDate(b));
-				return 0 != n ? n : Convert.ToInt32(a["CheckId"]).CompareTo(Convert.ToInt32(b["CheckId"]));
-			});
-			return arrChecks;
-		}
-
-		/// <summary>
-		/// The check's taxes (bTaxes) or deductions with an amount, each with its payer from the
-		/// company's categories.
-		/// </summary>
-		internal List<DetailLine> DetailLines(DataRow check, bool bTaxes)
-		{
-			DataTable table = bTaxes ? (DataTable)m_dsChecks.CheckTaxDetails : m_dsChecks.CheckDeductionDetails;
-			string strPrefix = bTaxes ? "Tax" : "Deduction";
-			List<DetailLine> arrLines = new List<DetailLine>();
-			foreach (DataRow row in table.Rows)
-			{
-				if (DataRowState.Deleted == row.RowState || row["CheckId"].ToString() != check["CheckId"].ToString()
-					|| 0.0 == Amount(row, strPrefix + "Amount"))
-				{
-					continue;
-				}
-				DetailLine line = new DetailLine();
-				line.strTitle = row[strPrefix + "Title"].ToString();
-				line.dAmount = Amount(row, strPrefix + "Amount");
-				string strId = row[strPrefix + "Id"].ToString();
-				line.bPaidByEmployee = bTaxes ? ChecksForm_NewModifyDialog.IsTaxPaidByEmployee(m_dsCompany, strId)
-					: ChecksForm_NewModifyDialog.IsDeductionPaidByEmployee(m_dsCompany, strId);
-				arrLines.Add(line);
-			}
-			return arrLines;
+			return CheckLines(bTaxes ? (DataTable)m_dsChecks.CheckTaxDetails : m_dsChecks.CheckDeductionDetails, check)
+				.Where(row => 0.0 != Num(row, bTaxes ? "TaxAmount" : "DeductionAmount")).Select(row => TaxOrDeductionLine(row, bTaxes)).ToList();
 		}
 
 		internal string EmployeeName(DataRow check)
 		{
-			foreach (DataRow row in m_dsEmployees.EmployeeBasicInformation.Rows)
-			{
-				if (DataRowState.Deleted != row.RowState && row["EmployeeId"].ToString() == check["EmployeeId"].ToString())
-				{
-					return (row["FirstName"].ToString() + " " + row["LastName"].ToString()).Trim();
-				}
-			}
-			return "";
+			DataRow row = EmployeeRow(check["EmployeeId"]);
+			return null == row ? "" : (row["FirstName"].ToString() + " " + row["LastName"].ToString()).Trim();
 		}
 
 		/// <summary>
@@ -153,7 +56,7 @@ namespace PayrollMate
 		/// </summary>
 		protected bool AreThereChecksInPeriod()
 		{
-			if (ChecksOfPeriod(dateTimePicker_BeginDate.Value, dateTimePicker_EndDate.Value, null).Count > 0)
+			if (ReportChecks(null).Count > 0)
 			{
 				return true;
 			}

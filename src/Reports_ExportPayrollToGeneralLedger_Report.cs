@@ -24,7 +24,7 @@ namespace PayrollMate
 			{
 				return;
 			}
-			DateTime dtBegin = dateTimePicker_BeginDate.Value, dtEnd = dateTimePicker_EndDate.Value;
+			DateTime dtBegin = dateTimePicker_ReportBegin.Value, dtEnd = dateTimePicker_ReportEnd.Value;
 			SaveExportFile("Comma Separated Values (*.csv)|*.csv", "PayrollGeneralLedger.csv", strPath => WriteFile(strPath, dtBegin, dtEnd));
 		}
 
@@ -40,25 +40,25 @@ namespace PayrollMate
 				foreach (DataRow check in ChecksOfPeriod(dtBegin, dtEnd, null))
 				{
 					string strEntry = Csv(PayDateText(check)) + "," + Csv(check["CheckNumber"].ToString()) + "," + Csv(EmployeeName(check)) + ",";
-					List<DetailLine> arrLines = DetailLines(check, true);
+					List<ItemLine> arrLines = DetailLines(check, true);
 					double dEmployerTaxes = 0, dEmployerDeductions = 0;
-					foreach (DetailLine line in arrLines)
+					foreach (ItemLine line in arrLines)
 					{
-						dEmployerTaxes += line.bPaidByEmployee ? 0 : line.dAmount;
+						dEmployerTaxes += 3 == line.nKind ? line.dAmount : 0;
 					}
-					foreach (DetailLine line in DetailLines(check, false))
+					foreach (ItemLine line in DetailLines(check, false))
 					{
-						dEmployerDeductions += line.bPaidByEmployee ? 0 : line.dAmount;
+						dEmployerDeductions += 3 == line.nKind ? line.dAmount : 0;
 						arrLines.Add(line);
 					}
-					WriteLine(sw, strEntry, "Gross Wages Expense", Amount(check, "TotalIncome"), true);
+					WriteLine(sw, strEntry, "Gross Wages Expense", Num(check, "TotalIncome"), true);
 					WriteLine(sw, strEntry, "Employer Payroll Tax Expense", dEmployerTaxes, true);
 					WriteLine(sw, strEntry, "Employer Deduction Expense", dEmployerDeductions, true);
-					foreach (DetailLine line in arrLines)
+					foreach (ItemLine line in arrLines)
 					{
 						WriteLine(sw, strEntry, line.strTitle + " Payable", line.dAmount, false);
 					}
-					WriteLine(sw, strEntry, "Cash", Amount(check, "NetPay"), false);
+					WriteLine(sw, strEntry, "Cash", Num(check, "NetPay"), false);
 				}
 			}
 		}

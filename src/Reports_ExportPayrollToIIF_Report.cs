@@ -25,7 +25,7 @@ namespace PayrollMate
 			{
 				return;
 			}
-			DateTime dtBegin = dateTimePicker_BeginDate.Value, dtEnd = dateTimePicker_EndDate.Value;
+			DateTime dtBegin = dateTimePicker_ReportBegin.Value, dtEnd = dateTimePicker_ReportEnd.Value;
 			SaveExportFile("QuickBooks Interchange Format (*.iif)|*.iif", "Payroll.iif", strPath => WriteFile(strPath, dtBegin, dtEnd));
 		}
 
@@ -44,13 +44,13 @@ namespace PayrollMate
 				foreach (DataRow check in ChecksOfPeriod(dtBegin, dtEnd, null))
 				{
 					string strDate = PayDateText(check), strName = EmployeeName(check), strNumber = check["CheckNumber"].ToString();
-					WriteLine(sw, "TRNS", strDate, strBankAccount, strName, -Amount(check, "NetPay"), strNumber, "Payroll");
-					WriteLine(sw, "SPL", strDate, strExpenseAccount + ":Wages", strName, Amount(check, "TotalIncome"), strNumber, "Gross Wages");
+					WriteLine(sw, "TRNS", strDate, strBankAccount, strName, -Num(check, "NetPay"), strNumber, "Payroll");
+					WriteLine(sw, "SPL", strDate, strExpenseAccount + ":Wages", strName, Num(check, "TotalIncome"), strNumber, "Gross Wages");
 					foreach (bool bTaxes in new bool[] { true, false })
 					{
-						foreach (DetailLine line in DetailLines(check, bTaxes))
+						foreach (ItemLine line in DetailLines(check, bTaxes))
 						{
-							if (!line.bPaidByEmployee)
+							if (3 == line.nKind)
 							{
 								WriteLine(sw, "SPL", strDate, strExpenseAccount + ":" + line.strTitle, strName, line.dAmount, strNumber, line.strTitle);
 							}

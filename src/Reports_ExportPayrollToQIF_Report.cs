@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PayrollMate
@@ -63,10 +64,10 @@ namespace PayrollMate
 			{
 				sw.WriteLine("!Type:Bank");
 				foreach (DataRow check in ChecksOfPeriod(reportOptions.dtBeginDate, reportOptions.dtEndDate,
-					reportOptions.bGenerateReportForAllEmployees ? null : reportOptions.arrSelectedEmployees))
+					reportOptions.bGenerateReportForAllEmployees ? null : reportOptions.arrSelectedEmployees.Cast<MyComboBoxItem>().Select(item => item.strItemId)))
 				{
 					sw.WriteLine("D" + PayDateText(check));
-					sw.WriteLine("T" + AmountText(-Amount(check, "NetPay")));
+					sw.WriteLine("T" + AmountText(-Num(check, "NetPay")));
 					sw.WriteLine("N" + check["CheckNumber"].ToString());
 					sw.WriteLine("P" + EmployeeName(check));
 					if ("" != reportOptions.strQuickenCategoryName)
@@ -74,12 +75,12 @@ namespace PayrollMate
 						sw.WriteLine("L" + reportOptions.strQuickenCategoryName);
 					}
 					sw.WriteLine("S" + reportOptions.strQuickenCategoryName);
-					sw.WriteLine("$" + AmountText(-Amount(check, "TotalIncome")));
+					sw.WriteLine("$" + AmountText(-Num(check, "TotalIncome")));
 					foreach (bool bTaxes in new bool[] { true, false })
 					{
-						foreach (DetailLine line in DetailLines(check, bTaxes))
+						foreach (ItemLine line in DetailLines(check, bTaxes))
 						{
-							if (line.bPaidByEmployee)
+							if (3 != line.nKind)
 							{
 								sw.WriteLine("S" + line.strTitle);
 								sw.WriteLine("$" + AmountText(line.dAmount));

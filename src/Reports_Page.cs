@@ -70,8 +70,7 @@ namespace PayrollMate
 			int nTop = 56;
 			if (bPeriod)
 			{
-				dateTimePicker_ReportBegin = AddOption("Pay dates from:", NewPicker(MainForm.strDefaultReportBeginDate), ref nTop, 28);
-				dateTimePicker_ReportEnd = AddOption("to:", NewPicker(MainForm.strDefaultReportEndDate), ref nTop, 36);
+				AddPeriod(ref nTop, "MM/dd/yyyy");
 			}
 			if (bEmployees)
 			{
@@ -90,11 +89,20 @@ namespace PayrollMate
 			linkLabel_Back.Top = nTop + 64;
 		}
 
-		private static DateTimePicker NewPicker(string strDate)
+		/// <summary>
+		/// The pay-date period pickers, in strFormat, from nTop down.
+		/// </summary>
+		protected void AddPeriod(ref int nTop, string strFormat)
+		{
+			dateTimePicker_ReportBegin = AddOption("Pay dates from:", NewPicker(MainForm.strDefaultReportBeginDate, strFormat), ref nTop, 28);
+			dateTimePicker_ReportEnd = AddOption("to:", NewPicker(MainForm.strDefaultReportEndDate, strFormat), ref nTop, 36);
+		}
+
+		private static DateTimePicker NewPicker(string strDate, string strFormat)
 		{
 			DateTimePicker picker = new DateTimePicker();
 			picker.Format = DateTimePickerFormat.Custom;
-			picker.CustomFormat = "MM/dd/yyyy";
+			picker.CustomFormat = strFormat;
 			picker.Value = MyUtilities.MyConvertToDateTime(strDate);
 			return picker;
 		}
@@ -304,12 +312,22 @@ namespace PayrollMate
 			return "" == value.ToString() ? "" : MyUtilities.MyConvertToDateTime(value.ToString()).ToString("MM/dd/yyyy");
 		}
 
+		internal static DateTime PayDate(DataRow check)
+		{
+			return MyUtilities.MyConvertToDateTime(check["PayDate"].ToString());
+		}
+
+		protected DataRow EmployeeRow(object employeeId)
+		{
+			return Live(m_dsEmployees.EmployeeBasicInformation).FirstOrDefault(r => r["EmployeeId"].ToString() == employeeId.ToString());
+		}
+
 		/// <summary>
 		/// "Last, First" of the employee.
 		/// </summary>
 		protected string EmployeeFullName(object employeeId)
 		{
-			DataRow row = Live(m_dsEmployees.EmployeeBasicInformation).FirstOrDefault(r => r["EmployeeId"].ToString() == employeeId.ToString());
+			DataRow row = EmployeeRow(employeeId);
 			return null == row ? "" : row["LastName"] + ", " + row["FirstName"];
 		}
 
@@ -328,11 +346,19 @@ namespace PayrollMate
 		/// </summary>
 		protected List<DataRow> ReportChecks(DataRow employee)
 		{
+			return ChecksOfPeriod(dateTimePicker_ReportBegin.Value, dateTimePicker_ReportEnd.Value, null == employee ? null : new[] { employee["EmployeeId"].ToString() });
+		}
+
+		/// <summary>
+		/// The checks with a pay date from dtBegin to dtEnd (of the listed employees; of every employee
+		/// when arrEmployeeIds is null), by pay date, then in the order they were written.
+		/// </summary>
+		protected List<DataRow> ChecksOfPeriod(DateTime dtBegin, DateTime dtEnd, IEnumerable<string> arrEmployeeIds)
+		{
 			return Live(m_dsChecks.Checks)
-				.Where(check => MyUtilities.MyConvertToDateTime(check["PayDate"].ToString()).Date >= dateTimePicker_ReportBegin.Value.Date
-					&& MyUtilities.MyConvertToDateTime(check["PayDate"].ToString()).Date <= dateTimePicker_ReportEnd.Value.Date
-					&& (null == employee || check["EmployeeId"].ToString() == employee["EmployeeId"].ToString()))
-				.OrderBy(check => MyUtilities.MyConvertToDateTime(check["PayDate"].ToString())).ThenBy(check => Convert.ToInt32(check["CheckId"])).ToList();
+				.Where(check => PayDate(check).Date >= dtBegin.Date && PayDate(check).Date <= dtEnd.Date
+					&& (null == arrEmployeeIds || arrEmployeeIds.Contains(check["EmployeeId"].ToString())))
+				.OrderBy(PayDate).ThenBy(check => Convert.ToInt32(check["CheckId"])).ToList();
 		}
 
 		protected IEnumerable<DataRow> CheckLines(DataTable table, DataRow check)
@@ -349,11 +375,20 @@ namespace PayrollMate
 			foreach (DataRow row in CheckLines(m_dsChecks.CheckIncomeDetails, check))
 				arrLines.Add(NewItemLine(row["IncomeTitle"].ToString(), 0, Num(row, "IncomeValue")));
 			foreach (DataRow row in CheckLines(m_dsChecks.CheckTaxDetails, check))
-				arrLines.Add(NewItemLine(row["TaxTitle"].ToString(), ChecksForm_NewModifyDialog.IsTaxPaidByEmployee(m_dsCompany, row["TaxId"].ToString()) ? 1 : 3, Num(row, "TaxAmount")));
+				arrLines.Add(TaxOrDeductionLine(row, true));
 			foreach (DataRow row in CheckLines(m_dsChecks.CheckDeductionDetails, check))
-				arrLines.Add(NewItemLine(row["DeductionTitle"].ToString(), ChecksForm_NewModifyDialog.IsDeductionPaidByEmployee(m_dsCompany, row["DeductionId"].ToString()) ? 2 : 3, Num(row, "DeductionAmount")));
+				arrLines.Add(TaxOrDeductionLine(row, false));
 			arrLines.RemoveAll(line => 0.0 == line.dAmount);
 			return arrLines;
+		}
+
+		/// <summary>
+		/// A tax (bTax) or deduction line of a check, with its payer from the company's categories.
+		/// </summary>
+		protected ItemLine TaxOrDeductionLine(DataRow row, bool bTax)
+		{
+			return bTax ? NewItemLine(row["TaxTitle"].ToString(), ChecksForm_NewModifyDialog.IsTaxPaidByEmployee(m_dsCompany, row["TaxId"].ToString()) ? 1 : 3, Num(row, "TaxAmount"))
+				: NewItemLine(row["DeductionTitle"].ToString(), ChecksForm_NewModifyDialog.IsDeductionPaidByEmployee(m_dsCompany, row["DeductionId"].ToString()) ? 2 : 3, Num(row, "DeductionAmount"));
 		}
 
 		private static ItemLine NewItemLine(string strTitle, int nKind, double dAmount)
