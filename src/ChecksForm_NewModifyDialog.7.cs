@@ -19,14 +19,18 @@ namespace PayrollMate
 			return filingStatus;
 		}
 
+		private FenraLix.Tax_Calculator.PayFrequency GetCurrentEmployeePayFrequency()
+		{
+			return (FenraLix.Tax_Calculator.PayFrequency)GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
+		}
+
 		private double GetIllinoisTaxValue(double dIncomeValue)
 		{
 			FenraLix.Tax_Calculator.IllinoisTaxCalculator oILCalculator = new FenraLix.Tax_Calculator.IllinoisTaxCalculator();
 			int nILW4Line1;
 			int nILW4Line2;
 			GetIllinoisW4Line1AndLine2(this.m_strCurrentEmployeeId, out nILW4Line1, out nILW4Line2);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oILCalculator.Calculate(nILW4Line1, nILW4Line2, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -37,8 +41,7 @@ namespace PayrollMate
 			int nExemptions;
 			int nDependents;
 			GetIndianaExemptionsAndDependents(this.m_strCurrentEmployeeId, out nExemptions, out nDependents);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oINCalculator.Calculate(nExemptions, nDependents, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -51,8 +54,7 @@ namespace PayrollMate
 			string strFilingStatus;
 			GetCaliforniaAllowancesAndFilingStatus(this.m_strCurrentEmployeeId, out nAllowances, out nAdditionalAllowances, out strFilingStatus);
 			FenraLix.Tax_Calculator.CaliforniaTaxCalculator.FilingStatus enumFilingStatus = MapFilingStatusName<FenraLix.Tax_Calculator.CaliforniaTaxCalculator.FilingStatus>(strFilingStatus);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oCACalculator.Calculate(enumFilingStatus, nAllowances, nAdditionalAllowances, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -63,8 +65,7 @@ namespace PayrollMate
 			int nExemptions;
 			int nAge65OrBlindExemptions;
 			GetVirginiaExemptions(this.m_strCurrentEmployeeId, out nExemptions, out nAge65OrBlindExemptions);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oVACalculator.Calculate(nExemptions, nAge65OrBlindExemptions, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -81,8 +82,7 @@ namespace PayrollMate
 			string strFilingStatus;
 			GetEmployeeStateInfo(this.m_strCurrentEmployeeId, out strDependentAllowances, out strPersonalAllowances, out strFilingStatus);
 			FenraLix.Tax_Calculator.GeorgiaTaxCalculator.FilingStatus enumFilingStatus = MapFilingStatusName<FenraLix.Tax_Calculator.GeorgiaTaxCalculator.FilingStatus>(strFilingStatus);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oGACalculator.Calculate(enumFilingStatus, (int)MyConvertToDouble(strPersonalAllowances), (int)MyConvertToDouble(strDependentAllowances), enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -94,8 +94,7 @@ namespace PayrollMate
 			string strFilingStatus;
 			GetNewYorkExemptionsAndFilingStatus(this.m_strCurrentEmployeeId, out nAllowances, out strFilingStatus);
 			FenraLix.Tax_Calculator.NewYorkTaxCalculator.FilingStatus enumFilingStatus = MapFilingStatusName<FenraLix.Tax_Calculator.NewYorkTaxCalculator.FilingStatus>(strFilingStatus);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oNYCalculator.Calculate(enumFilingStatus, nAllowances, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -107,8 +106,7 @@ namespace PayrollMate
 			string strFilingStatus;
 			GetStateExemptionsAndFilingStatus(this.m_strCurrentEmployeeId, out nAllowances, out strFilingStatus);
 			FenraLix.Tax_Calculator.ColoradoTaxCalculator.FilingStatus enumFilingStatus = MapFilingStatusName<FenraLix.Tax_Calculator.ColoradoTaxCalculator.FilingStatus>(strFilingStatus);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oCOCalculator.Calculate(enumFilingStatus, nAllowances, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -118,8 +116,7 @@ namespace PayrollMate
 			FenraLix.Tax_Calculator.OhioTaxCalculator oOHCalculator = new FenraLix.Tax_Calculator.OhioTaxCalculator();
 			int nExemptions;
 			GetStateExemptions(this.m_strCurrentEmployeeId, out nExemptions);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oOHCalculator.Calculate(nExemptions, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -129,8 +126,7 @@ namespace PayrollMate
 			FenraLix.Tax_Calculator.MichiganTaxCalculator oMICalculator = new FenraLix.Tax_Calculator.MichiganTaxCalculator();
 			int nExemptions;
 			GetStateExemptions(this.m_strCurrentEmployeeId, out nExemptions);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oMICalculator.Calculate(nExemptions, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -149,8 +145,7 @@ namespace PayrollMate
 			string strFilingStatus;
 			GetStateExemptionsAndFilingStatus(this.m_strCurrentEmployeeId, out nAllowances, out strFilingStatus);
 			FenraLix.Tax_Calculator.NewJerseyTaxCalculator.FilingStatus enumFilingStatus = MapFilingStatusName<FenraLix.Tax_Calculator.NewJerseyTaxCalculator.FilingStatus>(strFilingStatus);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oNJCalculator.Calculate(enumFilingStatus, nAllowances, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -178,8 +173,7 @@ namespace PayrollMate
 			string strFilingStatus;
 			GetStateExemptionsAndFilingStatus(this.m_strCurrentEmployeeId, out nAllowances, out strFilingStatus);
 			FenraLix.Tax_Calculator.NorthCarolinaTaxCalculator.FilingStatus enumFilingStatus = MapFilingStatusName<FenraLix.Tax_Calculator.NorthCarolinaTaxCalculator.FilingStatus>(strFilingStatus);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oNCCalculator.Calculate(enumFilingStatus, nAllowances, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -191,8 +185,7 @@ namespace PayrollMate
 			string strFilingStatus;
 			GetStateExemptionsAndFilingStatus(this.m_strCurrentEmployeeId, out nExemptions, out strFilingStatus);
 			FenraLix.Tax_Calculator.MassachusettsTaxCalculator.FilingStatus enumFilingStatus = MapFilingStatusName<FenraLix.Tax_Calculator.MassachusettsTaxCalculator.FilingStatus>(strFilingStatus);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			return oMACalculator.Calculate(enumFilingStatus, nExemptions, enumPayFrequency, dIncomeValue, bDoesStateRound);
 		}
@@ -207,8 +200,7 @@ namespace PayrollMate
 			string strFilingStatus;
 			GetStateExemptionsAndFilingStatus(this.m_strCurrentEmployeeId, out nAllowances, out strFilingStatus);
 			FenraLix.Tax_Calculator.MissouriTaxCalculator.FilingStatus enumFilingStatus = MapFilingStatusName<FenraLix.Tax_Calculator.MissouriTaxCalculator.FilingStatus>(strFilingStatus);
-			int nPayFrequencyEnumValue = this.GetPayFrequencyEnumValue(GetEmployeePayFrequency(this.m_strCurrentEmployeeId));
-			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = (FenraLix.Tax_Calculator.PayFrequency)nPayFrequencyEnumValue;
+			FenraLix.Tax_Calculator.PayFrequency enumPayFrequency = GetCurrentEmployeePayFrequency();
 			bool bDoesStateRound = DoesStateRound();
 			double dTax = GetThisTaxValueInCurrentCheck(1.ToString());
 			return oMOCalculator.Calculate(enumFilingStatus, dTax, nAllowances, enumPayFrequency, dIncomeValue, bDoesStateRound);

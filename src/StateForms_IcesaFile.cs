@@ -152,22 +152,31 @@ namespace PayrollMate
 			return rec;
 		}
 
-		public static string EmployeeRecord(StateForms_Wizard.EmployeeInfo info, string strStateCode, string strAccountNumber)
+		/// <summary>
+		/// The S records of the checked employees.
+		/// </summary>
+		public static ArrayList EmployeeRecords(ArrayList arrChecked, string strStateCode, DataSet1 dsCompany)
 		{
-			StateForms_IcesaFile rec = new StateForms_IcesaFile('S');
-			rec.Alpha(2, 9, Digits(info.strSocialSecurityNumber));
-			rec.Alpha(11, 20, info.strEmployeeLastName);
-			rec.Alpha(31, 12, info.strEmployeeFirstName);
-			rec.Alpha(43, 1, info.strEmployeeMiddleInitial);
-			rec.Alpha(44, 2, strStateCode);
-			rec.Money(50, 14, info.dStateQuarterlyUnemploymentInsuranceTotalWages);
-			rec.Money(64, 14, Math.Max(0.0, info.dStateQuarterlyUnemploymentInsuranceTotalWages - info.dStateQuarterlyUnemploymentInsuranceTaxableWages));
-			rec.Money(78, 14, info.dStateQuarterlyUnemploymentInsuranceTaxableWages);
-			rec.Money(92, 15, info.dStateDisabilityInsuranceTaxableWages);
-			rec.Alpha(121, 15, Digits(StateForms_PlayMaker.ChoseOneOfTwoInputs(info.strStateUnemploymentInsuranceAccountNumber, strAccountNumber)));
-			rec.Alpha(136, 6, info.strReportingQuarterAndYear);
-			rec.Alpha(142, 5, info.strUnitDivisionLocation_PlantCode);
-			return rec.ToString();
+			string strAccountNumber = StateForms_PlayMaker.GetStateUnemploymentInsuranceAccountNumber(dsCompany);
+			ArrayList arrRecords = new ArrayList();
+			foreach (StateForms_Wizard.EmployeeInfo info in arrChecked)
+			{
+				StateForms_IcesaFile rec = new StateForms_IcesaFile('S');
+				rec.Alpha(2, 9, Digits(info.strSocialSecurityNumber));
+				rec.Alpha(11, 20, info.strEmployeeLastName);
+				rec.Alpha(31, 12, info.strEmployeeFirstName);
+				rec.Alpha(43, 1, info.strEmployeeMiddleInitial);
+				rec.Alpha(44, 2, strStateCode);
+				rec.Money(50, 14, info.dStateQuarterlyUnemploymentInsuranceTotalWages);
+				rec.Money(64, 14, Math.Max(0.0, info.dStateQuarterlyUnemploymentInsuranceTotalWages - info.dStateQuarterlyUnemploymentInsuranceTaxableWages));
+				rec.Money(78, 14, info.dStateQuarterlyUnemploymentInsuranceTaxableWages);
+				rec.Money(92, 15, info.dStateDisabilityInsuranceTaxableWages);
+				rec.Alpha(121, 15, Digits(StateForms_PlayMaker.ChoseOneOfTwoInputs(info.strStateUnemploymentInsuranceAccountNumber, strAccountNumber)));
+				rec.Alpha(136, 6, info.strReportingQuarterAndYear);
+				rec.Alpha(142, 5, info.strUnitDivisionLocation_PlantCode);
+				arrRecords.Add(rec.ToString());
+			}
+			return arrRecords;
 		}
 
 		/// <summary>

@@ -15,15 +15,8 @@ namespace PayrollMate
 
 		public static string GetDefaultFileName(DataSet1 dsCompany, int nYear, int nQuarter)
 		{
-			string strAccount = "";
-			if (dsCompany.CompanyTaxInformation.Rows.Count > 0)
-			{
-				foreach (char c in dsCompany.CompanyTaxInformation.Rows[0][dsCompany.CompanyTaxInformation.StateUnemploymentAccountNumberColumn].ToString())
-				{
-					if (Char.IsLetterOrDigit(c))
-						strAccount += c;
-				}
-			}
+			string strAccount = 0 == dsCompany.CompanyTaxInformation.Rows.Count ? "" :
+				StateForms_IcesaFile.Digits(dsCompany.CompanyTaxInformation.Rows[0][dsCompany.CompanyTaxInformation.StateUnemploymentAccountNumberColumn].ToString());
 			string strFileName = "IL_UI_" + ("" == strAccount ? "" : strAccount + "_") + nYear.ToString() + "Q" + nQuarter.ToString() + ".txt";
 			return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), strFileName);
 		}
@@ -59,10 +52,7 @@ namespace PayrollMate
 				strMessage = "Please enter the path of the file to create.";
 				return false;
 			}
-			string strAccountNumber = StateForms_PlayMaker.GetStateUnemploymentInsuranceAccountNumber(inputs.m_dsCompany);
-			ArrayList arrEmployeeRecords = new ArrayList();
-			foreach (StateForms_Wizard.EmployeeInfo info in arrChecked)
-				arrEmployeeRecords.Add(StateForms_IcesaFile.EmployeeRecord(info, strStateCode, strAccountNumber));
+			ArrayList arrEmployeeRecords = StateForms_IcesaFile.EmployeeRecords(arrChecked, strStateCode, inputs.m_dsCompany);
 
 			StateForms_IcesaFile recTotal = StateForms_IcesaFile.TotalRecord(summaryInfo, dTotalWages, dTaxableWages, dUITaxRate, dTax);
 			recTotal.Number(112, 3, (long)StateForms_PlayMaker.MyConvertStringToDouble(companyInfo.m_strDocumentControlNumber));

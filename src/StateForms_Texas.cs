@@ -47,10 +47,7 @@ namespace PayrollMate
 				strMessage = "Please enter the path of the file to create.";
 				return false;
 			}
-			string strAccountNumber = StateForms_PlayMaker.GetStateUnemploymentInsuranceAccountNumber(inputs.m_dsCompany);
-			ArrayList arrEmployeeRecords = new ArrayList();
-			foreach (StateForms_Wizard.EmployeeInfo info in arrChecked)
-				arrEmployeeRecords.Add(StateForms_IcesaFile.EmployeeRecord(info, strStateCode, strAccountNumber));
+			ArrayList arrEmployeeRecords = StateForms_IcesaFile.EmployeeRecords(arrChecked, strStateCode, inputs.m_dsCompany);
 
 			StateForms_IcesaFile recEmployer = StateForms_IcesaFile.EmployerRecord(inputs, strStateCode, "T");
 			recEmployer.Alpha(209, 6, StateForms_IcesaFile.Digits(companyInfo.m_strTexas_NAICSCode));

@@ -21,14 +21,12 @@ namespace PayrollMate
 		internal const string strDateFormat = "MM/dd/yyyy";
 
 		/// <summary>
-		/// Printing choices of the 1099-MISC form (Ten99CenterForm_FormOptions_1099Misc). Offsets
-		/// are in inches; the maximum offsets are measured on the report before the dialog opens.
+		/// Printing choices common to the 1099-MISC and 1096 forms (Ten99CenterForm_FormOptions).
+		/// Offsets are in inches; the maximum offsets are measured on the report before the dialog opens.
 		/// </summary>
-		public class Form1099MiscPrintingOptions
+		public class FormPrintingOptions
 		{
 			public bool m_bPaperType_DataOnly = true;
-			public string m_strCopyTypeShortName = "CopyB";
-			public bool m_bTarget_CurrentRecip = false;
 			public double m_dMaxOffsetUp = 0.0;
 			public double m_dMaxOffsetDown = 0.0;
 			public double m_dMaxOffsetLeft = 0.0;
@@ -37,6 +35,15 @@ namespace PayrollMate
 			public double m_dVerticalOffset = 0.0;
 			public bool m_bHorizontalOffset_Left = true;
 			public double m_dHorizontalOffset = 0.0;
+		}
+
+		/// <summary>
+		/// Printing choices of the 1099-MISC form (Ten99CenterForm_FormOptions_1099Misc).
+		/// </summary>
+		public class Form1099MiscPrintingOptions : FormPrintingOptions
+		{
+			public string m_strCopyTypeShortName = "CopyB";
+			public bool m_bTarget_CurrentRecip = false;
 
 			public Form1099MiscPrintingOptions MyClone()
 			{
@@ -47,18 +54,9 @@ namespace PayrollMate
 		/// <summary>
 		/// Printing choices of the 1096 form (Ten99CenterForm_FormOptions_1096).
 		/// </summary>
-		public class Form1096PrintingOptions
+		public class Form1096PrintingOptions : FormPrintingOptions
 		{
-			public bool m_bPaperType_DataOnly = true;
 			public bool m_bLeaveFormTypeBlank = false;
-			public double m_dMaxOffsetUp = 0.0;
-			public double m_dMaxOffsetDown = 0.0;
-			public double m_dMaxOffsetLeft = 0.0;
-			public double m_dMaxOffsetRight = 0.0;
-			public bool m_bVerticalOffset_Up = true;
-			public double m_dVerticalOffset = 0.0;
-			public bool m_bHorizontalOffset_Left = true;
-			public double m_dHorizontalOffset = 0.0;
 
 			public Form1096PrintingOptions MyClone()
 			{

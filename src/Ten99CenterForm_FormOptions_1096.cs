@@ -8,22 +8,11 @@ namespace PayrollMate
 	/// Printing options of the 1096 form: paper type, whether the form type box stays blank and
 	/// the offsets (in inches) applied when printing data only on a preprinted form.
 	/// </summary>
-	public class Ten99CenterForm_FormOptions_1096 : System.Windows.Forms.Form
+	public class Ten99CenterForm_FormOptions_1096 : Ten99CenterForm_FormOptions
 	{
 		public Ten99CenterForm.Form1096PrintingOptions m_form1096PrintingOptions;
 
-		private System.Windows.Forms.RadioButton radioButton_PaperType_DataOnly;
-		private System.Windows.Forms.RadioButton radioButton_PaperType_FullForm;
 		private System.Windows.Forms.CheckBox checkBox_LeaveFormTypeBlank;
-		private System.Windows.Forms.RadioButton radioButton_VerticalOffset_Up;
-		private System.Windows.Forms.RadioButton radioButton_VerticalOffset_Down;
-		private System.Windows.Forms.NumericUpDown numericUpDown_VerticalOffset;
-		private System.Windows.Forms.RadioButton radioButton_HorizontalOffset_Left;
-		private System.Windows.Forms.RadioButton radioButton_HorizontalOffset_Right;
-		private System.Windows.Forms.NumericUpDown numericUpDown_HorizontalOffset;
-		private System.Windows.Forms.GroupBox groupBox_Offsets;
-		private System.Windows.Forms.Button button_Ok;
-		private System.Windows.Forms.Button button_Cancel;
 
 		public Ten99CenterForm_FormOptions_1096(Ten99CenterForm.Form1096PrintingOptions form1099MiscPrintingOptions)
 		{
@@ -31,43 +20,11 @@ namespace PayrollMate
 			m_form1096PrintingOptions = form1099MiscPrintingOptions.MyClone();
 		}
 
-		private GroupBox NewGroupBox(string strCaption, int nTop, int nHeight)
-		{
-			GroupBox group = new GroupBox();
-			group.Text = strCaption;
-			group.SetBounds(8, nTop, 360, nHeight);
-			this.Controls.Add(group);
-			return group;
-		}
-
-		private RadioButton NewRadioButton(Control parent, string strCaption, int nLeft, int nTop)
-		{
-			RadioButton radioButton = new RadioButton();
-			radioButton.Text = strCaption;
-			radioButton.SetBounds(nLeft, nTop, 170, 20);
-			parent.Controls.Add(radioButton);
-			return radioButton;
-		}
-
-		private NumericUpDown NewOffsetBox(Control parent, int nLeft, int nTop)
-		{
-			NumericUpDown numericUpDown = new NumericUpDown();
-			numericUpDown.DecimalPlaces = 2;
-			numericUpDown.Increment = 0.01M;
-			numericUpDown.Maximum = 10M;
-			numericUpDown.SetBounds(nLeft, nTop, 70, 20);
-			parent.Controls.Add(numericUpDown);
-			return numericUpDown;
-		}
-
 		private void InitializeComponent()
 		{
 			this.SuspendLayout();
 
-			GroupBox groupBox_PaperType = NewGroupBox("Paper", 8, 72);
-			this.radioButton_PaperType_DataOnly = NewRadioButton(groupBox_PaperType, "Data only (preprinted forms)", 8, 18);
-			this.radioButton_PaperType_DataOnly.Width = 340;
-			this.radioButton_PaperType_FullForm = NewRadioButton(groupBox_PaperType, "Full form on blank paper", 8, 42);
+			NewPaperTypeGroup(72, "Full form on blank paper");
 			this.radioButton_PaperType_DataOnly.CheckedChanged += new System.EventHandler(this.radioButton_PaperType_CheckedChanged);
 
 			this.checkBox_LeaveFormTypeBlank = new CheckBox();
@@ -75,62 +32,15 @@ namespace PayrollMate
 			this.checkBox_LeaveFormTypeBlank.SetBounds(16, 88, 340, 20);
 			this.Controls.Add(this.checkBox_LeaveFormTypeBlank);
 
-			this.groupBox_Offsets = NewGroupBox("Offsets (inches)", 116, 76);
-			Panel panel_Vertical = new Panel();
-			panel_Vertical.SetBounds(8, 16, 340, 24);
-			this.groupBox_Offsets.Controls.Add(panel_Vertical);
-			this.radioButton_VerticalOffset_Up = NewRadioButton(panel_Vertical, "Up", 0, 2);
-			this.radioButton_VerticalOffset_Up.Width = 60;
-			this.radioButton_VerticalOffset_Down = NewRadioButton(panel_Vertical, "Down", 64, 2);
-			this.radioButton_VerticalOffset_Down.Width = 70;
-			this.numericUpDown_VerticalOffset = NewOffsetBox(panel_Vertical, 150, 0);
-			Panel panel_Horizontal = new Panel();
-			panel_Horizontal.SetBounds(8, 44, 340, 24);
-			this.groupBox_Offsets.Controls.Add(panel_Horizontal);
-			this.radioButton_HorizontalOffset_Left = NewRadioButton(panel_Horizontal, "Left", 0, 2);
-			this.radioButton_HorizontalOffset_Left.Width = 60;
-			this.radioButton_HorizontalOffset_Right = NewRadioButton(panel_Horizontal, "Right", 64, 2);
-			this.radioButton_HorizontalOffset_Right.Width = 70;
-			this.numericUpDown_HorizontalOffset = NewOffsetBox(panel_Horizontal, 150, 0);
-
-			this.button_Ok = new Button();
-			this.button_Ok.DialogResult = DialogResult.OK;
-			this.button_Ok.Text = "OK";
-			this.button_Ok.SetBounds(8, 204, 96, 23);
-			this.button_Ok.Click += new System.EventHandler(this.button_Ok_Click);
-			this.button_Cancel = new Button();
-			this.button_Cancel.DialogResult = DialogResult.Cancel;
-			this.button_Cancel.Text = "Cancel";
-			this.button_Cancel.SetBounds(112, 204, 96, 23);
-			this.Controls.Add(this.button_Ok);
-			this.Controls.Add(this.button_Cancel);
-
-			this.AcceptButton = this.button_Ok;
-			this.CancelButton = this.button_Cancel;
-			this.ClientSize = new System.Drawing.Size(376, 236);
-			this.FormBorderStyle = FormBorderStyle.FixedDialog;
-			this.MaximizeBox = false;
-			this.MinimizeBox = false;
-			this.Name = "Ten99CenterForm_FormOptions_1096";
-			this.ShowInTaskbar = false;
-			this.StartPosition = FormStartPosition.CenterParent;
-			this.Text = "1096 Printing Options";
+			AddOffsetsAndButtons(116, "1096 Printing Options", new System.EventHandler(this.button_Ok_Click));
 			this.Load += new System.EventHandler(this.Ten99CenterForm_FormOptions_1096_Load);
 			this.ResumeLayout(false);
 		}
 
 		private void Ten99CenterForm_FormOptions_1096_Load(object sender, System.EventArgs e)
 		{
-			this.BackColor = Ten99CenterForm.clrBackColor;
-			radioButton_PaperType_DataOnly.Checked = m_form1096PrintingOptions.m_bPaperType_DataOnly;
-			radioButton_PaperType_FullForm.Checked = !m_form1096PrintingOptions.m_bPaperType_DataOnly;
+			LoadOptions(m_form1096PrintingOptions);
 			checkBox_LeaveFormTypeBlank.Checked = m_form1096PrintingOptions.m_bLeaveFormTypeBlank;
-			radioButton_VerticalOffset_Up.Checked = m_form1096PrintingOptions.m_bVerticalOffset_Up;
-			radioButton_VerticalOffset_Down.Checked = !m_form1096PrintingOptions.m_bVerticalOffset_Up;
-			numericUpDown_VerticalOffset.Value = Math.Min(numericUpDown_VerticalOffset.Maximum, (decimal)m_form1096PrintingOptions.m_dVerticalOffset);
-			radioButton_HorizontalOffset_Left.Checked = m_form1096PrintingOptions.m_bHorizontalOffset_Left;
-			radioButton_HorizontalOffset_Right.Checked = !m_form1096PrintingOptions.m_bHorizontalOffset_Left;
-			numericUpDown_HorizontalOffset.Value = Math.Min(numericUpDown_HorizontalOffset.Maximum, (decimal)m_form1096PrintingOptions.m_dHorizontalOffset);
 			radioButton_PaperType_CheckedChanged(null, null);
 		}
 
@@ -141,12 +51,8 @@ namespace PayrollMate
 
 		private void button_Ok_Click(object sender, System.EventArgs e)
 		{
-			m_form1096PrintingOptions.m_bPaperType_DataOnly = radioButton_PaperType_DataOnly.Checked;
+			SaveOptions(m_form1096PrintingOptions);
 			m_form1096PrintingOptions.m_bLeaveFormTypeBlank = checkBox_LeaveFormTypeBlank.Checked;
-			m_form1096PrintingOptions.m_bVerticalOffset_Up = radioButton_VerticalOffset_Up.Checked;
-			m_form1096PrintingOptions.m_dVerticalOffset = (double)numericUpDown_VerticalOffset.Value;
-			m_form1096PrintingOptions.m_bHorizontalOffset_Left = radioButton_HorizontalOffset_Left.Checked;
-			m_form1096PrintingOptions.m_dHorizontalOffset = (double)numericUpDown_HorizontalOffset.Value;
 		}
 	}
 }
