@@ -288,6 +288,12 @@ namespace PayrollMate
 
 		private void RunWizard(bool bIsNewEmployee, int nRowIndex)
 		{
+			// On a new machine no company is open until File > New Company makes one.
+			if (0 == m_frmMain.frmCompanySetup.CompanyDataset.CompanyGeneralInformation.Rows.Count)
+			{
+				MessageBox.Show("Please create a company first (File > New Company).", MainForm.strDefaultMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				return;
+			}
 			EmployeeNewModifyWizard wizard = new EmployeeNewModifyWizard(bIsNewEmployee,
 				m_frmMain.frmCompanySetup.CompanyDataset, dataSet21, m_frmMain.frmCompanySetup.CommonDataSet, nRowIndex);
 			if (DialogResult.OK == wizard.ShowDialog())
