@@ -68,6 +68,9 @@ namespace PayrollMate
 			using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
 			{
 				System.Drawing.Drawing2D.GraphicsState state = e.Graphics.Save();
+				// The page bounds are in hundredths of an inch, whatever unit the caller draws in.
+				e.Graphics.ResetTransform();
+				e.Graphics.PageUnit = GraphicsUnit.Display;
 				e.Graphics.TranslateTransform(rcPage.Left + rcPage.Width / 2f, rcPage.Top + rcPage.Height / 2f);
 				e.Graphics.RotateTransform(-45f);
 				e.Graphics.DrawString(strWord, font, brush, 0f, 0f, format);

@@ -481,6 +481,8 @@ namespace PayrollMate
 			// end.
 			System.Drawing.GraphicsUnit prevUnit = e.Graphics.PageUnit;
 			e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+			// Mono's libgdiplus puts text at device points whatever the PageUnit: millimetres by a scale instead.
+			if (Type.GetType("Mono.Runtime") != null) { e.Graphics.PageUnit = GraphicsUnit.Point; e.Graphics.ResetTransform(); e.Graphics.ScaleTransform(72 / 25.4F, 72 / 25.4F); }
 
 
 			// Every page except the last holds two employees. The last page holds one when the
@@ -647,7 +649,7 @@ namespace PayrollMate
 			// are still drawn.
 			Brush myBrush = new SolidBrush(Color.Black);
 			StringFormat myStringFormat = new StringFormat();
-			Font myFont = new Font("Arial", 7, FontStyle.Bold, GraphicsUnit.Point);
+			Font myFont = new Font("Arial", 7 * 25.4F / 72, FontStyle.Bold, GraphicsUnit.World); // World: millimetres, as the page is drawn (Mono).
 
 			// Entries 0 and 2 to 4 are read below; the list is cleared at the end so the next page
 			// can insert them again.
@@ -690,7 +692,7 @@ namespace PayrollMate
 				
 				if("Copy C-Employee Records" == m_w2PrintOptions.strBlankCopyType)
 				{
-					Font myFont2 = new Font("Arial", 6, FontStyle.Regular, GraphicsUnit.Point);
+					Font myFont2 = new Font("Arial", 6 * 25.4F / 72, FontStyle.Regular, GraphicsUnit.World);
 
 					myPoint = (PointF)W2BlankFormCopyTypeIndices[2];
 					myPoint.Y += iLoop * fYExtraOffset + fYOffset;

@@ -41,12 +41,12 @@ namespace PayrollMate
 			// Preformatted paper uses 12 point. Laser substitute and blank paper use 10 point so
 			// text fits the smaller boxes.
 			if (strTypeOfPaperPreformatted == m_w2PrintOptions.strTypeOfPaper)
-				printingFont = new Font("Courier New", (float)12);
+				printingFont = new Font("Courier New", 12 * 25.4F / 72, GraphicsUnit.World); // World: millimetres, as the page is drawn (Mono).
 			else if (strTypeOfPaperCompleteLaserSubstitute == m_w2PrintOptions.strTypeOfPaper)
-				printingFont = new Font("Courier New", (float)10); // Appropriate size after experi-
+				printingFont = new Font("Courier New", 10 * 25.4F / 72, GraphicsUnit.World); // Appropriate size after experi-
 			// ent.
 			else
-				printingFont = new Font("Courier New", (float)10); // Appropriate size after experi-
+				printingFont = new Font("Courier New", 10 * 25.4F / 72, GraphicsUnit.World); // Appropriate size after experi-
 			// ent.
 
 

@@ -1999,6 +1999,8 @@ public class Forms_W3_Form : System.Windows.Forms.Form
         // Work in millimeters while printing the page
         GraphicsUnit gu = e.Graphics.PageUnit;
         e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+        // Mono's libgdiplus puts text at device points whatever the PageUnit: millimetres by a scale instead.
+        if (Type.GetType("Mono.Runtime") != null) { e.Graphics.PageUnit = GraphicsUnit.Point; e.Graphics.ResetTransform(); e.Graphics.ScaleTransform(72 / 25.4F, 72 / 25.4F); }
 
         if(strTypeOfPaperCompleteLaserSubstitute == m_w3PrintOptions.strTypeOfPaper) {
             ReadPrinterProperties(e);
@@ -2027,10 +2029,10 @@ public class Forms_W3_Form : System.Windows.Forms.Form
         string strOutput = "Sample Text";
 	    Font pf = null;
         if(strTypeOfPaperPreformatted == m_w3PrintOptions.strTypeOfPaper) {
-		    pf = new Font("Courier New", 12);
+		    pf = new Font("Courier New", 12 * 25.4F / 72, GraphicsUnit.World);
         }
         else {
-		    pf = new Font("Courier New", 10);
+		    pf = new Font("Courier New", 10 * 25.4F / 72, GraphicsUnit.World);
         }
 	    SolidBrush sb = new SolidBrush(System.Drawing.Color.Black);
 	    StringFormat drawFormat = new StringFormat();
@@ -2241,10 +2243,10 @@ public class Forms_W3_Form : System.Windows.Forms.Form
         // Pre-printed forms use Courier New 12 and laser paper uses Courier New 10, so the same
         // character limits fill each layout.
         if(strTypeOfPaperPreformatted == m_w3PrintOptions.strTypeOfPaper) {
-		    pf = new Font("Courier New", 12);
+		    pf = new Font("Courier New", 12 * 25.4F / 72, GraphicsUnit.World);
         }
         else {
-		    pf = new Font("Courier New", 10);
+		    pf = new Font("Courier New", 10 * 25.4F / 72, GraphicsUnit.World);
         }
 	    SolidBrush sb = new SolidBrush(System.Drawing.Color.Black);
 	    StringFormat drawFormat = new StringFormat();
@@ -2260,10 +2262,10 @@ public class Forms_W3_Form : System.Windows.Forms.Form
         Pen penOfBlack = new Pen(brushOfBlack, 0.5f);
         Font pf2 = null;
         if(strTypeOfPaperCompleteLaserSubstitute == m_w3PrintOptions.strTypeOfPaper) {
-            pf2 = new Font("Arial", 10);
+            pf2 = new Font("Arial", 10 * 25.4F / 72, GraphicsUnit.World);
         }
         else {
-            pf2 = new Font("Arial", 10);
+            pf2 = new Font("Arial", 10 * 25.4F / 72, GraphicsUnit.World);
         }
 
 		strOutput = "X";
