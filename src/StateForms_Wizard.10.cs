@@ -74,9 +74,19 @@ namespace PayrollMate
 					// Prints only on OK, using the printer settings chosen in the dialog since it
 					// shares the same Document.
 					if(dialog.ShowDialog() == DialogResult.OK)
+					{
+						System.Drawing.Printing.PrintController preview = Document.PrintController;
+						StandardPrintOnMono();
 						Document.Print();
+						Document.PrintController = preview;
+					}
 				}
 			}
+
+			// Mono's preview and print dialog leave their controllers on the document: the next print would make preview pages only, the next preview would print to paper.
+			private void StandardPrintOnMono() { if (Type.GetType("Mono.Runtime") != null) Document.PrintController = new System.Drawing.Printing.StandardPrintController(); }
+			protected override void OnLoad(EventArgs e) { StandardPrintOnMono(); base.OnLoad(e); }
+			protected override void OnClosed(EventArgs e) { base.OnClosed(e); StandardPrintOnMono(); }
 		}//End MyPrintPreviewDialog Class
 
 		public class TransmitterSpecificInfo

@@ -592,6 +592,8 @@ namespace PayrollMate
 		/// </summary>
 		private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
+			// Mono puts printer-page text at points whatever the PageUnit (its preview is right): hundredths of an inch by a scale instead.
+			if ( Type.GetType("Mono.Runtime") != null && !printDocument1.PrintController.IsPreview ) { e.Graphics.PageUnit = System.Drawing.GraphicsUnit.Point; e.Graphics.ResetTransform(); e.Graphics.ScaleTransform(0.72F, 0.72F); }
 			if ( 1 == this.m_nCurrentPageInSummaryReport )
 			{
 				PrintFirstPage( e );
