@@ -75,6 +75,8 @@ namespace PmHelper
 
 			if (IsBlank(strFilePath))
 				m_arrErrors.Add("The Direct Deposit file path is empty.");
+			else if (Path.GetDirectoryName(strFilePath) != "" && !Directory.Exists(Path.GetDirectoryName(strFilePath)))
+				m_arrErrors.Add("The folder of the Direct Deposit file does not exist: " + Path.GetDirectoryName(strFilePath));
 			if (!IsValidRoutingNumber(fileHeaderInputs.m_strImmediateDestination))
 				m_arrErrors.Add("The Immediate Destination (the bank's routing number) is not a valid 9-digit routing number.");
 			if (IsBlank(fileHeaderInputs.m_strImmediateOrigin) || Digits(fileHeaderInputs.m_strImmediateOrigin).Length < 9)

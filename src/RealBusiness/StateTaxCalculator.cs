@@ -7,7 +7,8 @@ namespace RealBusiness.Tax_Calculator
 		/// <summary>
 		/// Taxes the part of this income that still lies under the wage base, given the earnings
 		/// already taxed this year. A wage base of 0 or less means no limit. The rate is a
-		/// fraction (0.012 for 1.2%); the result is rounded to cents.
+		/// fraction (0.012 for 1.2%); the result is rounded to cents, a half cent up (in decimal, since
+		/// the binary product of 950 and 0.0145 lies just under 13.775).
 		/// </summary>
 		public double CalculateStateUnemploymentTax(double dIncome, double dEarningsToDate, double dTaxRate, double dWageBase)
 		{
@@ -16,7 +17,7 @@ namespace RealBusiness.Tax_Calculator
 			{
 				dTaxable = Math.Max(0, Math.Min(dIncome, dWageBase - dEarningsToDate));
 			}
-			return Math.Round(dTaxable * dTaxRate, 2);
+			return (double)Math.Round((decimal)dTaxable * (decimal)dTaxRate, 2, MidpointRounding.AwayFromZero);
 		}
 	}
 }

@@ -1,8 +1,7 @@
 // Stand-in for AMS.TextBox's NumericTextBox (validating text box library): a TextBox that takes, from
 // the keyboard, only a number with at most MaxWholeDigits whole digits and MaxDecimalPlaces decimals,
-// a leading minus sign when AllowNegative, and a value within RangeMin..RangeMax. Prefix, when set, may
-// start the text. DigitsInGroup and Flags are kept but have no effect here.
-using System.Globalization;
+// and a leading minus sign when AllowNegative. Prefix, when set, may start the text. RangeMin, RangeMax,
+// DigitsInGroup and Flags are kept but have no effect here.
 using System.Windows.Forms;
 
 namespace AMS.TextBox
@@ -46,13 +45,7 @@ namespace AMS.TextBox
 				foreach (char c in part)
 					if (c < '0' || c > '9')
 						return false;
-			if (parts[0].Length > MaxWholeDigits || (parts.Length == 2 && parts[1].Length > MaxDecimalPlaces))
-				return false;
-			double dValue;
-			double.TryParse(strText, NumberStyles.Float, CultureInfo.InvariantCulture, out dValue);
-			if (bNegative)
-				dValue = -dValue;
-			return dValue <= System.Math.Max(RangeMax, 0) && dValue >= System.Math.Min(RangeMin, 0);
+			return parts[0].Length <= MaxWholeDigits && (parts.Length == 1 || parts[1].Length <= MaxDecimalPlaces);
 		}
 	}
 }

@@ -121,7 +121,7 @@ namespace PayrollMate.Tests
 
         // Runs the action while answering the message boxes it opens, in order, by button text;
         // returns their texts.
-        static List<string> Answering(string[] arrButtons, Action action)
+        internal static List<string> Answering(string[] arrButtons, Action action)
         {
             Queue<string> answers = new Queue<string>(arrButtons);
             List<string> texts = new List<string>();
@@ -178,6 +178,20 @@ namespace PayrollMate.Tests
             Assert.Equal(strFederal, Tax(dlg, "1"));
             Assert.Equal(strSocialSecurity, Tax(dlg, "2"));
             Assert.Equal("4029" == str4029 ? "0.00" : (Convert.ToDouble(strSalary) * 0.0145).ToString("F2"), Tax(dlg, "4"));
+        }
+
+        // 950 x 1.45% = 13.775, which the binary product puts just under the half cent.
+        [Fact]
+        public void MedicareOnAHalfCentRoundsUp()
+        {
+            CreateCompany();
+            AddEmployee(1, "Weekly", "Single", "1", "", "", 3, "950");
+            OpenScreens();
+            ChecksForm_NewModifyDialog dlg = Dialog(true, "-1", new DateTime(2012, 1, 6), 1);
+
+            Assert.Equal("13.78", Tax(dlg, "4"));
+            Ok(dlg);
+            Assert.Equal("13.78", Scalar("SELECT TaxAmount FROM CheckTaxDetails WHERE TaxId = 4"));
         }
 
         [Fact]

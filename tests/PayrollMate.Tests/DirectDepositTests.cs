@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Reflection;
@@ -142,6 +143,35 @@ namespace PayrollMate.Tests
                 Assert.True(record.bIsSavingAccount);
             }
             Assert.Equal(strExpectedCheckIds, strCheckIds);
+        }
+
+        // A file path whose folder does not exist is one of DirectDep's errors: it is shown before
+        // any check is marked as used.
+        [Fact]
+        public void FilePathInAMissingFolderIsShownAndMarksNoCheck()
+        {
+            DataSet1 dsCompany = new DataSet1();
+            dsCompany.CompanyGeneralInformation.Rows.Add(Row(dsCompany.CompanyGeneralInformation, "ID", 1, "CompanyName", "Acme Inc"));
+            dsCompany.CompanyTaxInformation.Rows.Add(Row(dsCompany.CompanyTaxInformation, "ID", 1, "FederalEmployerIdNumber", "12-3456789"));
+            dsCompany.MyMaster.Rows.Add(Row(dsCompany.MyMaster, "ID", 1, "ExtraText1", "011000015"));
+            dsCompany.CompanyDirectDepositInformation.Rows.Add(Row(dsCompany.CompanyDirectDepositInformation, "ID", 1, "DestinationRoutingNumber", "011000015",
+                "CompanyIdAssignedByBank", "1123456789", "DestinationName", "First Bank", "OriginName", "Acme Inc", "FileCreationDate", "12/15/2012",
+                "FileIdModifier", "A", "ExtraText2", "PAYROLL", "ExtraText4", "999888", "OriginRoutingNumber", "011000015"));
+            DataSet3 dsChecks = new DataSet3();
+            dsChecks.Checks.Rows.Add(Row(dsChecks.Checks, "CheckId", 10, "EmployeeId", 1, "PayDate", "12/14/2012", "NetPay", "800.00", "WasUsedInDirectDeposit", false));
+            string strFolder = Path.Combine(Path.GetTempPath(), "pm-dd-missing-" + Guid.NewGuid().ToString("N"));
+
+            using (MainForm main = new MainForm())
+            {
+                DirectDepositClient client = new DirectDepositClient(main, dsCompany, new DataSet2(), dsChecks);
+                typeof(DirectDepositClient).GetField("m_strFilePath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(client, Path.Combine(strFolder, "payroll.ach"));
+                ArrayList arrRecords = new ArrayList { new DirectDepositClient.MyTableRecord { strPayDate = "12/14/2012", dNetPay = 800, strRoutingNumber = "021000021",
+                    strAccountNumber = "12345678", strEmployeeFirstName = "Ann", strEmployeeLastName = "Lee", nRowIndex = 0 } };
+                List<string> texts = CheckDialogTests.Answering(new[] { "OK" }, () => client.ProceedInFileGeneration(ref arrRecords, null));
+
+                Assert.Contains("does not exist: " + strFolder, Assert.Single(texts));
+            }
+            Assert.False((bool)dsChecks.Checks.Rows[0]["WasUsedInDirectDeposit"]);
         }
 
         static DataRow Row(DataTable table, params object[] arrNamesAndValues)
