@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace PayrollMate
 {
 	/// <summary>
-	/// The company's name, address and tax ids. New form (): Finish makes the company file
+	/// The company's name, address, tax ids and state unemployment and disability rates. New form (): Finish makes the company file
 	/// "&lt;name&gt;.PMD" in the companies folder from the company schema with these values; the new file
 	/// is then in MainForm.strNewDataBasePath and MainForm.strCnnStringFull. Modify form (DataSet1):
 	/// opens on the first rows of CompanyGeneralInformation and CompanyTaxInformation and Finish writes
@@ -35,7 +35,15 @@ namespace PayrollMate
 			{ strTax, "FederalEmployerIdNumber", "Federal employer id:" },
 			{ strTax, "FederalCompanyType", "Federal filing:" },
 			{ strTax, "StateIdNumber", "State id number:" },
-			{ strTax, "StateUnemploymentAccountNumber", "State unemployment acct.:" } };
+			{ strTax, "StateUnemploymentAccountNumber", "State unemployment acct.:" },
+			{ strTax, "StateUnemploymentRateQuart1", "SUI rate, quarter 1 (%):" },
+			{ strTax, "StateUnemploymentRateQuart2", "SUI rate, quarter 2 (%):" },
+			{ strTax, "StateUnemploymentRateQuart3", "SUI rate, quarter 3 (%):" },
+			{ strTax, "StateUnemploymentRateQuart4", "SUI rate, quarter 4 (%):" },
+			{ strTax, "SDIEmployeeRate1", "SDI employee rate (%):" },
+			{ strTax, "SDIEmployeeWageBase1", "SDI employee wage base:" },
+			{ strTax, "SDICompanyRate1", "SDI company rate (%):" },
+			{ strTax, "SDICompanyWageBase1", "SDI company wage base:" } };
 
 		private readonly DataSet1 m_dsCompany;
 		internal Control[] arrControls;

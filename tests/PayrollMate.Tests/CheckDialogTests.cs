@@ -180,6 +180,30 @@ namespace PayrollMate.Tests
             Assert.Equal("4029" == str4029 ? "0.00" : (Convert.ToDouble(strSalary) * 0.0145).ToString("F2"), Tax(dlg, "4"));
         }
 
+        // Rates saved by Company Setup's company dialog: SUI 3.95% of 880 = 34.76; SDI 1% of the
+        // 500 under its wage base = 5.00.
+        [Fact]
+        public void UnemploymentAndDisabilityRatesOfTheCompanyDialogTaxTheCheck()
+        {
+            CreateCompany("INSERT INTO Employee_TaxCategoryPairs VALUES (1, 10, '')");
+            AddEmployee(1, "Weekly", "Single", "1", "", "", 3, "880");
+            OpenScreens();
+            CompanySetupForm frmCompanySetup = ((MainForm)frmChecks.MdiParent).frmCompanySetup;
+            frmCompanySetup.Show();
+            CompanySetupTests.RunDialog<CompanyNewModifyWizard>(frmCompanySetup, "button_ModifyCompany", wizard =>
+            {
+                wizard.Controls.Find("control_CompanyName", true)[0].Text = "Acme";
+                wizard.Controls.Find("control_StateUnemploymentRateQuart1", true)[0].Text = "3.95";
+                wizard.Controls.Find("control_SDIEmployeeRate1", true)[0].Text = "1";
+                wizard.Controls.Find("control_SDIEmployeeWageBase1", true)[0].Text = "500";
+                wizard.button_Finish.PerformClick();
+            });
+            OpenScreens();
+            ChecksForm_NewModifyDialog dlg = Dialog(true, "-1", new DateTime(2012, 1, 6), 1);
+
+            Assert.Equal(new[] { "34.76", "5.00" }, new[] { "8", "10" }.Select(id => Tax(dlg, id)));
+        }
+
         // 950 x 1.45% = 13.775, which the binary product puts just under the half cent.
         [Fact]
         public void MedicareOnAHalfCentRoundsUp()

@@ -21,7 +21,7 @@ namespace PayrollMate.Tests
 
         // Clicks the pane's button; when its dialog is up, fills it in and presses its OK.
         // Returns whether the dialog was still open a tick later (then it is cancelled).
-        static bool RunDialog<T>(CompanySetupForm form, string strButton, Action<T> fillAndOk) where T : Form
+        internal static bool RunDialog<T>(CompanySetupForm form, string strButton, Action<T> fillAndOk) where T : Form
         {
             T dlg = null;
             bool bStayedOpen = false;
