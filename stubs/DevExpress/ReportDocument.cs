@@ -138,6 +138,10 @@ namespace DevExpress.XtraReports.UI
 				dlg.Document = CreatePrintDocument();
 				dlg.Text = strTitle;
 				dlg.WindowState = FormWindowState.Maximized;
+				// Mono's print button (its toolbar's first) only writes to the console: here it shows the print dialog, then prints.
+				ToolBar bar = dlg.Controls[0] as ToolBar;
+				if (bar != null)
+					bar.ButtonClick += (s, e) => { if (e.Button == bar.Buttons[0]) PrintFromPreview(dlg.Document); };
 				return dlg;
 			}
 			Form form = new Form();
@@ -159,6 +163,22 @@ namespace DevExpress.XtraReports.UI
 			}
 			form.Controls.Add(panel);
 			return form;
+		}
+
+		/// <summary>Prints after the print dialog; the preview's controller is left on the document, so the standard one prints and then it is put back.</summary>
+		static void PrintFromPreview(PrintDocument doc)
+		{
+			using (PrintDialog dlg = new PrintDialog())
+			{
+				dlg.Document = doc;
+				dlg.AllowSomePages = true;
+				if (dlg.ShowDialog() != DialogResult.OK)
+					return;
+				PrintController preview = doc.PrintController;
+				doc.PrintController = new StandardPrintController();
+				doc.Print();
+				doc.PrintController = preview;
+			}
 		}
 
 		public PrintDocument CreatePrintDocument()
@@ -188,7 +208,8 @@ namespace DevExpress.XtraReports.UI
 			protected override void OnBeginPrint(PrintEventArgs e)
 			{
 				base.OnBeginPrint(e);
-				bPreview = e.PrintAction == PrintAction.PrintToPreview;
+				// Mono's PrintAction is PrintToFile for its preview too.
+				bPreview = PrintController.IsPreview;
 				nIndex = 0;
 				nLast = owner.PageCount - 1;
 				if (!bPreview && PrinterSettings.PrintRange == PrintRange.SomePages)
@@ -205,6 +226,8 @@ namespace DevExpress.XtraReports.UI
 				Graphics g = e.Graphics;
 				GraphicsState state = g.Save();
 				g.PageUnit = GraphicsUnit.Display;
+				// Mono puts printer-page text at points whatever the PageUnit (its preview is right): hundredths of an inch by a scale instead, so the page prints as previewed.
+				if (!bPreview && Type.GetType("Mono.Runtime") != null) { g.PageUnit = GraphicsUnit.Point; g.ScaleTransform(0.72f, 0.72f); }
 				// A printer's Graphics starts at the corner of its printable area; the report's places are from the paper's corner.
 				if (!bPreview)
 					g.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
