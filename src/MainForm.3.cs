@@ -434,6 +434,11 @@ namespace PayrollMate
             }
         }
 
+        private void menuItem_MainFormEdit_Preferences_Password_Activate(object sender, System.EventArgs e)
+        {
+            new PasswordDialog(this, dataSet_Master1).ShowDialog();
+        }
+
         /// <summary>
         /// Copies only ".PMD" files from the top level of the source folder, and never replaces a
         /// file that already exists at the destination. It returns the number of files copied; it

@@ -254,6 +254,7 @@ namespace PayrollMate
 			// menuItem_MainFormEdit_Preferences_Password
 			// 
 			this.menuItem_MainFormEdit_Preferences_Password.Text = "&Password...";
+			this.menuItem_MainFormEdit_Preferences_Password.Activate += new System.EventHandler(this.menuItem_MainFormEdit_Preferences_Password_Activate);
 			// 
 			// menuItem_MainFormEdit_EnableOptionalFeatures
 			// 

@@ -23,6 +23,12 @@ namespace PayrollMate.Tests
         // Returns whether the dialog was still open a tick later (then it is cancelled).
         internal static bool RunDialog<T>(CompanySetupForm form, string strButton, Action<T> fillAndOk) where T : Form
         {
+            return RunDialog(() => Click(form, strButton), fillAndOk);
+        }
+
+        // The same for a dialog that the action opens.
+        internal static bool RunDialog<T>(Action open, Action<T> fillAndOk) where T : Form
+        {
             T dlg = null;
             bool bStayedOpen = false;
             Exception error = null;
@@ -50,7 +56,7 @@ namespace PayrollMate.Tests
                 }
             };
             timer.Start();
-            Click(form, strButton);
+            open();
             timer.Dispose();
             if (error != null)
                 throw error;

@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -146,6 +148,30 @@ namespace PayrollMate.Tests
             MainForm frmMain = Start();
             Assert.False(frmMain.MyAnnouncementCenter.IsMessageVisible(7, frmMain));
             Assert.True(frmMain.MyAnnouncementCenter.IsMessageVisible(10, frmMain));
+        }
+
+        [Fact]
+        public void PasswordSetFromThePreferencesMenuIsAskedForAndAMismatchedConfirmationKeepsIt()
+        {
+            MainForm frmMain = Start();
+            // The start-up dialogs wait on this timer, and the dialogs below pump messages long enough to meet it.
+            ((Timer)typeof(MainForm).GetField("timer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmMain)).Stop();
+            Action openFromMenu = () => typeof(MainForm).GetMethod("menuItem_MainFormEdit_Preferences_Password_Activate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frmMain, new object[] { null, EventArgs.Empty });
+            Action<Form, string[]> typeAndOk = (dlg, arrTexts) =>
+            {
+                TextBox[] arrBoxes = dlg.Controls.OfType<TextBox>().ToArray();
+                for (int i = 0; i < arrTexts.Length; i++)
+                    arrBoxes[i].Text = arrTexts[i];
+                ((Button)dlg.AcceptButton).PerformClick();
+            };
+
+            Assert.False(CompanySetupTests.RunDialog<PasswordDialog>(openFromMenu, dlg => typeAndOk(dlg, new[] { "", "secret", "secret" })));
+            Assert.Equal("secret", Execute(MasterPath, "SELECT ExtraText3 FROM General"));
+            Assert.True(CompanySetupTests.RunDialog<UserPassword>(() => new UserPassword(frmMain, frmMain.MasterDataset).IsOk(), dlg => { }));
+
+            Assert.Equal(new[] { "The new password and its confirmation do not match." }, CheckDialogTests.Answering(new[] { "OK" },
+                () => Assert.True(CompanySetupTests.RunDialog<PasswordDialog>(openFromMenu, dlg => typeAndOk(dlg, new[] { "secret", "new", "nwe" })))));
+            Assert.Equal("secret", Execute(MasterPath, "SELECT ExtraText3 FROM General"));
         }
 
         [Fact]
