@@ -2,19 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static PayrollMate.Tests.Members;
 
 namespace PayrollMate.Tests
 {
     public class Form940Tests
     {
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-
-        static object Get(object o, string name) { return o.GetType().GetField(name, Any).GetValue(o); }
         static string Text(object o, string name) { return ((Control)Get(o, name)).Text; }
-        static object Call(object o, string name, params object[] args) { return o.GetType().GetMethod(name, Any).Invoke(o, args); }
 
         // Three employees' checks in the company file: #1 2,500 a quarter (over 7,000); #2 3,000 in
         // Q2 and Q3 less a 500 deduction exempt from unemployment tax each time; #3 1,200 in Q4 with

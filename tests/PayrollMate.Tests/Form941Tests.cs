@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using Xunit;
+using static PayrollMate.Tests.Members;
 
 namespace PayrollMate.Tests
 {
@@ -12,14 +13,9 @@ namespace PayrollMate.Tests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static object Call(object o, string strName, params object[] arrArgs)
-        {
-            return o.GetType().GetMethod(strName, Private).Invoke(o, arrArgs);
-        }
-
         static Control Box(Form frm, string strName)
         {
-            return (Control)frm.GetType().GetField(strName, Private).GetValue(frm);
+            return (Control)Get(frm, strName);
         }
 
         static DataRow Row(DataTable table, params object[] arrNamesAndValues)

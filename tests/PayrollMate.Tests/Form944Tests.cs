@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using PdfSharp.Pdf.AcroForms;
 using Xunit;
+using static PayrollMate.Tests.Members;
 
 namespace PayrollMate.Tests
 {
@@ -12,14 +13,9 @@ namespace PayrollMate.Tests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static object Call(object o, string strName, params object[] arrArgs)
-        {
-            return o.GetType().GetMethod(strName, Private).Invoke(o, arrArgs);
-        }
-
         static TextBox Box(Forms_944_Form frm, string strName)
         {
-            return (TextBox)typeof(Forms_944_Form).GetField(strName, Private).GetValue(frm);
+            return (TextBox)Get(frm, strName);
         }
 
         static DataRow Row(DataTable table, params object[] arrNamesAndValues)

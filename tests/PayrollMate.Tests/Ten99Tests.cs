@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static PayrollMate.Tests.Members;
 
 namespace PayrollMate.Tests
 {
@@ -13,8 +14,7 @@ namespace PayrollMate.Tests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
-        static object Call(object o, string name, params object[] args) { return o.GetType().GetMethod(name, Any).Invoke(o, args); }
-        static T Field<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
+        static T Field<T>(object o, string name) { return (T)Get(o, name); }
 
         static void AddVendor(DataSet_Vendors ds, int id, string name, string taxId)
         {

@@ -3,19 +3,14 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static PayrollMate.Tests.Members;
 
 namespace PayrollMate.Tests
 {
     public class W2W3Tests
     {
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-
-        static object Get(object o, string name) { return o.GetType().GetField(name, Any).GetValue(o); }
-        static object Call(object o, string name, params object[] args) { return o.GetType().GetMethod(name, Any).Invoke(o, args); }
-
         class HostForm : MainForm { protected override void OnLoad(EventArgs e) { } }
 
         static DataRow Row(DataTable t, params object[] pairs)
