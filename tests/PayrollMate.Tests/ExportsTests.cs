@@ -4,16 +4,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static PayrollMate.Tests.Members;
 
 namespace PayrollMate.Tests
 {
     public class ExportsTests
     {
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-
         static DataSet1 dsCompany;
         static DataSetMainForm1 dsCommon;
         static DataSet2 dsEmployees;
@@ -167,38 +165,17 @@ namespace PayrollMate.Tests
             options.arrSelectedEmployees = new ArrayList();
             options.strQuickenCategoryName = "unchanged";
             Reports_ExportPayrollToQIF_Report_Options dlg = new Reports_ExportPayrollToQIF_Report_Options(dsCompany, dsEmployees, dsChecks, options);
-            typeof(Reports_ExportPayrollToQIF_Report_Options).GetMethod("Forms_941_FormAdjustments_Modify_Load", Any).Invoke(dlg, new object[] { null, EventArgs.Empty });
+            Call(dlg, "Forms_941_FormAdjustments_Modify_Load", null, EventArgs.Empty);
             Assert.Equal(2, dlg.checkedListBox_SelectedEmployees.Items.Count);
             dlg.checkedListBox_SelectedEmployees.SetItemChecked(0, true);
-            ((TextBox)typeof(Reports_ExportPayrollToQIF_Report_Options).GetField("textBox_Category", Any).GetValue(dlg)).Text = strCategory;
+            ((TextBox)Get(dlg, "textBox_Category")).Text = strCategory;
 
-            List<string> texts = Answering(arrAnswers, () => typeof(Reports_ExportPayrollToQIF_Report_Options).GetMethod("button_Ok_Click", Any).Invoke(dlg, new object[] { null, EventArgs.Empty }));
+            List<string> texts = CheckDialogTests.Answering(arrAnswers, () => Call(dlg, "button_Ok_Click", null, EventArgs.Empty));
 
             Assert.Equal(arrAnswers.Select(a => "Quicken Category is empty, are you sure you want to continue?"), texts);
             Assert.Equal(bCloses ? DialogResult.OK : DialogResult.None, dlg.DialogResult);
             Assert.Equal(strResult, options.strQuickenCategoryName);
             Assert.Equal(bCloses ? 1 : 0, options.arrSelectedEmployees.Count);
-        }
-
-        static List<string> Answering(string[] arrButtons, Action action)
-        {
-            Queue<string> answers = new Queue<string>(arrButtons);
-            List<string> texts = new List<string>();
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && f.GetType().Name.Contains("MessageBox"));
-                if (null == box || 0 == answers.Count)
-                    return;
-                texts.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
-                string strAnswer = answers.Dequeue();
-                box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == strAnswer).PerformClick();
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-            Assert.Empty(answers);
-            return texts;
         }
     }
 }
