@@ -405,9 +405,10 @@ namespace PayrollMate
                 
                 bNoChecks = false;
                 
-                // Strict '>' keeps the first row met among equal latest dates. nLatestCheckId
-                // therefore depends on row order, not on the highest id for that date.
-                if (dtPayDate > dateOldestCheck)
+                // Among equal latest dates the highest check id is kept, so nLatestCheckId
+                // does not depend on row order.
+                if (dtPayDate > dateOldestCheck ||
+                    (dtPayDate == dateOldestCheck && System.Convert.ToInt32(row[colCheckId].ToString()) > nLatestCheckId))
                 {
                     dateOldestCheck = dtPayDate;
                     // Convert.ToInt32 throws on a non-numeric check id. nLatestCheckId stays -1

@@ -204,6 +204,21 @@ namespace PayrollMate.Tests
         }
 
         [Fact]
+        public void EditingTheEarlierOfTwoSameDayChecks_WarnsItIsOutOfSequence()
+        {
+            ChecksHost.CreateCompany();
+            ChecksHost.SaveChecks(new object[] { 1, 1, "01/06/2012", "300.00" }, new object[] { 2, 1, "01/06/2012", "200.00" });
+            ChecksForm frm = ChecksHost.Open();
+            IssueList list = ChecksHost.List(frm);
+            list.SelectRow(list.Controls.OfType<SectionControl>().Single().DataSource.Single(r => r["CheckId"].ToString() == "1"), true);
+
+            List<string> texts = CheckDialogTests.Answering(new[] { "No" }, frm.OnEditCheck);
+            frm.MdiParent.Dispose();
+
+            Assert.Contains(ChecksForm.strOutOfSequenceCheckMessageTextOneChunk, texts.Single());
+        }
+
+        [Fact]
         public void BatchDeleteRemovesExactlyTheEmployeesChecksInTheRange()
         {
             ChecksHost.CreateCompany();
