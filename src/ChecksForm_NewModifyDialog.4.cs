@@ -386,9 +386,9 @@ namespace PayrollMate
         }
 
         /// <summary>
-        /// Returns full-year periods minus the employee's other checks paid from a fixed start date
-        /// through the check date, both ends inclusive. Example: weekly gives 52. With 10 earlier
-        /// checks, the result is 52 - 10 = 42.
+        /// Returns full-year periods minus the employee's other checks paid from January 1 of the
+        /// check date's year through the check date, both ends inclusive. Example: weekly gives 52.
+        /// With 10 earlier checks, the result is 52 - 10 = 42.
         /// </summary>
         private int GetRemainingPayPeriodsStartBeginOfYear(string strCheckId, string strEmployeeId, FenraLix.Tax_Calculator.PayFrequency frequency, DateTime dtCheckDate)
         {
@@ -407,7 +407,7 @@ namespace PayrollMate
             }
 
 
-            DateTime dtBeginPeriod = new DateTime(2011, 1, 1);
+            DateTime dtBeginPeriod = new DateTime(dtCheckDate.Year, 1, 1);
             ArrayList arrExcludedChecks = new ArrayList();
             // The current check's own id is excluded, so a check that is already stored is not
             // counted twice.
