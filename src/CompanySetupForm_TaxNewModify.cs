@@ -1337,7 +1337,7 @@ namespace PayrollMate
 					ValueQuat3Column, ValueQuat4Column,
 					PaidByColumn, W2CodeColumn, TaxStatusColumn,
 					IsUsedOnW2Box19Column, AbbreviationColumn,
-					ExtraText3Column;
+					ExtraText1Column, ExtraText3Column;
 
 			titleColumn = m_dsCompany.CompanyTaxCategories.TitleColumn;
 			IsPercentageOrFixedColumn = m_dsCompany.CompanyTaxCategories.IsPercentageOrFixedColumn;
@@ -1351,6 +1351,7 @@ namespace PayrollMate
 			TaxStatusColumn = m_dsCompany.CompanyTaxCategories.TaxStatusColumn;
 			IsUsedOnW2Box19Column = m_dsCompany.CompanyTaxCategories.IsUsedOnW2Box19Column;
 			AbbreviationColumn = m_dsCompany.CompanyTaxCategories.AbbreviationColumn;
+			ExtraText1Column = m_dsCompany.CompanyTaxCategories.ExtraText1Column;
 		ExtraText3Column = m_dsCompany.CompanyTaxCategories.ExtraText3Column;
 			//
 			string strSelectedTaxType = GetSelectedTaxTypeText();
@@ -1431,6 +1432,13 @@ namespace PayrollMate
 			//
 			if( m_dsCompany.CompanyTaxCategories.Rows[rowIndex][ExtraText3Column].ToString() !=
 				textBox_W2Box14Abbreviation.Text )
+			{
+				return true;
+			}
+			//
+			string strPercentageOfCatId = flatComboBox_PercentageOf.Visible ? GetCategoryIdOfItemSelectedInPercentageCombo() : "";
+			if( m_dsCompany.CompanyTaxCategories.Rows[rowIndex][ExtraText1Column].ToString() !=
+				strPercentageOfCatId )
 			{
 				return true;
 			}
@@ -1708,7 +1716,7 @@ namespace PayrollMate
 			//
 			foreach( DataRow dataRow in taxCategoriesTable.Rows )
 			{
-				if( dataRow[srcIdColumn].ToString() == strTaxId )
+				if( DataRowState.Deleted != dataRow.RowState && dataRow[srcIdColumn].ToString() == strTaxId )
 				{
 					strItemId = dataRow[srcTaxTypeColumn].ToString();
 					break;

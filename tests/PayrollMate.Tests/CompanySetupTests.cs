@@ -148,6 +148,33 @@ namespace PayrollMate.Tests
         }
 
         [Fact]
+        public void TaxWhoseOnlyChangeIsThePercentageOfTarget_IsSavedWithANewVersion()
+        {
+            TestCompany.Create();
+            foreach (int nTarget in new[] { 0, 1 })
+            {
+                using (CompanySetupForm form = OpenPane())
+                {
+                    TaxList(form).Items.Cast<ListViewItem>().Single(item => item.Text == "State Unemployment Insurance").Selected = true;
+                    RunDialog<CompanySetupForm_TaxNewModify>(form, "button_ModifyTax", dlg =>
+                    {
+                        ((ComboBox)dlg.Controls.Find("flatComboBox_TaxType", true)[0]).SelectedItem = "Percentage of Tax";
+                        ((ComboBox)dlg.Controls.Find("flatComboBox_PercentageOf", true)[0]).SelectedIndex = nTarget;
+                        if (0 == nTarget)
+                            SetText(dlg, "numericTextBox_ValueQuart1", "10.00");
+                        Click(dlg, "buttonOK");
+                    });
+                }
+            }
+            using (CompanySetupForm form = OpenPane())
+            {
+                DataSet1.CompanyTaxCategoriesDataTable taxes = form.CompanyDataset.CompanyTaxCategories;
+                DataRow row = taxes.Select("ID = 8").Single();
+                Assert.Equal("2", row[taxes.TaxCategoryVersionColumn]);
+            }
+        }
+
+        [Fact]
         public void TaxDialogWithEmptyTitle_StaysOpenAndAddsNothing()
         {
             TestCompany.Create();
