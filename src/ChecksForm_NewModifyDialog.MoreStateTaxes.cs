@@ -4,7 +4,7 @@ namespace PayrollMate
 {
 	/// <summary>
 	/// The state income tax of the tax states that the employee wizard offers beyond the
-	/// calculators of ChecksForm_NewModifyDialog.4.cs.
+	/// calculators of ChecksForm_NewModifyDialog.StateTaxes.cs.
 	/// </summary>
 	public partial class ChecksForm_NewModifyDialog : System.Windows.Forms.Form
 	{
