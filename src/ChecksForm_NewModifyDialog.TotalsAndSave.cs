@@ -74,12 +74,12 @@ namespace PayrollMate
         {
 			System.Boolean       bFoundControl = false;
 			
-			foreach(System.Windows.Forms.Control control1 in ((System.Windows.Forms.Control )panel_Incomes).Controls)
+			foreach(System.Windows.Forms.Control control1 in panel_Incomes.Controls)
             {
 				// A control matches when its name contains strControlName anywhere, and nRowIndex
 				// then picks the row. The first match wins, so two controls in the same row whose
 				// names both contain the text would be ambiguous.
-				if((long )-1 != (long )control1.Name.IndexOf(strControlName) && control1.Tag is MyIncomeCheckBoxValue)
+				if(-1 != control1.Name.IndexOf(strControlName) && control1.Tag is MyIncomeCheckBoxValue)
                 {
 					MyIncomeCheckBoxValue    value1 = (MyIncomeCheckBoxValue )control1.Tag;
 					
@@ -107,9 +107,9 @@ namespace PayrollMate
 			System.Boolean       bFoundControl = false;
 			string				 strControlText = "";
 			
-			foreach(System.Windows.Forms.Control control1 in ((System.Windows.Forms.Control )panel_Incomes).Controls)
+			foreach(System.Windows.Forms.Control control1 in panel_Incomes.Controls)
             {
-				if((long )-1 != (long )control1.Name.IndexOf(strControlName) && control1.Tag is MyIncomeCheckBoxValue)
+				if(-1 != control1.Name.IndexOf(strControlName) && control1.Tag is MyIncomeCheckBoxValue)
                 {
 					MyIncomeCheckBoxValue    value1 = (MyIncomeCheckBoxValue )control1.Tag;
 					
@@ -136,9 +136,9 @@ namespace PayrollMate
         {
 			System.Boolean       bFoundControl = false;
 			
-			foreach(System.Windows.Forms.Control control1 in ((System.Windows.Forms.Control )panel_Taxes).Controls)
+			foreach(System.Windows.Forms.Control control1 in panel_Taxes.Controls)
             {
-				if((long )-1 != (long )control1.Name.IndexOf(strControlName) && control1.Tag is MyTaxCheckBoxValue)
+				if(-1 != control1.Name.IndexOf(strControlName) && control1.Tag is MyTaxCheckBoxValue)
                 {
 					MyTaxCheckBoxValue    value1 = (MyTaxCheckBoxValue )control1.Tag;
 					
@@ -165,9 +165,9 @@ namespace PayrollMate
 			System.Boolean       bFoundControl = false;
 			string				 strControlText = "";
 			
-			foreach(System.Windows.Forms.Control control1 in ((System.Windows.Forms.Control )panel_Taxes).Controls)
+			foreach(System.Windows.Forms.Control control1 in panel_Taxes.Controls)
             {
-				if((long )-1 != (long )control1.Name.IndexOf(strControlName) && control1.Tag is MyTaxCheckBoxValue)
+				if(-1 != control1.Name.IndexOf(strControlName) && control1.Tag is MyTaxCheckBoxValue)
                 {
 					MyTaxCheckBoxValue    value1 = (MyTaxCheckBoxValue )control1.Tag;
 					
@@ -277,9 +277,9 @@ namespace PayrollMate
         {
 			System.Boolean       bFoundControl = false;
 			
-			foreach(System.Windows.Forms.Control control1 in ((System.Windows.Forms.Control )panel_Deductions).Controls)
+			foreach(System.Windows.Forms.Control control1 in panel_Deductions.Controls)
             {
-				if((long )-1 != (long )control1.Name.IndexOf(strControlName) && control1.Tag is MyDeductionCheckBoxValue)
+				if(-1 != control1.Name.IndexOf(strControlName) && control1.Tag is MyDeductionCheckBoxValue)
                 {
 					MyDeductionCheckBoxValue    value1 = (MyDeductionCheckBoxValue )control1.Tag;
 					
@@ -306,9 +306,9 @@ namespace PayrollMate
 			System.Boolean       bFoundControl = false;
 			string				 strControlText = "";
 			
-			foreach(System.Windows.Forms.Control control1 in ((System.Windows.Forms.Control )panel_Deductions).Controls)
+			foreach(System.Windows.Forms.Control control1 in panel_Deductions.Controls)
             {
-				if((long )-1 != (long )control1.Name.IndexOf(strControlName) && control1.Tag is MyDeductionCheckBoxValue)
+				if(-1 != control1.Name.IndexOf(strControlName) && control1.Tag is MyDeductionCheckBoxValue)
                 {
 					MyDeductionCheckBoxValue    value1 = (MyDeductionCheckBoxValue )control1.Tag;
 					
@@ -335,9 +335,9 @@ namespace PayrollMate
         {
 			double	dResult = 0;
 			
-			foreach(System.Windows.Forms.Control control1 in ((System.Windows.Forms.Control )panel_Incomes).Controls)
+			foreach(System.Windows.Forms.Control control1 in panel_Incomes.Controls)
             {
-				if(	(long )-1 != (long )control1.Name.IndexOf(strControlName)			&&
+				if(	-1 != control1.Name.IndexOf(strControlName)			&&
 					control1.Tag is MyIncomeCheckBoxValue							)
 				{
 					MyIncomeCheckBoxValue    value1 = (MyIncomeCheckBoxValue )control1.Tag;
@@ -439,9 +439,9 @@ namespace PayrollMate
         {
 			double	dResult = 0;
 			
-			foreach(System.Windows.Forms.Control control1 in ((System.Windows.Forms.Control )panel_Taxes).Controls)
+			foreach(System.Windows.Forms.Control control1 in panel_Taxes.Controls)
             {
-				if(	(long )-1 != (long )control1.Name.IndexOf(strControlName)	&&
+				if(	-1 != control1.Name.IndexOf(strControlName)	&&
 					control1.Tag is MyTaxCheckBoxValue							)
 				{
 					MyTaxCheckBoxValue    value1 = (MyTaxCheckBoxValue )control1.Tag;
@@ -462,9 +462,9 @@ namespace PayrollMate
         {
 			double	dResult = 0;
 			
-			foreach(System.Windows.Forms.Control control1 in ((System.Windows.Forms.Control )panel_Deductions).Controls)
+			foreach(System.Windows.Forms.Control control1 in panel_Deductions.Controls)
             {
-				if(	(long )-1 != (long )control1.Name.IndexOf(strControlName)	&&
+				if(	-1 != control1.Name.IndexOf(strControlName)	&&
 					control1.Tag is MyDeductionCheckBoxValue					)
 				{
 					MyDeductionCheckBoxValue    value1 = (MyDeductionCheckBoxValue )control1.Tag;
@@ -581,9 +581,9 @@ namespace PayrollMate
         {
 			System.Boolean       bFoundControl = false;
 			
-			foreach(System.Windows.Forms.Control control1 in ((System.Windows.Forms.Control )panel_Incomes).Controls)
+			foreach(System.Windows.Forms.Control control1 in panel_Incomes.Controls)
             {
-				if(	(long )-1 != (long )control1.Name.IndexOf(strControlName)	&&
+				if(	-1 != control1.Name.IndexOf(strControlName)	&&
 					control1.Tag != null										&&
 					control1.Tag is MyIncomeCheckBoxValue						)
 				{

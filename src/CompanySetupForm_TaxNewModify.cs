@@ -1234,9 +1234,9 @@ namespace PayrollMate
 				}
 			
 				tp = ct.GetType();
-				if( (Type)tp == (Type) typeof(System.Windows.Forms.TextBox) ||
-					(Type)tp == (Type) typeof(AMS.TextBox.NumericTextBox) ||
-					(Type)tp == (Type) typeof(AMS.TextBox.MaskedTextBox) )
+				if( tp == typeof(System.Windows.Forms.TextBox) ||
+					tp == typeof(AMS.TextBox.NumericTextBox) ||
+					tp == typeof(AMS.TextBox.MaskedTextBox) )
 				{
 				
 					strErrorText = "";

@@ -49,7 +49,7 @@ namespace PayrollMate
 				if(c is CheckBox)
 				{
 					CheckBox IncomeTypeCheckBox = (CheckBox) c;
-					if((bool) IncomeTypeCheckBox.Checked == true)
+					if(IncomeTypeCheckBox.Checked == true)
 					{
 						// We have the income type, now we search for its corresponding deductions
 						foreach(DataRow Row in m_dsCompany.CompanyIncome_DeductionPairs.Rows)
@@ -411,7 +411,7 @@ namespace PayrollMate
 		private int GetFilingStatusComboIndexFromValue(string strFilingStatus)
 		{
 			int nFilingComboItemIndex = 0;
-			foreach(object ComboObject in ((ComboBox) flatComboBox_TaxSetup_FederalFilingStatus).Items)
+			foreach(object ComboObject in flatComboBox_TaxSetup_FederalFilingStatus.Items)
 			{
 				if(ComboObject.ToString() == strFilingStatus)
 					return nFilingComboItemIndex;
@@ -424,7 +424,7 @@ namespace PayrollMate
 		private int GetNumberOfAllowancesComboIndexFromValue(string strNumberOfAllowances)
 		{
 			int nAllowancesComboItemIndex = 0;
-			foreach(object ComboObject in ((ComboBox) flatComboBox_TaxSetup_FederalAllowances).Items)
+			foreach(object ComboObject in flatComboBox_TaxSetup_FederalAllowances.Items)
 			{
 				if(ComboObject.ToString() == strNumberOfAllowances)
 					return nAllowancesComboItemIndex;
@@ -437,7 +437,7 @@ namespace PayrollMate
 		private int GetPayFreqencyComboIndexFromValue(string strPayFrequency)
 		{
 			int nPayFrequencyComboItemIndex = 0;
-			foreach(object ComboObject in ((ComboBox) flatComboBox_TaxSetup_FederalPayFrequency).Items)
+			foreach(object ComboObject in flatComboBox_TaxSetup_FederalPayFrequency.Items)
 			{
 				if(ComboObject.ToString() == strPayFrequency)
 					return nPayFrequencyComboItemIndex;
@@ -457,9 +457,9 @@ namespace PayrollMate
 
 		private string GetNumberOfAllowancesFromComboIndex(int nIndex)
 		{
-			if(nIndex < 0 || nIndex > ((ComboBox) flatComboBox_TaxSetup_FederalAllowances).Items.Count - 1)
+			if(nIndex < 0 || nIndex > flatComboBox_TaxSetup_FederalAllowances.Items.Count - 1)
 				throw new Exception(strMyDefaultExceptionMessage);
-			return ((ComboBox) flatComboBox_TaxSetup_FederalAllowances).Items[nIndex].ToString();
+			return flatComboBox_TaxSetup_FederalAllowances.Items[nIndex].ToString();
 		}
 
 		private string GetPayFrequencyFromComboIndex(int nIndex)

@@ -182,7 +182,7 @@ namespace PayrollMate
           continue;
         }
 
-        DataRow drItem = (DataRow) mtrItem.dr;
+        DataRow drItem = mtrItem.dr;
         double dValue;
         dValue = 0.0;
 
@@ -234,7 +234,7 @@ namespace PayrollMate
         }
 
 
-        DataRow drItem = (DataRow) mtrItem.dr;
+        DataRow drItem = mtrItem.dr;
         string strType = drItem[colAdjustmentTypeShortName].ToString();
 
         // Both type names are excluded, so either way a fraction-of-cent row is stored, it never

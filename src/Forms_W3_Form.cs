@@ -2638,8 +2638,8 @@ public class Forms_W3_Form : System.Windows.Forms.Form
         int nYRes = GetDeviceCaps(hDC, LOGPIXELSY);
         int nXRes = GetDeviceCaps(hDC, LOGPIXELSX);
         double dOffsetX, dOffsetY;
-        dOffsetX = (double)((double)(nX) / (double)(nXRes));
-        dOffsetY = (double)((double)(nY) / (double)(nYRes));
+        dOffsetX = (double)(nX) / (double)(nXRes);
+        dOffsetY = (double)(nY) / (double)(nYRes);
         dOffsetX *= 25.4;
         dOffsetY *= 25.4;
 

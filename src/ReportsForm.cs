@@ -133,7 +133,7 @@ namespace PayrollMate
 			m_dsEmployees		= m_frmMain.frmEmployees.EmployeesDataset;
 			// The checks dataset is cast to DataSet3, so it must really be that type or the load
 			// throws InvalidCastException.
-			m_dsChecks			= (DataSet3) m_frmMain.frmChecks.ChecksDataSet;
+			m_dsChecks			= m_frmMain.frmChecks.ChecksDataSet;
 			m_dsForms			= m_frmMain.frmForms.FormsDataset;
 
 			// ==========================

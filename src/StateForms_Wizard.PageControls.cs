@@ -163,7 +163,7 @@ namespace PayrollMate
 				bool bRowChecked = true;
 				try
 				{
-					bRowChecked = (bool)System.Convert.ToBoolean( this.dataGridEmployees[ j, nEmployeesTable_ColumnIndex_Checked ].ToString() );
+					bRowChecked = System.Convert.ToBoolean( this.dataGridEmployees[ j, nEmployeesTable_ColumnIndex_Checked ].ToString() );
 				}
 				catch 
 				{

@@ -75,7 +75,7 @@ namespace PayrollMate
 			nMaxBottom = 0;
 			nMinLeft = 99999;
 			nMaxRight = 0;
-			foreach (XRControl Ctrl in ((XRControl) rprt.Detail).Controls)
+			foreach (XRControl Ctrl in rprt.Detail.Controls)
 			{
 				if (Ctrl is XRLabel && !listContolsWhichShouldNotBeTested.Contains (Ctrl.Name))
 				{					
@@ -165,7 +165,7 @@ namespace PayrollMate
 
 				// Only data labels move; the demo labels stay where they are so the watermark is
 				// not shifted by user alignment.
-				foreach (XRControl Ctrl in ((XRControl) rprt.Detail).Controls)
+				foreach (XRControl Ctrl in rprt.Detail.Controls)
 				{
 					if (Ctrl is XRLabel && !listContolsWhichShouldNotBeTested.Contains (Ctrl.Name))
 					{
@@ -198,7 +198,7 @@ namespace PayrollMate
 			listContolsWhichShouldNotBeTested.Add(rprt.xrLabel_Demo_Middle.Name);
 			listContolsWhichShouldNotBeTested.Add(rprt.xrLabel_Demo_Down.Name);
 
-			foreach (XRControl Ctrl in ((XRControl) rprt.Detail).Controls)
+			foreach (XRControl Ctrl in rprt.Detail.Controls)
 			{
 				Ctrl.DataBindings.Clear();
 				if (Ctrl is XRLabel && !listContolsWhichShouldNotBeTested.Contains (Ctrl.Name))
@@ -223,7 +223,7 @@ namespace PayrollMate
 			listContolsWhichShouldNotBeTested.Add(rprt.xrLabel_Demo_Middle.Name);
 			listContolsWhichShouldNotBeTested.Add(rprt.xrLabel_Demo_Down.Name);
 
-			foreach (XRControl Ctrl in ((XRControl) rprt.Detail).Controls)
+			foreach (XRControl Ctrl in rprt.Detail.Controls)
 			{
 				Ctrl.DataBindings.Clear();
 				if (Ctrl is XRLabel && !listContolsWhichShouldNotBeTested.Contains (Ctrl.Name))

@@ -672,7 +672,7 @@ namespace PayrollMate
             drVendorForm[colMedicalPayments] = numericTextBox_MedicalPayments.Text;
             drVendorForm[colNonemployeeCompensation] = numericTextBox_NonemployeeCompensation.Text;
             drVendorForm[colSubstitutePayments] = numericTextBox_SubstitutePayments.Text;
-            drVendorForm[colPayerMadeDirectSales] = (bool)checkBox_PayerMadeDirectSales.Checked;
+            drVendorForm[colPayerMadeDirectSales] = checkBox_PayerMadeDirectSales.Checked;
             drVendorForm[colCropInsuranceProceeds] = numericTextBox_CropInsuranceProceeds.Text;
             drVendorForm[colExcessGoldenParachutePayments] = numericTextBox_ExcessGoldenParachutePayments.Text;
             drVendorForm[colGrossProceedsPaidToAttorney] = numericTextBox_GrossProceedsPaidToAttorney.Text;
@@ -686,7 +686,7 @@ namespace PayrollMate
             drVendorForm[colStateIncome2] = numericTextBox_StateIncome2.Text;
 
             drVendorForm[colAccountNumber] = textBox_AccountNumber.Text;
-            drVendorForm[col2ndTinNotified] = (bool)checkBox_2ndTin.Checked;
+            drVendorForm[col2ndTinNotified] = checkBox_2ndTin.Checked;
 
             return;
         }
