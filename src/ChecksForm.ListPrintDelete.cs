@@ -91,15 +91,15 @@ namespace PayrollMate
 		}
 
 		/// <summary>
-		/// AcceptChanges on every row that is not deleted marks it Unchanged. Deleted rows are
-		/// skipped so their pending delete still reaches the database.
+		/// AcceptChanges on every row that is not deleted or added marks it Unchanged. Deleted and
+		/// added rows are skipped so their pending delete or insert still reaches the database.
 		/// </summary>
 		private void SetChecksTableRowsStateToUnchanged()
 		{
 			DataSet3.ChecksDataTable chTbl = dataSet31.Checks;
 			foreach (DataRow chRow in chTbl.Rows)
 			{
-				if (chRow.RowState != DataRowState.Deleted)				
+				if (chRow.RowState != DataRowState.Deleted && chRow.RowState != DataRowState.Added)				
 					chRow.AcceptChanges();				
 			}
 		}

@@ -79,7 +79,14 @@ namespace PayrollMate.Tests
         internal static void SaveChecks(params object[][] arrChecks)
         {
             ChecksForm frm = Open();
-            DataSet3 ds = frm.ChecksDataSet;
+            AddChecks(frm.ChecksDataSet, arrChecks);
+            frm.UpdateDataSet();
+            frm.MdiParent.Dispose();
+        }
+
+        /// <summary>Adds the checks to the screen's data, as the check dialog does before the save.</summary>
+        internal static void AddChecks(DataSet3 ds, params object[][] arrChecks)
+        {
             foreach (object[] c in arrChecks)
             {
                 DataSet3.ChecksRow row = ds.Checks.NewChecksRow();
@@ -94,8 +101,6 @@ namespace PayrollMate.Tests
                 ds.CheckTaxDetails.Rows.Add(c[0], c[1], 1, "Federal Income Tax", "10.00", "", c[3], "0", c[3]);
                 ds.CheckDeductionDetails.Rows.Add(c[0], c[1], 1, "Health Plan", "5.00", "0");
             }
-            frm.UpdateDataSet();
-            frm.MdiParent.Dispose();
         }
 
         internal static IssueList List(ChecksForm frm)
@@ -184,6 +189,22 @@ namespace PayrollMate.Tests
 
             Assert.Equal("January: " + strCheckIds, ChecksHost.Layout(frm));
             frm.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void ACheckWhoseSaveFailed_IsStillWrittenByTheNextSaveAfterTheViewChanges()
+        {
+            ChecksHost.CreateCompany();
+            ChecksHost.SaveChecks(new object[] { 1, 1, "01/06/2012", "300.00" });
+            ChecksForm frm = ChecksHost.Open();
+            // The new check stays pending in the screen when its save fails.
+            ChecksHost.AddChecks(frm.ChecksDataSet, new object[] { 2, 1, "01/13/2012", "200.00" });
+
+            frm.OnChecksViewRadioButtonsChanged(ChecksViewFilterOption.AllChecks);
+            frm.UpdateDataSet();
+            frm.MdiParent.Dispose();
+
+            Assert.Equal("1,2", ChecksHost.Scalar("SELECT GROUP_CONCAT(CheckId) FROM (SELECT CheckId FROM Checks ORDER BY CheckId)").ToString());
         }
 
         [Fact]
