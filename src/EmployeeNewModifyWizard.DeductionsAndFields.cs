@@ -54,10 +54,9 @@ namespace PayrollMate
 						// We have the income type, now we search for its corresponding deductions
 						foreach(DataRow Row in m_dsCompany.CompanyIncome_DeductionPairs.Rows)
 						{
-							// Rows that are deleted, detached or newly added this session are
-							// skipped, so only income/deduction pairings that already existed when
-							// the dataset was last accepted drive which deductions appear.
-							if(Row.RowState == DataRowState.Deleted || Row.RowState == DataRowState.Detached || Row.RowState == DataRowState.Added)
+							// Deleted and detached rows are skipped; every other pairing, saved or
+							// added this session, drives which deductions appear.
+							if(Row.RowState == DataRowState.Deleted || Row.RowState == DataRowState.Detached)
 								continue;
 
 							// The deduction type - whether it corresponds to this employee
