@@ -1056,8 +1056,8 @@ new StateInsructionsInfo("TX", StateForms_Wizard.ReportedTaxType.UnemploymentIns
             return table.Rows[0][colState].ToString();
         }
         /// <summary>
-        /// Takes the first withholdings row for the employee, without skipping deleted rows. Throws
-        /// when no row is found.
+        /// Takes the first withholdings row for the employee, skipping deleted rows. Throws when no
+        /// row is found.
         /// </summary>
         private static string ReadEmployeeTaxSetupState(DataSet2 dsEmployees, string strEmployeeId)
         {
@@ -1071,6 +1071,10 @@ new StateInsructionsInfo("TX", StateForms_Wizard.ReportedTaxType.UnemploymentIns
             #endregion
             foreach (DataRow rowWithholdings in tableWithholdings.Rows)
             {
+                if (DataRowState.Deleted == rowWithholdings.RowState)
+                {
+                    continue;
+                }
                 if (strEmployeeId == rowWithholdings[colEmployeeId].ToString())
                 {
                     strTaxSetupState = rowWithholdings[colStateInfo].ToString();
@@ -1470,6 +1474,10 @@ new StateInsructionsInfo("TX", StateForms_Wizard.ReportedTaxType.UnemploymentIns
             bool bFound = false;
             foreach (DataRow rowEmployeeBasicInformation in tableEmployeeBasicInformation.Rows)
             {
+                if (DataRowState.Deleted == rowEmployeeBasicInformation.RowState)
+                {
+                    continue;
+                }
                 if (rowEmployeeBasicInformation[colEmployeeId].ToString() == employeeInfo.strEmployeeId)
                 {
                     employeeInfo.strSocialSecurityNumber = rowEmployeeBasicInformation[colSocialSecurityNumber].ToString();
